@@ -206,7 +206,7 @@ namespace ToolsLibrary
                         // duplicate id later in the list is never reached.
                         if (link.m_iId == MessageCurSelLinkId)
                         {
-                            if (m_enRunModeType == RunMode.RunSafe)
+                            if (m_enRunModeType == RunMode.Safe)
                             {
                                 url = string.Format("https://{0}:{1}/{2}", link.m_szUrl, link.m_iSafePort, m_szMessagePath.Trim(new char[] { '/' }));
                             }
@@ -277,7 +277,7 @@ namespace ToolsLibrary
                         // "host/" becomes "host" before the port is appended.
                         if (link.m_iId == ReportCurSelLinkId)
                         {
-                            if (m_enRunModeType == RunMode.RunSafe)
+                            if (m_enRunModeType == RunMode.Safe)
                             {
                                 url = string.Format("https://{0}:{1}/{2}", link.m_szUrl.Trim(new char[] { '/' }), link.m_iSafePort, m_szReportPath.Trim(new char[] { '/' }));
                             }
@@ -342,7 +342,7 @@ namespace ToolsLibrary
                         // empty string is returned.
                         if (link.m_iId == MoneyCurSelLinkId)
                         {
-                            if (m_enRunModeType == RunMode.RunSafe)
+                            if (m_enRunModeType == RunMode.Safe)
                             {
                                 url = string.Format("https://{0}:{1}/{2}", link.m_szUrl.Trim(new char[] { '/' }), link.m_iSafePort, m_szMoneyPath.Trim(new char[] { '/' }));
                             }
@@ -408,7 +408,7 @@ namespace ToolsLibrary
                         // are both trimmed of '/', and the port is chosen by run mode.
                         if (link.m_iId == ActualsExchangeCurSelLinkId)
                         {
-                            if (m_enRunModeType == RunMode.RunSafe)
+                            if (m_enRunModeType == RunMode.Safe)
                             {
                                 url = string.Format("https://{0}:{1}/{2}", link.m_szUrl.Trim(new char[] { '/' }), link.m_iSafePort, m_szActualsExchangePath.Trim(new char[] { '/' }));
                             }
@@ -475,7 +475,7 @@ namespace ToolsLibrary
                         // otherwise the result is an empty string.
                         if (link.m_iId == AEReportCurSelLinkId)
                         {
-                            if (m_enRunModeType == RunMode.RunSafe)
+                            if (m_enRunModeType == RunMode.Safe)
                             {
                                 url = string.Format("https://{0}:{1}/{2}", link.m_szUrl.Trim(new char[] { '/' }), link.m_iSafePort, m_szAEReportPath.Trim(new char[] { '/' }));
                             }
@@ -541,7 +541,7 @@ namespace ToolsLibrary
                     {
                         if (link.m_iId == TradeCurSelLinkId)
                         {
-                            if (m_enRunModeType == RunMode.RunSafe)
+                            if (m_enRunModeType == RunMode.Safe)
                             {
                                 // As with the message address, the host is used untrimmed; only
                                 // the path loses its leading and trailing '/'.

@@ -57,7 +57,7 @@ namespace ToolsLibrary
         /// <summary>
         /// 当前报文版本
         /// </summary>
-        public static AnalyzeProtocolVersion g_oAnalyzeVersion = new AnalyzeProtocolVersion();
+        public static ServerProtocolVersion g_oAnalyzeVersion = new ServerProtocolVersion();
 
         /// <summary>
         /// resources管理

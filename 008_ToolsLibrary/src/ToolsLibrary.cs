@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Text;
 using System.Threading;
-using DORVALIN.PMES.DataStructType;
 using System.Drawing;
 using System.Security.Cryptography;
 
