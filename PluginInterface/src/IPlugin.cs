@@ -1,0 +1,103 @@
+using System;
+using System.Windows.Forms;
+
+namespace PluginInterface
+{
+    /// <summary>
+    /// 插件接口：宿主通过它加载、登录并取得插件界面
+    /// </summary>
+    public interface IPlugin : IDisposable
+    {
+        IPluginHost Host { get; set; }
+        int PluginNO { get; }
+        string Name { get; }
+        string ConfigFileName { get; }
+        string Description { get; }
+        string Author { get; }
+        string Text { get; }
+        string Version { get; }
+        string LoadErrorInfo { get; }
+        string IpAddress { get; }
+        string CommunicationUrl { get; }
+        bool IsLoad { get; }
+        bool IsEnable { get; }
+        bool IsNeedLoad { get; }
+        DisplayTypes DisplayType { get; }
+        int Port { get; }
+
+        void CloseForm();
+        void KillThread();
+        void Initialize();
+        void SetMessageEvent(EventHandler _messageEvent);
+        void SetUnLock(bool _UnLock);
+        void SetReLogon(EventReLogon _ReLogon);
+        void SetLogoutEvent(EventLogOut _LogoutEvent);
+        void SetReLoad(EventReLoad _ReLoad);
+        void SetLockTree(EventLockTree _LogoutEvent);
+        void SetPlayMessage(EventPlayMessage _PlayMessage);
+        void SetAgencyLogoutEvent(EventAgencyLogOut _AgencyLogoutEvent);
+        void SetProgressEvent(EventInitData _initDataMainForm);
+        bool AgencyLogon(ref string info);
+        bool Logon(ref string info);
+        bool CheckUser(ref string info);
+        bool GetMemberAuthority(ref string info);
+        bool chgPWD(ChgPWD chgpwd, string newPWD, string oldPWD, ref string info);
+        Form GetForm(bool isLoad, ref string info);
+        void AcceptInfo(PluginCommunicateInfo pluginCommunicateInfo, IPlugin Plugin);
+        void LoadPluginConfigInfo(string identity);
+    }
+
+    public delegate void EventInitData();
+    public delegate void EventLogOut();
+    public delegate void EventLockTree();
+    public delegate void EventAgencyLogOut();
+    public delegate void EventReLoad();
+    public delegate void EventReLogon();
+    public delegate void EventPlayMessage();
+
+    /// <summary>
+    /// 插件界面显示方式（配置文件中以整数保存）
+    /// </summary>
+    public enum DisplayTypes
+    {
+        Desktop = 0,
+        MDIChild = 1
+    }
+
+    /// <summary>
+    /// 修改的密码类型：Login与TraderPWD都是交易员的登录密码
+    /// </summary>
+    public enum ChgPWD
+    {
+        Login = 0,
+        TraderPWD = Login
+    }
+
+    /// <summary>
+    /// 插件配置文件
+    /// </summary>
+    public class PluginConfigInfo
+    {
+        public System.Xml.XmlDocument XmlDoc { get; set; }
+    }
+
+    /// <summary>
+    /// 插件之间传递的信息
+    /// </summary>
+    public class PluginCommunicateInfo
+    {
+    }
+
+    /// <summary>
+    /// 一条服务器链路
+    /// </summary>
+    public class MultiServer
+    {
+        public string IPAddress { get; set; }
+        public string Port { get; set; }
+        public string SafePort { get; set; }
+        public string ServerName { get; set; }
+        public string CommunityUrl { get; set; }
+        public string CheckUserUrl { get; set; }
+    }
+}
