@@ -1,0 +1,37 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// Starts stubs/TradeServer with its own data file on a free loopback port.
+    /// </summary>
+    public sealed class StubServer : IDisposable
+    {
+        private readonly TradeServer.TradeServer m_oServer;
+
+        public StubServer()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            m_oServer = new TradeServer.TradeServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TradeData.xml"));
+            m_oServer.Start(Port);
+        }
+
+        public int Port { get; private set; }
+
+        public string Url(string path)
+        {
+            return "http://127.0.0.1:" + Port + "/" + path;
+        }
+
+        public void Dispose()
+        {
+            m_oServer.Stop();
+        }
+    }
+}
