@@ -347,7 +347,7 @@ namespace BankInterFacePlugin
                 if (_xmldoc == null)
                 {
                     m_bIsEnable = false;
-                    Logger.wirte(MsgType.Warn, "出入金合计插件配置文件错误!");
+                    Logger.wirte(MsgType.Warning, "出入金合计插件配置文件错误!");
                     return;
                 }
                
@@ -523,12 +523,12 @@ namespace BankInterFacePlugin
                 {
                     _retBool = true;
                     info = "密码修改信息：成功！";
-                    Logger.wirte(MsgType.Normal, info);
+                    Logger.wirte(MsgType.Information, info);
                 }
                 else
                 {
                     info = "密码修改信息：失败！原因：" + _responseVO.RetMessage;
-                    Logger.wirte(MsgType.Warn, info);
+                    Logger.wirte(MsgType.Warning, info);
                 }
 
             }
@@ -654,13 +654,13 @@ namespace BankInterFacePlugin
                         info = "注销成功！";
 
                         #region 写入节点数据流水
-                        Logger.wirte(MsgType.Info, "BankInterFacePlugin 注销成功");
+                        Logger.wirte(MsgType.Information, "BankInterFacePlugin 注销成功");
                         #endregion
                     }
                     else
                     {
                         info = "注销失败！" + (_logoffResponseVO != null ? _logoffResponseVO.RetMessage : string.Empty);
-                        Logger.wirte(MsgType.Warn, info);
+                        Logger.wirte(MsgType.Warning, info);
                     }
                 }
             }
@@ -779,7 +779,7 @@ namespace BankInterFacePlugin
                 if (_xmldoc == null)
                 {
                     m_bIsEnable = false;
-                    Logger.wirte(MsgType.Warn, "出入金合计插件配置文件错误!");
+                    Logger.wirte(MsgType.Warning, "出入金合计插件配置文件错误!");
                     return;
                 }
 

@@ -219,7 +219,7 @@ namespace BankInterFacePlugin
                     m_oTerminal.Dispose();
                 }
 
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -352,7 +352,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -669,7 +669,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -802,7 +802,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -893,7 +893,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -942,7 +942,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
         #endregion
@@ -974,7 +974,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1066,7 +1066,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1087,7 +1087,7 @@ namespace BankInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1135,7 +1135,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1247,7 +1247,7 @@ namespace BankInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1292,7 +1292,7 @@ namespace BankInterFacePlugin
             catch (System.Exception ex)
             {
                 e.Handled = true;
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1309,7 +1309,7 @@ namespace BankInterFacePlugin
             catch (System.Exception ex)
             {
                 e.Handled = true;
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1363,7 +1363,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1417,7 +1417,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1434,7 +1434,7 @@ namespace BankInterFacePlugin
             catch (System.Exception ex)
             {
                 e.Handled = true;
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1451,7 +1451,7 @@ namespace BankInterFacePlugin
             catch (System.Exception ex)
             {
                 e.Handled = true;
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1477,7 +1477,7 @@ namespace BankInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1534,7 +1534,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1567,7 +1567,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1612,7 +1612,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1640,7 +1640,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1668,7 +1668,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1696,7 +1696,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1736,7 +1736,7 @@ namespace BankInterFacePlugin
             }
             catch (System.Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1809,7 +1809,7 @@ namespace BankInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -1825,7 +1825,7 @@ namespace BankInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 

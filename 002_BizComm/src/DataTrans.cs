@@ -93,7 +93,7 @@ namespace BizComm
             catch (Exception ex)
             {
                 errmessage = ex.Message;
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);                
+                Logger.wirte(MsgType.Information, ex.Message);                
             }
             return ServiceObject;
         }
@@ -164,7 +164,7 @@ namespace BizComm
                 // string instead of a dictionary or header.
                 msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, EnCommState.Resp_DataError, msg.MsgQuantity);
                 msg.Content = string.Format("应答数据异常-{0}",ex.Message);
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
         }
 

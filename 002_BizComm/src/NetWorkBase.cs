@@ -108,7 +108,7 @@ namespace BizComm
                 // caller must check the return value.
                 ret = false;
                 strErrMessage = ex.Message;
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
             finally
             {
@@ -185,7 +185,7 @@ namespace BizComm
             {
                 ret = false;
                 strErrMessage = ex.Message;
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
             finally
             {

@@ -143,7 +143,7 @@ namespace BizComm
             catch (Exception ex)
             {
                 ret = false;
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
             return ret;
         }

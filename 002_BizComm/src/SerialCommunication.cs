@@ -49,7 +49,7 @@ namespace BizComm
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, "制度请求失败！----" + e.ToString());
+                Logger.wirte(MsgType.Error, "制度请求失败！----" + e.ToString());
                 return null;
             }
         }
@@ -93,7 +93,7 @@ namespace BizComm
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, "投资者适当性管理请求失败！----"+e.ToString());
+                Logger.wirte(MsgType.Error, "投资者适当性管理请求失败！----"+e.ToString());
                 return null;
             }
         }
@@ -123,7 +123,7 @@ namespace BizComm
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, "获取版本请求失败！----" + e.ToString());
+                Logger.wirte(MsgType.Error, "获取版本请求失败！----" + e.ToString());
                 return bCode;
             }
         }
@@ -182,18 +182,18 @@ namespace BizComm
                     }
                     else
                     {
-                        Logger.wirte(MsgType.ERROR, "请求失败！--" + _szErrInfo);
+                        Logger.wirte(MsgType.Error, "请求失败！--" + _szErrInfo);
                     }
                 }
                 else
                 {
-                    Logger.wirte(MsgType.ERROR, "请求失败,请求数据为空！--"+msgid.ToString());
+                    Logger.wirte(MsgType.Error, "请求失败,请求数据为空！--"+msgid.ToString());
                 }
                 return dt;
             }
             catch (Exception e)
             {
-               Logger.wirte(MsgType.ERROR,"请求失败！--"+msgid.ToString()+"--"+e.ToString());
+               Logger.wirte(MsgType.Error,"请求失败！--"+msgid.ToString()+"--"+e.ToString());
                return null;
             }
         }

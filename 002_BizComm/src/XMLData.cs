@@ -189,7 +189,7 @@ namespace BizComm
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
             return msgheader;
         }
@@ -218,7 +218,7 @@ namespace BizComm
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
             return mydic;
         }
@@ -301,7 +301,7 @@ namespace BizComm
             catch (Exception ex)
             {
                 table = null;
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
             return table;
         }
@@ -328,7 +328,7 @@ namespace BizComm
             catch (Exception ex)
             {
                 pageinfo = null;
-                Logger.wirte(MsgType.MsgType_Info, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
             return pageinfo;
         }

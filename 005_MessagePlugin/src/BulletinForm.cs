@@ -144,7 +144,7 @@ namespace MessagePlugin
                 {
                     ((Component)m_oTerminal).Dispose();
                 }
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -240,7 +240,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -340,17 +340,17 @@ namespace MessagePlugin
                                     }
                                     else
                                     {
-                                        ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, "公告协议版本未返回列表数据");
+                                        ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, "公告协议版本未返回列表数据");
                                     }
                                 }
                                 catch (Exception)
                                 {
-                                    ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, "公告协议版本未返回列表数据");
+                                    ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, "公告协议版本未返回列表数据");
                                 }
                             }
                             else
                             {
-                                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, "返回非版本信息");
+                                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, "返回非版本信息");
                             }
                         }
                         else
@@ -358,12 +358,12 @@ namespace MessagePlugin
                             ToolsLibrary.ServiceMsgHead errInfo = msg.Content as ToolsLibrary.ServiceMsgHead;
                             if (errInfo != null)
                             {
-                                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, string.Format("查询失败: {0} [{1}]", errInfo.RetMessage, errInfo.RetCode));
+                                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, string.Format("查询失败: {0} [{1}]", errInfo.RetMessage, errInfo.RetCode));
 
                             }
                             else
                             {
-                                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, string.Format("查询失败: {0}", msg.Content.ToString()));
+                                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, string.Format("查询失败: {0}", msg.Content.ToString()));
                             }
                         }
 
@@ -394,7 +394,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -503,7 +503,7 @@ namespace MessagePlugin
             }
             catch (System.Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -530,7 +530,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -551,7 +551,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
         /// <summary>
@@ -678,7 +678,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
         /// <summary>
@@ -728,7 +728,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -752,7 +752,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -782,7 +782,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -812,7 +812,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -871,7 +871,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 
@@ -991,7 +991,7 @@ namespace MessagePlugin
             }
             catch (Exception ex)
             {
-                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.ERROR, ex.Message);
+                ToolsLibrary.Logger.wirte(ToolsLibrary.MsgType.Error, ex.Message);
             }
         }
 

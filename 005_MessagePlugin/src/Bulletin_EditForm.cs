@@ -46,7 +46,7 @@ namespace MessagePlugin
             {
                 if (m_oTerminal != null)
                     m_oTerminal.Dispose();
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -73,7 +73,7 @@ namespace MessagePlugin
                 if (this.IsHandleCreated)
                     this.BeginInvoke(mr, msg);
             }
-            catch (Exception ex) { Logger.wirte(MsgType.ERROR, ex.Message); };
+            catch (Exception ex) { Logger.wirte(MsgType.Error, ex.Message); };
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace MessagePlugin
                         break;
                 }
             }
-            catch (Exception ex) { Logger.wirte(MsgType.ERROR, ex.Message); };
+            catch (Exception ex) { Logger.wirte(MsgType.Error, ex.Message); };
         }
 
         /// <summary>
@@ -222,7 +222,7 @@ namespace MessagePlugin
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, e.Message);
+                Logger.wirte(MsgType.Error, e.Message);
             }
         }
 
@@ -248,7 +248,7 @@ namespace MessagePlugin
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, e.Message);
+                Logger.wirte(MsgType.Error, e.Message);
             }
         }
         #endregion
@@ -295,7 +295,7 @@ namespace MessagePlugin
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, e.Message);
+                Logger.wirte(MsgType.Error, e.Message);
             }
         }
 
@@ -311,7 +311,7 @@ namespace MessagePlugin
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, e.Message);
+                Logger.wirte(MsgType.Error, e.Message);
             }
         }
 
@@ -335,7 +335,7 @@ namespace MessagePlugin
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, e.Message);
+                Logger.wirte(MsgType.Error, e.Message);
                 return isIE8;
             }
         }
@@ -396,7 +396,7 @@ namespace MessagePlugin
             }
             catch (Exception e)
             {
-                Logger.wirte(MsgType.ERROR, e.Message);
+                Logger.wirte(MsgType.Error, e.Message);
                 return content;
             }
         }
@@ -413,7 +413,7 @@ namespace MessagePlugin
                     element.SetAttribute("target", "_blank");
                 }
             }catch(Exception ex){
-                Logger.wirte(MsgType.ERROR, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 

@@ -561,7 +561,7 @@ namespace ReportPlugin
                         {
                             bResult = true;
                             info = "注销成功！";
-                            Logger.wirte(MsgType.Normal, "ReportPlugin 注销成功");
+                            Logger.wirte(MsgType.Information, "ReportPlugin 注销成功");
                         }
                         else
                         {

@@ -43,7 +43,7 @@ namespace SettleInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.Fatal, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -149,7 +149,7 @@ namespace SettleInterFacePlugin
             catch (Exception ex)
             {
                 e.Handled = true;
-                Logger.wirte(MsgType.Fatal, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -201,7 +201,7 @@ namespace SettleInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.Fatal, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
         }
 
@@ -237,7 +237,7 @@ namespace SettleInterFacePlugin
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.Fatal, ex.Message);
+                Logger.wirte(MsgType.Error, ex.Message);
             }
 
         }

@@ -105,7 +105,7 @@ namespace ReportPlugin.client
             {
                 m_iQueryCount = 0;
             }
-            Logger.wirte(MsgType.ERROR, string.Format("本地报表处理期间{0}", e.Exception.Message));
+            Logger.wirte(MsgType.Error, string.Format("本地报表处理期间{0}", e.Exception.Message));
             // The retry runs only when the search button is already enabled and the message
             // matches this exact text. Any other error is logged and not retried.
             if (bn_Search_DeliveryDetail.Enabled && e.Exception.Message.ToString() == "本地报表处理期间出错。")

@@ -478,7 +478,7 @@ namespace ReportPlugin.client
                 this.m_iQueryCount = 0;
             }
 
-            Logger.wirte(ToolsLibrary.MsgType.Exception, string.Format("本地报表处理期间{0}", e.Exception.Message));
+            Logger.wirte(ToolsLibrary.MsgType.Error, string.Format("本地报表处理期间{0}", e.Exception.Message));
 
             // Retry only on the exact local processing error text and only while the button is
             // enabled; the comparison depends on the ReportViewer message language.

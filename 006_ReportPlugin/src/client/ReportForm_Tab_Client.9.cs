@@ -161,7 +161,7 @@ namespace ReportPlugin.client
                 m_iQueryCount = 0;
             }
 
-            Logger.wirte(MsgType.ERROR, string.Format("本地报表处理期间{0}", e.Exception.Message));
+            Logger.wirte(MsgType.Error, string.Format("本地报表处理期间{0}", e.Exception.Message));
 
             // A retry happens only when the search button is enabled and the error text is exactly
             // this localized message. Any other rendering error is logged and not retried.
@@ -563,7 +563,7 @@ namespace ReportPlugin.client
                 m_iQueryCount = 0;
             }
 
-            Logger.wirte(MsgType.ERROR, string.Format("本地报表处理期间{0}", e.Exception.Message));
+            Logger.wirte(MsgType.Error, string.Format("本地报表处理期间{0}", e.Exception.Message));
 
             // Same retry rule as the interest report: the button must be enabled and the message
             // must match this exact text.

@@ -540,17 +540,17 @@ namespace ReportPlugin.client
                                     }
                                     else
                                     {
-                                        Logger.wirte(MsgType.ERROR, "报表协议版本未返回列表数据");
+                                        Logger.wirte(MsgType.Error, "报表协议版本未返回列表数据");
                                     }
                                 }
                                 catch (Exception)
                                 {
-                                    Logger.wirte(MsgType.ERROR, "报表协议版本未返回列表数据");
+                                    Logger.wirte(MsgType.Error, "报表协议版本未返回列表数据");
                                 }
                             }
                             else
                             {
-                                Logger.wirte(MsgType.ERROR, "返回非版本信息");
+                                Logger.wirte(MsgType.Error, "返回非版本信息");
                             }
                         }
                         else
@@ -560,11 +560,11 @@ namespace ReportPlugin.client
                             ServiceMsgHead head = msg.Content as ServiceMsgHead;
                             if (head != null)
                             {
-                                Logger.wirte(MsgType.ERROR, string.Format("查询失败: {0} [{1}]", head.RetMessage, head.RetCode));
+                                Logger.wirte(MsgType.Error, string.Format("查询失败: {0} [{1}]", head.RetMessage, head.RetCode));
                             }
                             else
                             {
-                                Logger.wirte(MsgType.ERROR, string.Format("查询失败: {0}", msg.Content.ToString()));
+                                Logger.wirte(MsgType.Error, string.Format("查询失败: {0}", msg.Content.ToString()));
                             }
                             GlobalInfo.g_bIsShowReportInterest = false;
                         }

@@ -625,17 +625,17 @@ namespace ReportPlugin.member
                                     }
                                     else
                                     {
-                                        Logger.wirte(MsgType.INFO, "报表协议版本未返回列表数据");
+                                        Logger.wirte(MsgType.Information, "报表协议版本未返回列表数据");
                                     }
                                 }
                                 catch (Exception)
                                 {
-                                    Logger.wirte(MsgType.INFO, "报表协议版本未返回列表数据");
+                                    Logger.wirte(MsgType.Information, "报表协议版本未返回列表数据");
                                 }
                             }
                             else
                             {
-                                Logger.wirte(MsgType.INFO, "返回非版本信息");
+                                Logger.wirte(MsgType.Information, "返回非版本信息");
                             }
                         }
                         else
@@ -643,11 +643,11 @@ namespace ReportPlugin.member
                             ServiceMsgHead oReturnInfo = msg.Content as ServiceMsgHead;
                             if (oReturnInfo != null)
                             {
-                                Logger.wirte(MsgType.INFO, String.Format("查询失败: {0} [{1}]", oReturnInfo.RetMessage, oReturnInfo.RetCode));
+                                Logger.wirte(MsgType.Information, String.Format("查询失败: {0} [{1}]", oReturnInfo.RetMessage, oReturnInfo.RetCode));
                             }
                             else
                             {
-                                Logger.wirte(MsgType.INFO, String.Format("查询失败: {0}", msg.Content.ToString()));
+                                Logger.wirte(MsgType.Information, String.Format("查询失败: {0}", msg.Content.ToString()));
                             }
                             // If the version query fails, the interest column is turned off.
                             GlobalInfo.g_bIsShowReportInterest = false;
@@ -1520,7 +1520,7 @@ namespace ReportPlugin.member
             }
             catch (Exception ex)
             {
-                Logger.wirte(MsgType.INFO, ex.Message);
+                Logger.wirte(MsgType.Information, ex.Message);
             }
         }
         #endregion
