@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using LorvaRex;
 using ToolsLibrary;
-using System.Net;
 using System.Threading;
 
 namespace BizComm
@@ -97,7 +95,7 @@ namespace BizComm
                 ThreadPool.QueueUserWorkItem(wc, null);
 
                 // Every call below uses Dictionary.Add, which throws on a repeated key. Each
-                // TradeFuncType member may appear only once, but several members may map to the
+                // MessageID member may appear only once, but several members may map to the
                 // same service string, as the ae_delivery_result and saler_settlement_count_reply
                 // pairs do.
                 InitGlobleInfo();
@@ -117,87 +115,87 @@ namespace BizComm
             GlobalInfo.g_dirTradeFunKey = new Dictionary<int, string>();
             // The table is rebuilt from empty on every call, so calling this method again replaces
             // the old table instead of throwing on duplicates.
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_notice_query, "notice_list_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_noticecontent_query, "notice_content_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Money_Transfer, "money_transfer");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_IO_Money, "money_iom_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Money_Register, "money_bankfunds");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Money_RegisterAplly, "money_marketfundsinfo_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Password_Modify, "money_modpwd");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_ForceCloseHold, "report_membercloseposition_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_EntrustList, "report_memberorders_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_MoneyList, "report_memberfundsflow_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_MoneyInfo_Query, "money_userinfo_query");
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_CapitalCost, "report_tradeinterest_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_BulletinList_Get, "notice_list_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_BulletinContent_Get, "notice_content_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MoneyInOut_Operate_Get, "money_transfer");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MoneyInOut_Query_Get, "money_iom_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_BankFundsInfo_Get, "money_bankfunds");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MarketFundsInfo_Get, "money_marketfundsinfo_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MoneyInOut_FundsPassword_Get, "money_modpwd");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_CloseOrder, "report_membercloseposition_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_Orders, "report_memberorders_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_FundsFlow, "report_memberfundsflow_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MoneyInOut_BankInfo_Get, "money_userinfo_query");
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ClientReport_TradeInterest, "report_tradeinterest_query");
 
             //增加现货查询支持9月13日
 
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_WarehouseInfo_Query, "ae_warehouse_info");//仓库信息查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_ListingInfo_Query, "ae_commodity_info");//挂牌信息查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_DeliveryInfo_Query, "ae_delivery_goods");//提货申请查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_DeliveryModifyPwd, "ae_delivery_modpwd");//修改提货密码
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_DeliveryApplication, "ae_delivery_result");//提货申请
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_DeliveryStatus_Query, "ae_delivery_result");//提货申请状态
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_UnDelivery_Query, "undelivered_detail_query");//未到期交收查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Delivery_Query, "delivered_detail_query");//已到期交收查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Delivery_Can_Report, "delivery_detail_report");//到期交收报表
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Repertory_Get, "ae_warehouse_info");//仓库信息查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Commodity_Get, "ae_commodity_info");//挂牌信息查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Commodity_Operate, "ae_delivery_goods");//提货申请查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Change_Password, "ae_delivery_modpwd");//修改提货密码
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Delivery_Result, "ae_delivery_result");//提货申请
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Delivery_Result_All, "ae_delivery_result");//提货申请状态
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_NoPickUp_Get, "undelivered_detail_query");//未到期交收查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_PickUp_Get, "delivered_detail_query");//已到期交收查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Report_Get, "delivery_detail_report");//到期交收报表
 
             //增加公告文件版本查询以及公告内容下载9月16日
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_notice_version_query, "get_notice_version");//公告文件版本查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_noticecontent_download, "notice_content_query");//公告内容下载
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_BulletinProtocolVersion_Get, "get_notice_version");//公告文件版本查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_BulletinContent_New_Get, "notice_content_query");//公告内容下载
 
             //增加报表版本查询10月13日
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_report_version_query, "get_report_version");//报表版本查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ReportProtocolVersion_Get, "get_report_version");//报表版本查询
 
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Notice_State_Query, "get_institution_state");//个别会员结算价推送控制查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Notice_State_Modify, "set_institution_state");//个别会员结算价推送控制修改
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Institution_Get, "get_institution_state");//个别会员结算价推送控制查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Institution_Set, "set_institution_state");//个别会员结算价推送控制修改
 
             //增加手机安全体系功能查询10月15日
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Mobile_Version, "get_version");//版本信息查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Mobile_GetValidCode, "get_phone_validcode");//获取验证码
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Mobile_Bind, "bind_phone");//绑定手机
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Mobile_Unbind, "unbind_phone");//解除绑定手机
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Mobile_Modify_LoginPwd, "mod_login_pwd");//修改登录密码
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Mobile_Modify_PhonePwd, "mod_phone_pwd");//修改手机交易密码
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Password_Modify_NoCheckOpwd, "money_modpwd_nocheckopwd");//修改密码(不校验原密码)
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Mobile_UserInfoQuery, "get_user_info");//获取用户信息
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Version_Get, "get_version");//版本信息查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_SmsCheck, "get_phone_validcode");//获取验证码
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_BindPhone, "bind_phone");//绑定手机
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_UnBindPhone, "unbind_phone");//解除绑定手机
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_LogPwdMod, "mod_login_pwd");//修改登录密码
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_TelPwdMod, "mod_phone_pwd");//修改手机交易密码
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_FundPwdMod, "money_modpwd_nocheckopwd");//修改密码(不校验原密码)
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_BindTel_Get, "get_user_info");//获取用户信息
 
             //增加开通现货会员交收查询/确认10月17日
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_ST_Query, "query_settlement");//交收查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_ST_UnRead_Query, "confirm_settlement");//交收确认查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Query_Settlement, "query_settlement");//交收查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Confirm_Settlement, "confirm_settlement");//交收确认查询
 
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Ladding_Info_Query, "query_lading");//提单信息查询查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_ST_Status_Query, "settle_status_query");//交收状态查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Deposit_Query, "storage_query");//仓储费查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_ST_Order_Query, "order_js");//交收指令查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_SettleMargin_Query, "settlemargin_query");//订货款金额查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Query_Lading, "query_lading");//提单信息查询查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settle_Status_Query, "settle_status_query");//交收状态查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Storage_query, "storage_query");//仓储费查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Order_js, "order_js");//交收指令查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_SettleMargin_query, "settlemargin_query");//订货款金额查询
 
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Pay_Settlement, "pay_settlement");//货款支付
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Buyer_ST_Confirm, "buyer_settlement_count_confirm");//买方交收数量确认
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Saler_ST_Accept, "saler_settlement_count_reply");//卖方交收数量接受
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Saler_ST_Reject, "saler_settlement_count_reply");//卖方交收数量拒绝
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Pay_Get, "pay_settlement");//货款支付
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Buyer_Count_Confirm_Report_Get, "buyer_settlement_count_confirm");//买方交收数量确认
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Saler_Count_reply_Report_Get, "saler_settlement_count_reply");//卖方交收数量接受
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settlement_Saler_Count_reply_Report_Get1, "saler_settlement_count_reply");//卖方交收数量拒绝
 
 
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Settle_CF_query, "settle_cash_flow_query");//交收资金流水查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Undelivered_Detail, "listing_settle_info_query");//交收查询 --挂牌交收
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Settle_Cash_Flow_Query, "settle_cash_flow_query");//交收资金流水查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Listing_Settleinfo_Get, "listing_settle_info_query");//交收查询 --挂牌交收
 
             //增加协议交易合同模式6月28日
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Control_Query, "protocal_query");//控制开关查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Control_Operate, "protocal_sign");//控制开关修改
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Protocal_Queryt, "protocal_query");//控制开关查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Protocal_Sign, "protocal_sign");//控制开关修改
 
             //增加资金查询控制7月14日
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Money_Firmuser_Query, "money_firmuser_query");//用户资金账户查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Money_Register_Query, "money_marketregistbank_query");//场外交易签约查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Money_Register_Operate, "money_market_regist");//场外交易签约
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Money_Register_Terminate, "money_market_terminate");//中止场外交易
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Sign_Firmuser_query, "money_firmuser_query");//用户资金账户查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Sign_Bank_query, "money_marketregistbank_query");//场外交易签约查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Sign_Regist, "money_market_regist");//场外交易签约
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_Sign_Terminate, "money_market_terminate");//中止场外交易
 
             //增加后台流水牌价报表查询接口功能
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_Target_Flow, "report_delisting_transactions_query");//报表名:摘牌交易流水查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_Fund_Diary, "report_fundsstat_query");//报表名：资金日记查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_Hold_Collect, "report_delisting_hold_query");//报表名：持仓汇总查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.Trade_Report_Fund_Flow, "report_fundsflow_query");//报表名：资金流水查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_ApplyDeliveryed_Can_Report, "apply_delistingdelivery_detail_report");//报表名：提货单查询
-            GlobalInfo.g_dirTradeFunKey.Add((int)TradeFuncType.AE_Delivery_Can_Report_List, "delivery_detail_report");//报表名：交收明细查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ClientReport_Delisting_Transactions, "report_delisting_transactions_query");//报表名:摘牌交易流水查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ClientReport_FundsStat, "report_fundsstat_query");//报表名：资金日记查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ClientReport_Delisting_Hold, "report_delisting_hold_query");//报表名：持仓汇总查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ClientReport_FundsFlow, "report_fundsflow_query");//报表名：资金流水查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ClientReport_Delistingdelivery_Detail, "apply_delistingdelivery_detail_report");//报表名：提货单查询
+            GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_ClientReport_delivery_detail, "delivery_detail_report");//报表名：交收明细查询
 
         }
 
@@ -229,13 +227,13 @@ namespace BizComm
                 MessageStruct msg = (MessageStruct)e.Message.Annex;
                 if (msg != null)
                 {
-                    if (msg.MsgType == enClientMessageType.Response)
+                    if (msg.MsgType == enClientMessageType.RollbackRequest)
                     {
-                       // The key is rebuilt with status Start and the original MsgQuantity. It
+                       // The key is rebuilt with status Request and the original MsgQuantity. It
                        // therefore matches only a pending entry whose Sign was built with that
                        // same format, id and timestamp. Removing the entry stops the timeout
                        // thread from reporting that request.
-                       string szKey=string.Format(GlobalInfo.g_MsgFormat,msg.MsgId,(int)enRequestStatus.Start,msg.MsgQuantity);
+                       string szKey=string.Format(GlobalInfo.g_MsgFormat,msg.MsgId,(int)enClientMessageType.Request,msg.MsgQuantity);
                        m_oQueryList.RemoveLock(szKey);
                     }
                     else if (msg.MsgType == enClientMessageType.Request)
@@ -271,10 +269,10 @@ namespace BizComm
                     // expire it while the call is still blocking.
                     m_oQueryList.AddLock(msg);
                     MessageStruct msgresponse = new MessageStruct();
-                    // The reply is marked End up front. Each failure branch below overwrites the
-                    // Sign with RespondingError, but keeps the same id and MsgQuantity so the
+                    // The reply is marked Success up front. Each failure branch below overwrites the
+                    // Sign with Exception, but keeps the same id and MsgQuantity so the
                     // caller can match the reply to its request.
-                    msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enRequestStatus.End, msg.MsgQuantity);
+                    msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Success, msg.MsgQuantity);
                     msgresponse.Sender = msg.Receiver;
                     msgresponse.Receiver = msg.Sender;
                     switch (funtype)
@@ -308,7 +306,7 @@ namespace BizComm
                                         // Every successful call broadcasts MessageNormal, so
                                         // subscribers learn that this link is up again after an
                                         // earlier Interrupt.
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.MessageNormal, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Message_Link_Connect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
 
@@ -328,11 +326,11 @@ namespace BizComm
                                         // and also broadcasts an Interrupt for this backend. A
                                         // conversion failure, by contrast, does neither broadcast.
                                         msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                            (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                            (int)enClientMessageType.Exception, msg.MsgQuantity);
                                         msgresponse.Content = string.Format("请求过程异常-{0}", szErrString);
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.MessageInterrupt, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Message_Link_UnConnect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
                                     }
@@ -340,14 +338,14 @@ namespace BizComm
                                 else
                                 {
                                     msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                        (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                        (int)enClientMessageType.Exception, msg.MsgQuantity);
                                     msgresponse.Content = string.Format("请求数据异常-{0}", szErrString);
                                 }
                             }
                             break;
                         // The Report, Money, ActualsExchange, AEReport and Trade cases follow the
                         // same steps as Message. Only the cookie path, the URL and the
-                        // enServerType pair differ.
+                        // pair of link ids differ.
                         case enFunctionType.Report:    //报表服务
                             {
                                 string szErrString = string.Empty;
@@ -371,7 +369,7 @@ namespace BizComm
                                     {
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.ReportNormal, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Report_Link_Connect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
 
@@ -385,11 +383,11 @@ namespace BizComm
                                     else
                                     {
                                         msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                            (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                            (int)enClientMessageType.Exception, msg.MsgQuantity);
                                         msgresponse.Content = string.Format("请求过程异常-{0}", szErrString);
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.ReportInterrupt, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Report_Link_UnConnect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
                                     }
@@ -397,7 +395,7 @@ namespace BizComm
                                 else
                                 {
                                     msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                        (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                        (int)enClientMessageType.Exception, msg.MsgQuantity);
                                     msgresponse.Content = string.Format("请求数据异常-{0}", szErrString);
                                 }
                             }
@@ -425,7 +423,7 @@ namespace BizComm
                                     {
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.MoneyNormal, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Money_Link_Connect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
 
@@ -439,11 +437,11 @@ namespace BizComm
                                     else
                                     {
                                         msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                            (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                            (int)enClientMessageType.Exception, msg.MsgQuantity);
                                         msgresponse.Content = string.Format("请求过程异常-{0}", szErrString);
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.MoneyInterrupt, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Money_Link_UnConnect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
                                     }
@@ -451,12 +449,12 @@ namespace BizComm
                                 else
                                 {
                                     msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                        (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                        (int)enClientMessageType.Exception, msg.MsgQuantity);
                                     msgresponse.Content = string.Format("请求数据异常-{0}", szErrString);
                                 }
                             }
                             break;
-                        case enFunctionType.ActualsExchange:   //现货服务
+                        case enFunctionType.Settlement:   //现货服务
                             {
                                 string szErrString = string.Empty;
                                 //数据转换，ui->service数据组织
@@ -479,7 +477,7 @@ namespace BizComm
                                     {
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.ExchangeMoneyNormal, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Settlement_Link_Connect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
 
@@ -493,11 +491,11 @@ namespace BizComm
                                     else
                                     {
                                         msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                            (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                            (int)enClientMessageType.Exception, msg.MsgQuantity);
                                         msgresponse.Content = string.Format("请求过程异常-{0}", szErrString);
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.ExchangeMoneyInterrupt, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Settlement_Link_UnConnect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
                                     }
@@ -505,12 +503,12 @@ namespace BizComm
                                 else
                                 {
                                     msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                        (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                        (int)enClientMessageType.Exception, msg.MsgQuantity);
                                     msgresponse.Content = string.Format("请求数据异常-{0}", szErrString);
                                 }
                             }
                             break;
-                        case enFunctionType.AEReport:    //现货报表服务
+                        case enFunctionType.SettlementReport:    //现货报表服务
                             {
                                 string szErrString = string.Empty;
                                 //数据转换，ui->service数据组织
@@ -533,7 +531,7 @@ namespace BizComm
                                     {
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.AEReportNormal, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_SettlementReport_Link_Connect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
 
@@ -547,11 +545,11 @@ namespace BizComm
                                     else
                                     {
                                         msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                            (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                            (int)enClientMessageType.Exception, msg.MsgQuantity);
                                         msgresponse.Content = string.Format("请求过程异常-{0}", szErrString);
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.AEReportInterrupt, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_SettlementReport_Link_UnConnect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
                                     }
@@ -559,7 +557,7 @@ namespace BizComm
                                 else
                                 {
                                     msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                        (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                        (int)enClientMessageType.Exception, msg.MsgQuantity);
                                     msgresponse.Content = string.Format("请求数据异常-{0}", szErrString);
                                 }
                             }
@@ -574,7 +572,7 @@ namespace BizComm
                                 {
                                     string szCookie = string.Empty;
                                     //获取Cookie，建立交互连接
-                                    IECookie cook = GlobalInfo.g_cIECookieArrayList.GetLock(GlobalInfo.g_oSelServiceEnvrionment.m_szMessagePath);
+                                    IECookie cook = GlobalInfo.g_cIECookieArrayList.GetLock(GlobalInfo.g_oSelServiceEnvrionment.m_szTradePath);
                                     if (cook != null)
                                     {
                                         szCookie = cook.m_szCookie;
@@ -588,12 +586,12 @@ namespace BizComm
                                     {
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.TradeNormal, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Trade_Link_Connect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
 
                                         IECookie cookCur = new IECookie();
-                                        cookCur.m_szKey = GlobalInfo.g_oSelServiceEnvrionment.m_szMessagePath;
+                                        cookCur.m_szKey = GlobalInfo.g_oSelServiceEnvrionment.m_szTradePath;
                                         cookCur.m_szCookie = currntcookie;
                                         GlobalInfo.g_cIECookieArrayList.AddLock(cookCur);
 
@@ -602,11 +600,11 @@ namespace BizComm
                                     else
                                     {
                                         msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                            (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                            (int)enClientMessageType.Exception, msg.MsgQuantity);
                                         msgresponse.Content = string.Format("请求过程异常-{0}", szErrString);
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.TradeInterrupt, (int)enClientMessageType.Push);
+                                        msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Trade_Link_UnConnect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
                                     }
@@ -614,7 +612,7 @@ namespace BizComm
                                 else
                                 {
                                     msgresponse.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                        (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                        (int)enClientMessageType.Exception, msg.MsgQuantity);
                                     msgresponse.Content = string.Format("请求数据异常-{0}", szErrString);
                                 }
                             }
@@ -645,9 +643,9 @@ namespace BizComm
         private enFunctionType GetFunTypeByMsgID(int msgid)
         {
             // The bounds are mostly exclusive. For example, 10000, 20000, 25000, the range
-            // 35000–39999, and everything from 42000 to 45000 all stay UnKnow. 30000, 40000, 41000
+            // 35000–39999, and everything from 42000 to 45000 all stay Unknow. 30000, 40000, 41000
             // and 45001 are included in their ranges.
-            enFunctionType enfuntype = enFunctionType.UnKnow;
+            enFunctionType enfuntype = enFunctionType.Unknow;
             if (msgid > 10000 && msgid < 20000)
             {
                 enfuntype = enFunctionType.Trade;
@@ -666,11 +664,11 @@ namespace BizComm
             }
             else if (msgid >= 40000 && msgid < 41000)
             {
-                enfuntype = enFunctionType.ActualsExchange;
+                enfuntype = enFunctionType.Settlement;
             }
             else if (msgid >= 41000 && msgid < 42000)
             {
-                enfuntype = enFunctionType.AEReport;
+                enfuntype = enFunctionType.SettlementReport;
             }
             else if (msgid >= 45001 && msgid < 50000)
             {
@@ -689,7 +687,7 @@ namespace BizComm
         private bool IsLinkConnectNormal(enFunctionType funtype, MessageStruct msg)
         {
             // This method returns false only after it has notified the caller, except in the
-            // UnKnow case, which is rejected silently.
+            // Unknow case, which is rejected silently.
             bool bResult = true;
             switch (funtype)
             {
@@ -708,7 +706,7 @@ namespace BizComm
                         if (!bLinkOk)
                         {
                             MessageStruct msgretarn = new MessageStruct();
-                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Exception, msg.MsgQuantity);
                             msgretarn.Sender = msg.Receiver;
                             msgretarn.Receiver = msg.Sender;
                             msgretarn.Content = "公告服务链路异常!";
@@ -717,7 +715,7 @@ namespace BizComm
                             m_oTerminal.Notify(msgretarn.Receiver, msgretarn.oMessageDocument);
                             //通知业务推送中心
                             MessageStruct msgPush = new MessageStruct();
-                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.MessageInterrupt, (int)enClientMessageType.Push);
+                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Message_Link_UnConnect, (int)enClientMessageType.PushMsg);
                             msgPush.Sender = m_szServiceIdentity;
                             m_oTerminal.Broadcast(msgPush.oMessageDocument);
                             bResult = false;
@@ -730,14 +728,14 @@ namespace BizComm
                              GlobalInfo.g_oSelServiceEnvrionment.m_oReportLinksList.Count <= 0 || GlobalInfo.g_oSelServiceEnvrionment.ReportCurSelLinkId < 0)
                         {
                             MessageStruct msgretarn = new MessageStruct();
-                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Exception, msg.MsgQuantity);
                             msgretarn.Sender = msg.Receiver;
                             msgretarn.Receiver = msg.Sender;
                             msgretarn.Content = "报表服务链路异常!";
                             m_oTerminal.Notify(msgretarn.Receiver, msgretarn.oMessageDocument);
                             //通知业务推送中心
                             MessageStruct msgPush = new MessageStruct();
-                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.ReportInterrupt, (int)enClientMessageType.Push);
+                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Report_Link_UnConnect, (int)enClientMessageType.PushMsg);
                             msgPush.Sender = m_szServiceIdentity;
                             m_oTerminal.Broadcast(msgPush.oMessageDocument);
                             bResult = false;
@@ -750,54 +748,54 @@ namespace BizComm
                              GlobalInfo.g_oSelServiceEnvrionment.m_oMoneyLinksList.Count <= 0 || GlobalInfo.g_oSelServiceEnvrionment.MoneyCurSelLinkId < 0)
                         {
                             MessageStruct msgretarn = new MessageStruct();
-                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Exception, msg.MsgQuantity);
                             msgretarn.Sender = msg.Receiver;
                             msgretarn.Receiver = msg.Sender;
                             msgretarn.Content = "出入金合计服务链路异常!";
                             m_oTerminal.Notify(msgretarn.Receiver, msgretarn.oMessageDocument);
                             //通知业务推送中心
                             MessageStruct msgPush = new MessageStruct();
-                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.MoneyInterrupt, (int)enClientMessageType.Push);
+                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Money_Link_UnConnect, (int)enClientMessageType.PushMsg);
                             msgPush.Sender = m_szServiceIdentity;
                             m_oTerminal.Broadcast(msgPush.oMessageDocument);
                             bResult = false;
                         }
                     }
                     break;
-                case enFunctionType.ActualsExchange:   //现货服务
+                case enFunctionType.Settlement:   //现货服务
                     {
                         if (GlobalInfo.g_oSelServiceEnvrionment == null || GlobalInfo.g_oSelServiceEnvrionment.m_oActualsExchangeLinksList == null ||
                              GlobalInfo.g_oSelServiceEnvrionment.m_oActualsExchangeLinksList.Count <= 0 || GlobalInfo.g_oSelServiceEnvrionment.ActualsExchangeCurSelLinkId < 0)
                         {
                             MessageStruct msgretarn = new MessageStruct();
-                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Exception, msg.MsgQuantity);
                             msgretarn.Sender = msg.Receiver;
                             msgretarn.Receiver = msg.Sender;
                             msgretarn.Content = "现货交收服务链路异常!";
                             m_oTerminal.Notify(msgretarn.Receiver, msgretarn.oMessageDocument);
                             //通知业务推送中心
                             MessageStruct msgPush = new MessageStruct();
-                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.ExchangeMoneyInterrupt, (int)enClientMessageType.Push);
+                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Settlement_Link_UnConnect, (int)enClientMessageType.PushMsg);
                             msgPush.Sender = m_szServiceIdentity;
                             m_oTerminal.Broadcast(msgPush.oMessageDocument);
                             bResult = false;
                         }
                     }
                     break;
-                case enFunctionType.AEReport:    //现货报表服务
+                case enFunctionType.SettlementReport:    //现货报表服务
                     {
                         if ((GlobalInfo.g_oSelServiceEnvrionment == null || GlobalInfo.g_oSelServiceEnvrionment.m_oAEReportLinksList == null ||
                              GlobalInfo.g_oSelServiceEnvrionment.m_oAEReportLinksList.Count <= 0 || GlobalInfo.g_oSelServiceEnvrionment.AEReportCurSelLinkId < 0))
                         {
                             MessageStruct msgretarn = new MessageStruct();
-                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Exception, msg.MsgQuantity);
                             msgretarn.Sender = msg.Receiver;
                             msgretarn.Receiver = msg.Sender;
                             msgretarn.Content = "现货报表服务链路异常!";
                             m_oTerminal.Notify(msgretarn.Receiver, msgretarn.oMessageDocument);
                             //通知业务推送中心
                             MessageStruct msgPush = new MessageStruct();
-                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.AEReportInterrupt, (int)enClientMessageType.Push);
+                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_SettlementReport_Link_UnConnect, (int)enClientMessageType.PushMsg);
                             msgPush.Sender = m_szServiceIdentity;
                             m_oTerminal.Broadcast(msgPush.oMessageDocument);
                             bResult = false;
@@ -810,14 +808,14 @@ namespace BizComm
                              GlobalInfo.g_oSelServiceEnvrionment.m_oTradeLinksList.Count <= 0 || GlobalInfo.g_oSelServiceEnvrionment.TradeCurSelLinkId < 0)
                         {
                             MessageStruct msgretarn = new MessageStruct();
-                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                            msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Exception, msg.MsgQuantity);
                             msgretarn.Sender = msg.Receiver;
                             msgretarn.Receiver = msg.Sender;
                             msgretarn.Content = "交易服务链路异常!";
                             m_oTerminal.Notify(msgretarn.Receiver, msgretarn.oMessageDocument);
                             //通知业务推送中心
                             MessageStruct msgPush = new MessageStruct();
-                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)enServerType.TradeInterrupt, (int)enClientMessageType.Push);
+                            msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Trade_Link_UnConnect, (int)enClientMessageType.PushMsg);
                             msgPush.Sender = m_szServiceIdentity;
                             m_oTerminal.Broadcast(msgPush.oMessageDocument);
                             bResult = false;
@@ -863,9 +861,9 @@ namespace BizComm
                                 m_oQueryList.RemoveLock(msg.Sign);
                                 //通知超时
                                 MessageStruct msgretarn = new MessageStruct();
-                                // A timeout is reported with status UnEstablish, so the caller can
-                                // tell it apart from the RespondingError replies.
-                                msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,(int)enRequestStatus.UnEstablish, msg.MsgQuantity);
+                                // A timeout is reported with status OverTime, so the caller can
+                                // tell it apart from the Exception replies.
+                                msgretarn.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,(int)enClientMessageType.OverTime, msg.MsgQuantity);
                                 msgretarn.Sender = msg.Receiver;
                                 msgretarn.Receiver = msg.Sender;
                                 msgretarn.Content =string.Format("{0}号请求超时",msg.MsgId);
@@ -917,11 +915,11 @@ namespace BizComm
                             // The reply is removed by its Sign before it is sent. If two queued
                             // replies share a Sign, the removal may take the other one.
                             m_oResponseList.RemoveLock(msg.Sign);
-                            if (msg.MsgType == enClientMessageType.Msg_Target)
+                            if (msg.MsgType == enClientMessageType.Success)
                             {
-                                // A Msg_Target reply goes to the caller only in its original form
+                                // A Success reply goes to the caller only in its original form
                                 // if it was cached. If caching fails, the reply is turned into a
-                                // RespondingError before it is sent.
+                                // Exception before it is sent.
                                 if (SaveCache.Instance().SaveToCache(msg))
                                 {
                                     BroadMsg(msg);
@@ -929,7 +927,7 @@ namespace BizComm
                                 else
                                 {
                                     msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId,
-                                                            (int)enRequestStatus.RespondingError, msg.MsgQuantity);
+                                                            (int)enClientMessageType.Exception, msg.MsgQuantity);
                                     msg.Content = "缓存数据异常!";
                                 }
                             }

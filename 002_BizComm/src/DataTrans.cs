@@ -99,7 +99,7 @@ namespace BizComm
         }
 
         /// <summary>
-        /// Decodes backdata into msg in place. Sign gets OK, Fail or DataError, and Content gets
+        /// Decodes backdata into msg in place. Sign gets Success, UnSuccess or Exception, and Content gets
         /// either a field dictionary or a ServiceMsgHead error. Nothing is thrown to the caller.
         /// </summary>
         public void TransServiceToUi(MessageStruct msg, Object backdata, Encoding encoder)
@@ -120,7 +120,7 @@ namespace BizComm
                         // retcode is 0.
                         if (string.IsNullOrEmpty(key) || string.IsNullOrEmpty(value) || (!key.Equals(value)))
                         {
-                            msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, EnCommState.Resp_Fail, msg.MsgQuantity);
+                            msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.UnSuccess, msg.MsgQuantity);
                             ServiceMsgHead errorhead = new ServiceMsgHead();
                             errorhead.RetCode = -1;
                             errorhead.RetMessage = "协议接口名称错误!";
@@ -129,7 +129,7 @@ namespace BizComm
                         }
                         if (head.RetCode == 0)
                         {
-                            msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, EnCommState.Resp_OK, msg.MsgQuantity);
+                            msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Success, msg.MsgQuantity);
                             MyDictionary<string, object> mydic = new MyDictionary<string, object>();
                             mydic = data.GetNodes_Dir(string.Format("{0}/{1}", SystemKey.xml_resp_tpme,SystemKey.xml_resp_rep));
                             DataTable tbl = data.GetNodes_Table(string.Format("{0}/{1}/{2}",SystemKey.xml_resp_tpme,SystemKey.xml_resp_rep, SystemKey.xml_resp_resultlist),data.XmlDocumentData);
@@ -148,7 +148,7 @@ namespace BizComm
                         }
                         else
                         {
-                            msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, EnCommState.Resp_Fail, msg.MsgQuantity);
+                            msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.UnSuccess, msg.MsgQuantity);
                             ServiceMsgHead errorhead = new ServiceMsgHead();
                             errorhead.RetCode = head.RetCode;
                             errorhead.RetMessage = head.RetMessage;
@@ -162,7 +162,7 @@ namespace BizComm
             {
                 // Any failure to decrypt or parse the reply ends up here, and Content becomes a
                 // string instead of a dictionary or header.
-                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, EnCommState.Resp_DataError, msg.MsgQuantity);
+                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, msg.MsgId, (int)enClientMessageType.Exception, msg.MsgQuantity);
                 msg.Content = string.Format("应答数据异常-{0}",ex.Message);
                 Logger.wirte(MsgType.Information, ex.Message);
             }
@@ -172,7 +172,7 @@ namespace BizComm
         public Object EncryptReqMessage(Object content, Encoding encoder)
         {
             Object ServiceObject = null;
-            if (GlobalInfo.g_enIsEncrypt == enEncryptType.IsEncrypt)
+            if (GlobalInfo.g_enIsEncrypt == enEncryptType.Encrypt)
             {
                 if (content is string)
                 {
@@ -241,10 +241,10 @@ namespace BizComm
         public Object DecryptReqMessage(Object content, Encoding encoder)
         {
             Object ret = null;
-            if (GlobalInfo.g_enIsEncrypt == enEncryptType.IsEncrypt)
+            if (GlobalInfo.g_enIsEncrypt == enEncryptType.Encrypt)
             {
                 // If content is not a byte[], the cast gives null and the MemoryStream constructor
-                // throws. In the caller this becomes a DataError.
+                // throws. In the caller this gives a reply in state Exception.
                 MemoryStream msPacket = new MemoryStream(content as byte[]);
                 using (BinaryReader br = new BinaryReader(msPacket))
                 {

@@ -155,9 +155,10 @@ namespace BizComm
                 if (requestobj != null)
                 {
                     String _IECooke = string.Empty;
-                    // The cookie is looked up by the selected environment's report path; when none
-                    // is found the request goes out with an empty cookie instead of failing here.
-                    IECookie _oCookie = GlobalInfo.g_cIECookieArrayList.GetLock(GlobalInfo.g_oSelServiceEnvrionment.m_szReportPath);
+                    // The cookie is looked up by the path of the back end the request goes to (20005 the
+                    // message path, the 45xxx ids the trade path); when none is found the request goes
+                    // out with an empty cookie instead of failing here.
+                    IECookie _oCookie = GlobalInfo.g_cIECookieArrayList.GetLock(msgid == 20005 ? GlobalInfo.g_oSelServiceEnvrionment.m_szMessagePath : GlobalInfo.g_oSelServiceEnvrionment.m_szTradePath);
                     if (_oCookie != null)
                         _IECooke = _oCookie.m_szCookie;
 
@@ -170,8 +171,8 @@ namespace BizComm
                         // The reply is unpacked into the same message object, overwriting the
                         // request content, so the content is read back from _oStPackMsg.
                         DataTrans.Instance().TransServiceToUi(_oStPackMsg, responseobj, GlobalInfo.g_oSelServiceEnvrionment.m_oServiceEncoding);
-                        // Only XML replies are read; any other message type leaves dt null.
-                        if (_oStPackMsg.MsgType == enClientMessageType.XmlMsg)
+                        // Only successful replies are read; any other state leaves dt null.
+                        if (_oStPackMsg.MsgType == enClientMessageType.Success)
                         {
                             // A Dictionary cast is used for the indexer; a reply with no
                             // result-list entry throws and ends in the null return below.
