@@ -8,10 +8,723 @@ namespace ReportPlugin.client {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class Report_Client : global::System.Data.DataSet {
         
+        private dt_customerinterestDataTable tabledt_customerinterest;
+        
+        private dt_fundsflowDataTable tabledt_fundsflow;
+        
+        private dt_fundsstatqueryDataTable tabledt_fundsstatquery;
+        
+        private dt_delistingdeliverydetailDataTable tabledt_delistingdeliverydetail;
+        
+        private dt_delistingholdDataTable tabledt_delistinghold;
+        
+        private dt_delistingtransactionsDataTable tabledt_delistingtransactions;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public Report_Client() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected Report_Client(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["dt_customerinterest"] != null)) {
+                    base.Tables.Add(new dt_customerinterestDataTable(ds.Tables["dt_customerinterest"]));
+                }
+                if ((ds.Tables["dt_fundsflow"] != null)) {
+                    base.Tables.Add(new dt_fundsflowDataTable(ds.Tables["dt_fundsflow"]));
+                }
+                if ((ds.Tables["dt_fundsstatquery"] != null)) {
+                    base.Tables.Add(new dt_fundsstatqueryDataTable(ds.Tables["dt_fundsstatquery"]));
+                }
+                if ((ds.Tables["dt_delistingdeliverydetail"] != null)) {
+                    base.Tables.Add(new dt_delistingdeliverydetailDataTable(ds.Tables["dt_delistingdeliverydetail"]));
+                }
+                if ((ds.Tables["dt_delistinghold"] != null)) {
+                    base.Tables.Add(new dt_delistingholdDataTable(ds.Tables["dt_delistinghold"]));
+                }
+                if ((ds.Tables["dt_delistingtransactions"] != null)) {
+                    base.Tables.Add(new dt_delistingtransactionsDataTable(ds.Tables["dt_delistingtransactions"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dt_customerinterestDataTable dt_customerinterest {
+            get {
+                return this.tabledt_customerinterest;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dt_fundsflowDataTable dt_fundsflow {
+            get {
+                return this.tabledt_fundsflow;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dt_fundsstatqueryDataTable dt_fundsstatquery {
+            get {
+                return this.tabledt_fundsstatquery;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dt_delistingdeliverydetailDataTable dt_delistingdeliverydetail {
+            get {
+                return this.tabledt_delistingdeliverydetail;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dt_delistingholdDataTable dt_delistinghold {
+            get {
+                return this.tabledt_delistinghold;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dt_delistingtransactionsDataTable dt_delistingtransactions {
+            get {
+                return this.tabledt_delistingtransactions;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.BrowsableAttribute(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override global::System.Data.DataSet Clone() {
+            Report_Client cln = ((Report_Client)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["dt_customerinterest"] != null)) {
+                    base.Tables.Add(new dt_customerinterestDataTable(ds.Tables["dt_customerinterest"]));
+                }
+                if ((ds.Tables["dt_fundsflow"] != null)) {
+                    base.Tables.Add(new dt_fundsflowDataTable(ds.Tables["dt_fundsflow"]));
+                }
+                if ((ds.Tables["dt_fundsstatquery"] != null)) {
+                    base.Tables.Add(new dt_fundsstatqueryDataTable(ds.Tables["dt_fundsstatquery"]));
+                }
+                if ((ds.Tables["dt_delistingdeliverydetail"] != null)) {
+                    base.Tables.Add(new dt_delistingdeliverydetailDataTable(ds.Tables["dt_delistingdeliverydetail"]));
+                }
+                if ((ds.Tables["dt_delistinghold"] != null)) {
+                    base.Tables.Add(new dt_delistingholdDataTable(ds.Tables["dt_delistinghold"]));
+                }
+                if ((ds.Tables["dt_delistingtransactions"] != null)) {
+                    base.Tables.Add(new dt_delistingtransactionsDataTable(ds.Tables["dt_delistingtransactions"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        internal void InitVars(bool initTable) {
+            this.tabledt_customerinterest = ((dt_customerinterestDataTable)(base.Tables["dt_customerinterest"]));
+            if ((initTable == true)) {
+                if ((this.tabledt_customerinterest != null)) {
+                    this.tabledt_customerinterest.InitVars();
+                }
+            }
+            this.tabledt_fundsflow = ((dt_fundsflowDataTable)(base.Tables["dt_fundsflow"]));
+            if ((initTable == true)) {
+                if ((this.tabledt_fundsflow != null)) {
+                    this.tabledt_fundsflow.InitVars();
+                }
+            }
+            this.tabledt_fundsstatquery = ((dt_fundsstatqueryDataTable)(base.Tables["dt_fundsstatquery"]));
+            if ((initTable == true)) {
+                if ((this.tabledt_fundsstatquery != null)) {
+                    this.tabledt_fundsstatquery.InitVars();
+                }
+            }
+            this.tabledt_delistingdeliverydetail = ((dt_delistingdeliverydetailDataTable)(base.Tables["dt_delistingdeliverydetail"]));
+            if ((initTable == true)) {
+                if ((this.tabledt_delistingdeliverydetail != null)) {
+                    this.tabledt_delistingdeliverydetail.InitVars();
+                }
+            }
+            this.tabledt_delistinghold = ((dt_delistingholdDataTable)(base.Tables["dt_delistinghold"]));
+            if ((initTable == true)) {
+                if ((this.tabledt_delistinghold != null)) {
+                    this.tabledt_delistinghold.InitVars();
+                }
+            }
+            this.tabledt_delistingtransactions = ((dt_delistingtransactionsDataTable)(base.Tables["dt_delistingtransactions"]));
+            if ((initTable == true)) {
+                if ((this.tabledt_delistingtransactions != null)) {
+                    this.tabledt_delistingtransactions.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void InitClass() {
+            this.DataSetName = "Report_Client";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/Report_Client.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tabledt_customerinterest = new dt_customerinterestDataTable();
+            base.Tables.Add(this.tabledt_customerinterest);
+            this.tabledt_fundsflow = new dt_fundsflowDataTable();
+            base.Tables.Add(this.tabledt_fundsflow);
+            this.tabledt_fundsstatquery = new dt_fundsstatqueryDataTable();
+            base.Tables.Add(this.tabledt_fundsstatquery);
+            this.tabledt_delistingdeliverydetail = new dt_delistingdeliverydetailDataTable();
+            base.Tables.Add(this.tabledt_delistingdeliverydetail);
+            this.tabledt_delistinghold = new dt_delistingholdDataTable();
+            base.Tables.Add(this.tabledt_delistinghold);
+            this.tabledt_delistingtransactions = new dt_delistingtransactionsDataTable();
+            base.Tables.Add(this.tabledt_delistingtransactions);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private bool ShouldSerializedt_customerinterest() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private bool ShouldSerializedt_fundsflow() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private bool ShouldSerializedt_fundsstatquery() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private bool ShouldSerializedt_delistingdeliverydetail() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private bool ShouldSerializedt_delistinghold() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private bool ShouldSerializedt_delistingtransactions() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            Report_Client ds = new Report_Client();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class dt_fundsstatqueryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnCLEAR_DATE;
+            
+            private global::System.Data.DataColumn columnLAST_CAPITAL;
+            
+            private global::System.Data.DataColumn columnFUNDOUT;
+            
+            private global::System.Data.DataColumn columnFUNDIN;
+            
+            private global::System.Data.DataColumn columnFUNDIO;
+            
+            private global::System.Data.DataColumn columnQUOTEPOINTFEE;
+            
+            private global::System.Data.DataColumn columnCLOSEPL_HANG;
+            
+            private global::System.Data.DataColumn columnCLOSEPL_TAKE;
+            
+            private global::System.Data.DataColumn columnCLOSE_PL;
+            
+            private global::System.Data.DataColumn columnHOLDPL_HANG;
+            
+            private global::System.Data.DataColumn columnHOLDPL_TAKE;
+            
+            private global::System.Data.DataColumn columnHOLD_PL;
+            
+            private global::System.Data.DataColumn columnSETTLEPL_HANG;
+            
+            private global::System.Data.DataColumn columnSETTLEPL_TAKE;
+            
+            private global::System.Data.DataColumn columnDELIVERY_PL;
+            
+            private global::System.Data.DataColumn columnSUM_PL;
+            
+            private global::System.Data.DataColumn columnTRADE_FEE;
+            
+            private global::System.Data.DataColumn columnDELAYFEE_PAY;
+            
+            private global::System.Data.DataColumn columnDELAYFEE_TAKE;
+            
+            private global::System.Data.DataColumn columnDELAY_FEE;
+            
+            private global::System.Data.DataColumn columnDEFAULTFINE_P;
+            
+            private global::System.Data.DataColumn columnDEFAULTFINE_G;
+            
+            private global::System.Data.DataColumn columnDEFAULTFINE;
+            
+            private global::System.Data.DataColumn columnPAYMENT_P;
+            
+            private global::System.Data.DataColumn columnPAYMENT_G;
+            
+            private global::System.Data.DataColumn columnPAYMENT;
+            
+            private global::System.Data.DataColumn columnMARGIN;
+            
+            private global::System.Data.DataColumn columnDELIVERY_MARGIN;
+            
+            private global::System.Data.DataColumn columnCAPITAL;
+            
+            private global::System.Data.DataColumn columnRISK_RATE;
+            
+            private global::System.Data.DataColumn columnINTEREST;
+            
+            private global::System.Data.DataColumn columnindex;
+            
+            private global::System.Data.DataColumn columnMOENYAMOUNT;
+            
+            private global::System.Data.DataColumn columnFROZENTRANSFER;
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public dt_fundsstatqueryDataTable() {
+                this.TableName = "dt_fundsstatquery";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal dt_fundsstatqueryDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected dt_fundsstatqueryDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CLEAR_DATEColumn {
+                get {
+                    return this.columnCLEAR_DATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn LAST_CAPITALColumn {
+                get {
+                    return this.columnLAST_CAPITAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn FUNDOUTColumn {
+                get {
+                    return this.columnFUNDOUT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn FUNDINColumn {
+                get {
+                    return this.columnFUNDIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn FUNDIOColumn {
+                get {
+                    return this.columnFUNDIO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn QUOTEPOINTFEEColumn {
+                get {
+                    return this.columnQUOTEPOINTFEE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CLOSEPL_HANGColumn {
+                get {
+                    return this.columnCLOSEPL_HANG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CLOSEPL_TAKEColumn {
+                get {
+                    return this.columnCLOSEPL_TAKE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CLOSE_PLColumn {
+                get {
+                    return this.columnCLOSE_PL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn HOLDPL_HANGColumn {
+                get {
+                    return this.columnHOLDPL_HANG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn HOLDPL_TAKEColumn {
+                get {
+                    return this.columnHOLDPL_TAKE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn HOLD_PLColumn {
+                get {
+                    return this.columnHOLD_PL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SETTLEPL_HANGColumn {
+                get {
+                    return this.columnSETTLEPL_HANG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SETTLEPL_TAKEColumn {
+                get {
+                    return this.columnSETTLEPL_TAKE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DELIVERY_PLColumn {
+                get {
+                    return this.columnDELIVERY_PL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn SUM_PLColumn {
+                get {
+                    return this.columnSUM_PL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn TRADE_FEEColumn {
+                get {
+                    return this.columnTRADE_FEE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DELAYFEE_PAYColumn {
+                get {
+                    return this.columnDELAYFEE_PAY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DELAYFEE_TAKEColumn {
+                get {
+                    return this.columnDELAYFEE_TAKE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DELAY_FEEColumn {
+                get {
+                    return this.columnDELAY_FEE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DEFAULTFINE_PColumn {
+                get {
+                    return this.columnDEFAULTFINE_P;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DEFAULTFINE_GColumn {
+                get {
+                    return this.columnDEFAULTFINE_G;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DEFAULTFINEColumn {
+                get {
+                    return this.columnDEFAULTFINE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PAYMENT_PColumn {
+                get {
+                    return this.columnPAYMENT_P;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PAYMENT_GColumn {
+                get {
+                    return this.columnPAYMENT_G;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn PAYMENTColumn {
+                get {
+                    return this.columnPAYMENT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MARGINColumn {
+                get {
+                    return this.columnMARGIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn DELIVERY_MARGINColumn {
+                get {
+                    return this.columnDELIVERY_MARGIN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn CAPITALColumn {
+                get {
+                    return this.columnCAPITAL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn RISK_RATEColumn {
+                get {
+                    return this.columnRISK_RATE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn INTERESTColumn {
+                get {
+                    return this.columnINTEREST;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn indexColumn {
+                get {
+                    return this.columnindex;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn MOENYAMOUNTColumn {
+                get {
+                    return this.columnMOENYAMOUNT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public global::System.Data.DataColumn FROZENTRANSFERColumn {
+                get {
+                    return this.columnFROZENTRANSFER;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             [global::System.ComponentModel.Browsable(false)]
@@ -588,6 +1301,187 @@ namespace ReportPlugin.client {
                 dt_delistingholdDataTable cln = ((dt_delistingholdDataTable)(base.Clone()));
                 cln.InitVars();
                 return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new dt_delistingholdDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            internal void InitVars() {
+                this.columnCLEAR_DATE = base.Columns["CLEAR_DATE"];
+                this.columnFIRMTYPE_HANG = base.Columns["FIRMTYPE_HANG"];
+                this.columnSMEMBERNO = base.Columns["SMEMBERNO"];
+                this.columnSMEMBERNAME = base.Columns["SMEMBERNAME"];
+                this.columnHOLD_NO = base.Columns["HOLD_NO"];
+                this.columnHOLD_TIME = base.Columns["HOLD_TIME"];
+                this.columnCOMMODITY_NAME = base.Columns["COMMODITY_NAME"];
+                this.columnBS_FLAG = base.Columns["BS_FLAG"];
+                this.columnHOLD_QTY = base.Columns["HOLD_QTY"];
+                this.columnOPEN_PRICE = base.Columns["OPEN_PRICE"];
+                this.columnHOLD_PRICE = base.Columns["HOLD_PRICE"];
+                this.columnCLEAR_PRICE = base.Columns["CLEAR_PRICE"];
+                this.columnHOLD_PL = base.Columns["HOLD_PL"];
+                this.columnHOLD_MARGIN = base.Columns["HOLD_MARGIN"];
+                this.columnHOLD_MARGIN_RATE = base.Columns["HOLD_MARGIN_RATE"];
+                this.columnDELAY_FEE = base.Columns["DELAY_FEE"];
+                this.columnLAST_DELIVERY_DATE = base.Columns["LAST_DELIVERY_DATE"];
+                this.columnindex = base.Columns["index"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            private void InitClass() {
+                this.columnCLEAR_DATE = new global::System.Data.DataColumn("CLEAR_DATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLEAR_DATE);
+                this.columnFIRMTYPE_HANG = new global::System.Data.DataColumn("FIRMTYPE_HANG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFIRMTYPE_HANG);
+                this.columnSMEMBERNO = new global::System.Data.DataColumn("SMEMBERNO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSMEMBERNO);
+                this.columnSMEMBERNAME = new global::System.Data.DataColumn("SMEMBERNAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSMEMBERNAME);
+                this.columnHOLD_NO = new global::System.Data.DataColumn("HOLD_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOLD_NO);
+                this.columnHOLD_TIME = new global::System.Data.DataColumn("HOLD_TIME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOLD_TIME);
+                this.columnCOMMODITY_NAME = new global::System.Data.DataColumn("COMMODITY_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOMMODITY_NAME);
+                this.columnBS_FLAG = new global::System.Data.DataColumn("BS_FLAG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBS_FLAG);
+                this.columnHOLD_QTY = new global::System.Data.DataColumn("HOLD_QTY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOLD_QTY);
+                this.columnOPEN_PRICE = new global::System.Data.DataColumn("OPEN_PRICE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnOPEN_PRICE);
+                this.columnHOLD_PRICE = new global::System.Data.DataColumn("HOLD_PRICE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOLD_PRICE);
+                this.columnCLEAR_PRICE = new global::System.Data.DataColumn("CLEAR_PRICE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCLEAR_PRICE);
+                this.columnHOLD_PL = new global::System.Data.DataColumn("HOLD_PL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOLD_PL);
+                this.columnHOLD_MARGIN = new global::System.Data.DataColumn("HOLD_MARGIN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOLD_MARGIN);
+                this.columnHOLD_MARGIN_RATE = new global::System.Data.DataColumn("HOLD_MARGIN_RATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOLD_MARGIN_RATE);
+                this.columnDELAY_FEE = new global::System.Data.DataColumn("DELAY_FEE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDELAY_FEE);
+                this.columnLAST_DELIVERY_DATE = new global::System.Data.DataColumn("LAST_DELIVERY_DATE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLAST_DELIVERY_DATE);
+                this.columnindex = new global::System.Data.DataColumn("index", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnindex);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public dt_delistingholdRow Newdt_delistingholdRow() {
+                return ((dt_delistingholdRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dt_delistingholdRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override global::System.Type GetRowType() {
+                return typeof(dt_delistingholdRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.dt_delistingholdRowChanged != null)) {
+                    this.dt_delistingholdRowChanged(this, new dt_delistingholdRowChangeEvent(((dt_delistingholdRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.dt_delistingholdRowChanging != null)) {
+                    this.dt_delistingholdRowChanging(this, new dt_delistingholdRowChangeEvent(((dt_delistingholdRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.dt_delistingholdRowDeleted != null)) {
+                    this.dt_delistingholdRowDeleted(this, new dt_delistingholdRowChangeEvent(((dt_delistingholdRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.dt_delistingholdRowDeleting != null)) {
+                    this.dt_delistingholdRowDeleting(this, new dt_delistingholdRowChangeEvent(((dt_delistingholdRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void Removedt_delistingholdRow(dt_delistingholdRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                Report_Client ds = new Report_Client();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "dt_delistingholdDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
     }

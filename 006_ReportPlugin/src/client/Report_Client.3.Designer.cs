@@ -4,6 +4,29 @@ namespace ReportPlugin.client {
 	public partial class Report_Client : global::System.Data.DataSet {
 		public partial class dt_delistingdeliverydetailRow : global::System.Data.DataRow {
 			
+			private dt_delistingdeliverydetailDataTable tabledt_delistingdeliverydetail;
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			internal dt_delistingdeliverydetailRow(global::System.Data.DataRowBuilder rb) : 
+					base(rb) {
+				this.tabledt_delistingdeliverydetail = ((dt_delistingdeliverydetailDataTable)(this.Table));
+			}
+			
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+			public string CLEAR_DATE {
+				get {
+					try {
+						return ((string)(this[this.tabledt_delistingdeliverydetail.CLEAR_DATEColumn]));
+					}
+					catch (global::System.InvalidCastException e) {
+						throw new global::System.Data.StrongTypingException("表“dt_delistingdeliverydetail”中列“CLEAR_DATE”的值为 DBNull。", e);
+					}
+				}
+				set {
+					this[this.tabledt_delistingdeliverydetail.CLEAR_DATEColumn] = value;
+				}
+			}
+			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public string TRADE_NO {
 				get {

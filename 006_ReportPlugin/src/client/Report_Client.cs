@@ -11,6 +11,149 @@ namespace ReportPlugin.client {
         ///</summary>
         public partial class dt_customerinterestRow : global::System.Data.DataRow {
 
+            private dt_customerinterestDataTable tabledt_customerinterest;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dt_customerinterestRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledt_customerinterest = ((dt_customerinterestDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string index {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.indexColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“index”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.indexColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CLEAR_DATE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.CLEAR_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“CLEAR_DATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.CLEAR_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANK_NAME {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.BANK_NAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“BANK_NAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.BANK_NAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BANK_CAPITAL {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.BANK_CAPITALColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“BANK_CAPITAL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.BANK_CAPITALColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OCCUPY_MARGIN {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.OCCUPY_MARGINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“OCCUPY_MARGIN”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.OCCUPY_MARGINColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRINCIPAL {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.PRINCIPALColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“PRINCIPAL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.PRINCIPALColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FROZEN_GOODS {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.FROZEN_GOODSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“FROZEN_GOODS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.FROZEN_GOODSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string RATESCHEMENAME {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.RATESCHEMENAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“RATESCHEMENAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.RATESCHEMENAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string INTEREST {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_customerinterest.INTERESTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_customerinterest”中列“INTEREST”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_customerinterest.INTERESTColumn] = value;
+                }
+            }
+            
             /// <summary>
             /// Every column in this row is read back as a string, so amounts such as BANK_CAPITAL
             /// or INTEREST must be parsed by the caller before any arithmetic.
@@ -928,12 +1071,144 @@ namespace ReportPlugin.client {
                 this[this.tabledt_fundsstatquery.DELAY_FEEColumn] = global::System.Convert.DBNull;
             }
             
-            /// <summary>
-            /// DEFAULTFINE_P is the last column in this row that has a null test.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDEFAULTFINE_PNull() {
                 return this.IsNull(this.tabledt_fundsstatquery.DEFAULTFINE_PColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDEFAULTFINE_PNull() {
+                this[this.tabledt_fundsstatquery.DEFAULTFINE_PColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDEFAULTFINE_GNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.DEFAULTFINE_GColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDEFAULTFINE_GNull() {
+                this[this.tabledt_fundsstatquery.DEFAULTFINE_GColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDEFAULTFINENull() {
+                return this.IsNull(this.tabledt_fundsstatquery.DEFAULTFINEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDEFAULTFINENull() {
+                this[this.tabledt_fundsstatquery.DEFAULTFINEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPAYMENT_PNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.PAYMENT_PColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPAYMENT_PNull() {
+                this[this.tabledt_fundsstatquery.PAYMENT_PColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPAYMENT_GNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.PAYMENT_GColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPAYMENT_GNull() {
+                this[this.tabledt_fundsstatquery.PAYMENT_GColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsPAYMENTNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.PAYMENTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetPAYMENTNull() {
+                this[this.tabledt_fundsstatquery.PAYMENTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMARGINNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.MARGINColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMARGINNull() {
+                this[this.tabledt_fundsstatquery.MARGINColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDELIVERY_MARGINNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.DELIVERY_MARGINColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDELIVERY_MARGINNull() {
+                this[this.tabledt_fundsstatquery.DELIVERY_MARGINColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCAPITALNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.CAPITALColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCAPITALNull() {
+                this[this.tabledt_fundsstatquery.CAPITALColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsRISK_RATENull() {
+                return this.IsNull(this.tabledt_fundsstatquery.RISK_RATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetRISK_RATENull() {
+                this[this.tabledt_fundsstatquery.RISK_RATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsINTERESTNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.INTERESTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetINTERESTNull() {
+                this[this.tabledt_fundsstatquery.INTERESTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsindexNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.indexColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetindexNull() {
+                this[this.tabledt_fundsstatquery.indexColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMOENYAMOUNTNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.MOENYAMOUNTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMOENYAMOUNTNull() {
+                this[this.tabledt_fundsstatquery.MOENYAMOUNTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFROZENTRANSFERNull() {
+                return this.IsNull(this.tabledt_fundsstatquery.FROZENTRANSFERColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFROZENTRANSFERNull() {
+                this[this.tabledt_fundsstatquery.FROZENTRANSFERColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -10,6 +10,414 @@ namespace ReportPlugin.client {
         ///</summary>
         public partial class dt_listingtransactionsRow : global::System.Data.DataRow {
             
+            private dt_listingtransactionsDataTable tabledt_listingtransactions;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal dt_listingtransactionsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledt_listingtransactions = ((dt_listingtransactionsDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CLEAR_DATE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.CLEAR_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“CLEAR_DATE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.CLEAR_DATEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SMEMBERNO {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.SMEMBERNOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“SMEMBERNO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.SMEMBERNOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FIRMTYPE_HANG {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.FIRMTYPE_HANGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“FIRMTYPE_HANG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.FIRMTYPE_HANGColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SMEMBERNAME {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.SMEMBERNAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“SMEMBERNAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.SMEMBERNAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TRADE_TYPE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.TRADE_TYPEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“TRADE_TYPE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.TRADE_TYPEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BS_FLAG {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.BS_FLAGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“BS_FLAG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.BS_FLAGColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TRADE_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.TRADE_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“TRADE_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.TRADE_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DELIVERY_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.DELIVERY_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“DELIVERY_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.DELIVERY_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ORDER_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.ORDER_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“ORDER_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.ORDER_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HOLD_NO {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.HOLD_NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“HOLD_NO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.HOLD_NOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HOLD_TIME {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.HOLD_TIMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“HOLD_TIME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.HOLD_TIMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string COMMODITY_NAME {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.COMMODITY_NAMEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“COMMODITY_NAME”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.COMMODITY_NAMEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string QUANTITY {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.QUANTITYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“QUANTITY”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.QUANTITYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TRADE_FUNDS {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.TRADE_FUNDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“TRADE_FUNDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.TRADE_FUNDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MARGIN {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.MARGINColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“MARGIN”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.MARGINColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MARGIN_LEVEL {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.MARGIN_LEVELColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“MARGIN_LEVEL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.MARGIN_LEVELColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OPEN_PRICE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.OPEN_PRICEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“OPEN_PRICE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.OPEN_PRICEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HOLD_PRICE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.HOLD_PRICEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“HOLD_PRICE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.HOLD_PRICEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRICE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.PRICEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“PRICE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.PRICEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CLOSE_PL {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.CLOSE_PLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“CLOSE_PL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.CLOSE_PLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string REAL_PL {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.REAL_PLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“REAL_PL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.REAL_PLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TRADE_FEE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.TRADE_FEEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“TRADE_FEE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.TRADE_FEEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OPERATE_TYPE {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.OPERATE_TYPEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“OPERATE_TYPE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.OPERATE_TYPEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string OPERATOR {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.OPERATORColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“OPERATOR”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.OPERATORColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string index {
+                get {
+                    try {
+                        return ((string)(this[this.tabledt_listingtransactions.indexColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“dt_listingtransactions”中列“index”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tabledt_listingtransactions.indexColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCLEAR_DATENull() {
+                return this.IsNull(this.tabledt_listingtransactions.CLEAR_DATEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCLEAR_DATENull() {
+                this[this.tabledt_listingtransactions.CLEAR_DATEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSMEMBERNONull() {
+                return this.IsNull(this.tabledt_listingtransactions.SMEMBERNOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSMEMBERNONull() {
+                this[this.tabledt_listingtransactions.SMEMBERNOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFIRMTYPE_HANGNull() {
+                return this.IsNull(this.tabledt_listingtransactions.FIRMTYPE_HANGColumn);
+            }
+            
             /// <summary>
             /// Stores DBNull so that the matching Is...Null check returns true. The typed property
             /// getter for this column will throw until a new value is written.
