@@ -125,7 +125,7 @@ namespace DradeRel
                             if (mHalfByte < streamLen)
                             {
                                 stream.Seek(-mHalfByte, System.IO.SeekOrigin.End);
-                                byte[] buffer = new byte[(streamLen - mHalfByte)];
+                                byte[] buffer = new byte[mHalfByte];
                                 stream.Read(buffer, 0, buffer.Length);
                                 stream.SetLength(0L);
                                 stream.Write(buffer, 0, buffer.Length);
