@@ -121,8 +121,8 @@ namespace MessagePlugin
                 m_oTerminal.MessageReceived += Message_MessageReceived;
                 m_oTerminal.Connect(TransferStation.ServerSite);
                 //加入监听，监听是否断开
-                m_oTerminal.Subscibe(string.Format(ToolsLibrary.GlobalInfo.g_PushMsgFormat, ToolsLibrary.ServerType.SERVER_ORDER, ToolsLibrary.GlobalFlagDefine.ConnectPoolServer));
-                m_oTerminal.Subscibe(string.Format(ToolsLibrary.GlobalInfo.g_PushMsgFormat, ToolsLibrary.ServerType.SERVER_ACCOUNT, ToolsLibrary.GlobalFlagDefine.ConnectPoolServer));
+                m_oTerminal.Subscibe(string.Format(ToolsLibrary.GlobalInfo.g_PushMsgFormat, (int)ToolsLibrary.MessageID.ID_Message_Link_Connect, (int)ToolsLibrary.enClientMessageType.PushMsg));
+                m_oTerminal.Subscibe(string.Format(ToolsLibrary.GlobalInfo.g_PushMsgFormat, (int)ToolsLibrary.MessageID.ID_Message_Link_UnConnect, (int)ToolsLibrary.enClientMessageType.PushMsg));
                 //绑定控件
                 InitControlData();
                 //初始化列表
@@ -251,7 +251,7 @@ namespace MessagePlugin
 
                 switch (msg.MsgId)
                 {
-                    case ((int)MessageID.GET):
+                    case ((int)MessageID.ID_BulletinList_Get):
                         this.p_tool.Enabled = true;
                         this.tssl_connect.Enabled = true;
                         this.bn_viewtool.Enabled = true;
@@ -260,7 +260,7 @@ namespace MessagePlugin
                         // reply carries no list or reports a failure.
                         ViewDataTable = null;
                         // 成功
-                        if (msg.MsgType == ToolsLibrary.enClientMessageType.CLIENT_MESSAGE_SUCCESSED)
+                        if (msg.MsgType == ToolsLibrary.enClientMessageType.Success)
                         {
                             ToolsLibrary.MyDictionary<string, object> dirMessge = msg.Content as ToolsLibrary.MyDictionary<string, object>;
                             if (dirMessge != null)
@@ -310,8 +310,8 @@ namespace MessagePlugin
                         //显示信息
                         InitViewData();
                         break;
-                    case ((int)MessageID.VERSION):
-                        if (msg.MsgType == ToolsLibrary.enClientMessageType.CLIENT_MESSAGE_SUCCESSED)
+                    case ((int)MessageID.ID_BulletinProtocolVersion_Get):
+                        if (msg.MsgType == ToolsLibrary.enClientMessageType.Success)
                         {
                             ToolsLibrary.MyDictionary<string, object> dirMessge = msg.Content as ToolsLibrary.MyDictionary<string, object>;
                             if (dirMessge != null && dirMessge.ContainsKey(SystemKey.Key_Bulletin_Version))
@@ -372,23 +372,21 @@ namespace MessagePlugin
                         // only asks for the version.
                         btn_query_Click(this, new EventArgs());
                         break;
-                    case (int)MessageID.SERVER_OFF:
-                        // Only connection messages for the pool server change the status label.
-                        // Other SERVER_OFF and SERVER_ON types are ignored.
-                        if (msg.MsgType == (ToolsLibrary.enClientMessageType)ToolsLibrary.GlobalFlagDefine.ConnectPoolServer)
+                    case (int)MessageID.ID_Message_Link_UnConnect:
+                        // Only the Message link pushes change the status label. Other message
+                        // types with these ids are ignored.
+                        if (msg.MsgType == ToolsLibrary.enClientMessageType.PushMsg)
                         {
                             this.tssl_connect.Text = "断开";
                             this.tssl_connect.BackColor = Color.Red;
                         }
                         break;
-                    case (int)MessageID.SERVER_ON:
-                        if (msg.MsgType == (ToolsLibrary.enClientMessageType)ToolsLibrary.GlobalFlagDefine.ConnectPoolServer)
+                    case (int)MessageID.ID_Message_Link_Connect:
+                        if (msg.MsgType == ToolsLibrary.enClientMessageType.PushMsg)
                         {
                             this.tssl_connect.Text = "连接";
                             this.tssl_connect.BackColor = Color.Lime;
                         }
-                        break;
-                    case ((int)MessageID.PULSE):
                         break;
                 }
             }
@@ -515,7 +513,7 @@ namespace MessagePlugin
             try
             {
                 MessageStruct req = new MessageStruct();
-                req.Sign = string.Format(ToolsLibrary.GlobalInfo.g_MsgFormat, (int)MessageID.GET, 0, DateTime.Now.Ticks);
+                req.Sign = string.Format(ToolsLibrary.GlobalInfo.g_MsgFormat, (int)MessageID.ID_BulletinList_Get, 0, DateTime.Now.Ticks);
                 req.Sender = m_szIdentity;
                 req.Receiver = ToolsLibrary.GlobalInfo.g_szBizServiceIdentity;
                 req.Content = dirinfo;
@@ -543,7 +541,7 @@ namespace MessagePlugin
                 dirInfo.Add(SystemKey.Key_Bulletin_req_sessionid, ToolsLibrary.GlobalInfo.g_szSessionID);
 
                 MessageStruct req = new MessageStruct();
-                req.Sign = string.Format(ToolsLibrary.GlobalInfo.g_MsgFormat, (int)MessageID.VERSION, 0, DateTime.Now.Ticks);
+                req.Sign = string.Format(ToolsLibrary.GlobalInfo.g_MsgFormat, (int)MessageID.ID_BulletinProtocolVersion_Get, 0, DateTime.Now.Ticks);
                 req.Sender = m_szIdentity;
                 req.Receiver = ToolsLibrary.GlobalInfo.g_szBizServiceIdentity;
                 req.Content = dirInfo;

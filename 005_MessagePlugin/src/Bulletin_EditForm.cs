@@ -91,7 +91,7 @@ namespace MessagePlugin
                         ProcessingMessage(msg);
                         break;
                     case 20004:
-                        if (msg.MsgType == enClientMessageType.OK)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> dicReq = msg.Content as MyDictionary<string, object>;
                             if (dicReq != null)
@@ -160,7 +160,7 @@ namespace MessagePlugin
         /// <param name="msg">消息体</param>
         private void ProcessingMessage(MessageStruct msg)
         {
-            if (msg.MsgType == enClientMessageType.OK)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> dicReq = msg.Content as MyDictionary<string, object>;
                 if (dicReq != null)

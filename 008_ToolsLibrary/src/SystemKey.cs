@@ -812,6 +812,9 @@ namespace ToolsLibrary
         public static string Key_BulletinEdit_Type = "TYPE";
         public static string Key_BulletinEdit_KeywWord = "KEYWORD";
         public static string Key_BulletinEdit_Value = "VALUE";
+        // 用户身份类型 (IdentityType)：个人客户、机构客户
+        public static string Key_Identity_Customer = "0";
+        public static string Key_Identity_DCM = "1";
         #endregion
 
         #region 资金明细

@@ -162,7 +162,7 @@ namespace PluginHost
             TransferStation.ServerSite.MainForm = this;
 
             info = string.Empty;
-            string szExeDir = Path.GetDirectoryName(typeof(HostForm).Assembly.Location);
+            string szExeDir = AppDomain.CurrentDomain.BaseDirectory;
             foreach (XmlNode xnPlugin in m_xmlSystems.SelectNodes("configuration/Host/Plugins/Plugin"))
             {
                 foreach (Type oType in Assembly.LoadFrom(Path.Combine(szExeDir, xnPlugin.InnerText.Trim())).GetTypes())
