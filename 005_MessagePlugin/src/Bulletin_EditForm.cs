@@ -388,7 +388,7 @@ namespace MessagePlugin
                     sw = content.Substring(j, i);
                     strType = string.Format("data:image/{0};base64,{1}", type, sw);
                     content = content.Replace(strType, newName);
-                    match = reg.Match(content, match.Index + match.Length);
+                    match = reg.Match(content, match.Index);//替换后的内容变短，从本处接着找下一张图片
                     index++;
                     SaveToJpg(sw, m_tmpdir + "\\" + newName);
                 }
