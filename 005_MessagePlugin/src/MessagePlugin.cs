@@ -255,8 +255,7 @@ namespace MessagePlugin
 
                 Hashtable htSystemSetting = myHost.ConfigurationInfo.getSection("Systems");
                 string strCurServiceKey = (string)htSystemSetting["CurEnvironmentKey"];
-                // 只读当前所选服务环境的配置
-                if (string.IsNullOrEmpty(strCurServiceKey) || !GlobalInfo.g_oSelServiceEnvrionment.m_szServiceKey.Equals(strCurServiceKey))
+                if (string.IsNullOrEmpty(strCurServiceKey))
                     return;
                 XmlNode xmlChildNode = xmldoc.SelectSingleNode(string.Format("Root/{0}/ConfigInfo", strCurServiceKey));
                 if (xmlChildNode == null)
@@ -323,7 +322,11 @@ namespace MessagePlugin
                 {
                     szServletPath = xmlChildNode.SelectSingleNode("ServletPath").InnerText.Trim();
                 }
-                GlobalInfo.g_oSelServiceEnvrionment.InitMessageLinks(szServletPath, m_iCurSelServerIndex, linksServer);
+                // 只有当前所选服务环境的链路交给全局服务环境
+                if (GlobalInfo.g_oSelServiceEnvrionment.m_szServiceKey.Equals(strCurServiceKey))
+                {
+                    GlobalInfo.g_oSelServiceEnvrionment.InitMessageLinks(szServletPath, m_iCurSelServerIndex, linksServer);
+                }
             }
             catch (Exception e)
             {
