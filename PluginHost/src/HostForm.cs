@@ -48,7 +48,8 @@ namespace PluginHost
             GlobalInfo.g_oSelServiceEnvrionment.m_szServiceKey = (string)m_oConfigurationInfo.getSection("Systems")["CurEnvironmentKey"];
             GlobalInfo.g_oSelServiceEnvrionment.m_szServiceName = xnHost.SelectSingleNode("ServiceName").InnerText.Trim();
             GlobalInfo.g_oSelServiceEnvrionment.m_enRunModeType = RunMode.Unsafe;
-            GlobalInfo.g_dtTradeDate = GlobalInfo.g_dtServiceDate = DateTime.Today;
+            // 交易所时间(UTC+8)的当天
+            GlobalInfo.g_dtTradeDate = GlobalInfo.g_dtServiceDate = DateTime.UtcNow.AddHours(8).Date;
             GlobalInfo.systemStatus = SystemStatus.Trading;
 
             List<ServiceLink> lstTradeLinks = new List<ServiceLink>();
