@@ -327,12 +327,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void SerialCommunicationAsksVersionAndProtocols()
+        public void SerialCommunicationAsksVersionProtocolsAndInstitutions()
         {
             Reset();
             using (StubServer server = new StubServer())
             {
                 GlobalInfo.g_oSelServiceEnvrionment.InitTradeLinks(TradePath, 0, Link(server.Port));
+                GlobalInfo.g_oSelServiceEnvrionment.InitMessageLinks("messageweb/httpXmlServlet", 0, Link(server.Port));
                 Dictionary<string, object> content = Session(server);
                 SerialCommunication serial = new SerialCommunication();
 
@@ -344,6 +345,10 @@ namespace Enterprise.Tests
                 Assert.Equal("投资者适当性管理协议", protocols[0].ProtocalName);
                 Assert.Equal("交易前须阅读并签署本协议。", protocols[0].ProtocalContent);
                 Assert.Equal("2", protocols[1].ProtocalType);
+                List<Institution> institutions = serial.GetInstitutionData("c001", (string)content["SESSION_ID"]);
+                Assert.NotEmpty(institutions);
+                Assert.NotEqual("", institutions[0].InstitutionID);
+                Assert.Matches(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}$", institutions[0].SendTime);
             }
         }
     }

@@ -60,6 +60,7 @@ namespace Enterprise.Tests
         {
             Host.Close();
             Host.Dispose();
+            LorvaRex.TransferStation.ServerSite.MainForm = null;
             Server.Dispose();
         }
     }
