@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml;
@@ -493,7 +492,7 @@ namespace ReportPlugin
                     // Only the old protocol asks the server to confirm identity. For New_V1_0_0
                     // and later, the user is accepted without a request and info is left
                     // unchanged.
-                    if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Old)
+                    if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Protocol_2_0)
                     {
                         //发送验证身份协议
                         ResponseVO responseVo = tradeLibrary.CheckUser(myHost.SysLogonInfo.TraderID);
@@ -521,7 +520,7 @@ namespace ReportPlugin
                         }
 
                     }
-                    else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.New_V1_0_0)
+                    else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6)
                     {
                         bResult = true;
                         isLogin = true;
@@ -599,7 +598,7 @@ namespace ReportPlugin
                     // The window is built once and reused until it is disposed.
                     if (myLoginedForm == null || myLoginedForm.IsDisposed)
                     {
-                        if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Old)
+                        if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Protocol_2_0)
                         {
                             BrowseForm form = new BrowseForm(this.MultiServerSource, this.m_iCurSelServerIndex);
                             // Only the image assignment is guarded by this null check; the
@@ -614,7 +613,7 @@ namespace ReportPlugin
 
                             myLoginedForm = form;
                         }
-                        else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.New_V1_0_0)
+                        else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6)
                         {
                             //用户类型
                             if (myHost.IdentityType == Convert.ToInt32(ToolsLibrary.Identity.Client).ToString() || myHost.IdentityType == Convert.ToInt32(Identity.Trader).ToString())
@@ -848,21 +847,21 @@ namespace ReportPlugin
                 }
 
                 //获取运行环境
-                string szRunMode = ((int)RunMode.Normal).ToString("d");
-                RunMode m_enRunMode = RunMode.Normal;
+                string szRunMode = ((int)RunMode.Safe).ToString("d");
+                RunMode m_enRunMode = RunMode.Safe;
                 if (htSystemSetting["RunMode"] != null)
                 {
                     szRunMode = (string)htSystemSetting["RunMode"];
                 }
                 // Any value other than Normal's number, including an unknown one, is treated as
                 // Test.
-                if (szRunMode == ((int)RunMode.Normal).ToString("d"))
+                if (szRunMode == ((int)RunMode.Safe).ToString("d"))
                 {
-                    m_enRunMode = RunMode.Normal;
+                    m_enRunMode = RunMode.Safe;
                 }
                 else
                 {
-                    m_enRunMode = RunMode.Test;
+                    m_enRunMode = RunMode.Unsafe;
                 }
                 // For example, version "1.0.0" becomes "1_0_0". LoadPluginConfigInfo_ByVersion
                 // does not use this argument.

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
-using LorvaRex;
 using ToolsLibrary;
-using PluginInterface;
 using Microsoft.Reporting.WinForms;
 
 namespace ReportPlugin.client
@@ -155,7 +153,7 @@ namespace ReportPlugin.client
                 MessageStruct req = new MessageStruct();
                 // The sign is built through g_MsgFormat from the GetBulletin trade code, a zero
                 // and the current tick count.
-                req.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)TradeCode.GetBulletin, 0, DateTime.Now.Ticks);
+                req.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_ReportProtocolVersion_Get, 0, DateTime.Now.Ticks);
                 req.Sender = m_szIdentity;
                 req.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 req.Content = BodyDict;
@@ -279,6 +277,64 @@ namespace ReportPlugin.client
                     this.reportColumn = ReportColumn.UnKnown;
                     break;
             }
+            // The index follows the order the tab pages are added to the tab control, 0 to 9. Only
+            // 0 to 6 have a case, so switching to a listing tab leaves every overlay as it was.
+            switch (tabControlClientReport.SelectedIndex)
+            {
+                //成交明细表
+                case 0:
+                    // Leaving a tab mid-search hides its overlay, but the background query still
+                    // runs. When it finishes, its callback hides the overlay again.
+                    p_Loading_Delisting_Transactions.Visible = false;
+                    lc_Delisting_Transactions.Active = false;
+                    lc_Delisting_Transactions.Visible = false;
+                    lc_Delisting_Transactions.Refresh();
+                    break;
+
+                //持牌明细表
+                case 1:
+                    p_Loading_DelistingHold.Visible = false;
+                    lc_Image_DelistingHold.Active = false;
+                    lc_Image_DelistingHold.Visible = false;
+                    lc_Image_DelistingHold.Refresh();
+                    break;
+                //交收申请明细表
+                case 2:
+                    p_Loading_DelistingDelivery.Visible = false;
+                    lc_Image_DelistingDelivery.Active = false;
+                    lc_Image_DelistingDelivery.Visible = false;
+                    lc_Image_DelistingDelivery.Refresh();
+                    break;
+                //交收单明细表
+                case 3:
+                    p_Loading_DeliveryDetail.Visible = false;
+                    lc_Image_DeliveryDetail.Active = false;
+                    lc_Image_DeliveryDetail.Visible = false;
+                    lc_Image_DeliveryDetail.Refresh();
+                    break;
+                //资金状况表
+                case 4:
+                    p_Loading_FundStat.Visible = false;
+                    lc_Image_FundStat.Active = false;
+                    lc_Image_FundStat.Visible = false;
+                    lc_Image_FundStat.Refresh();
+                    break;
+
+                //资金流水表
+                case 5:
+                    p_Loading_FundFlow.Visible = false;
+                    lc_Image_FundFlow.Active = false;
+                    lc_Image_FundFlow.Visible = false;
+                    lc_Image_FundFlow.Refresh();
+                    break;
+                //计息
+                case 6:
+                    p_Loading_Interest.Visible = false;
+                    lc_Image_Interest.Active = false;
+                    lc_Image_Interest.Visible = false;
+                    lc_Image_Interest.Refresh();
+                    break;
+            }
         }
 
         private void tssl_connect_Click(object sender, EventArgs e)
@@ -319,7 +375,7 @@ namespace ReportPlugin.client
                         // redraws it the same way after a switch.
                         if (GlobalInfo.g_oSelServiceEnvrionment.ReportCurSelLinkId == item.m_iId)
                         {
-                            itemsub.Image = (System.Drawing.Image)GlobalInfo.g_oTPMEResourceManager.GetObject("Approve.gif");
+                            itemsub.Image = (System.Drawing.Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("Approve.gif");
                         }
                         else
                         {
@@ -411,7 +467,7 @@ namespace ReportPlugin.client
                             int iTemp = Convert.ToInt32(item.Tag);
                             if (iTemp == GlobalInfo.g_oSelServiceEnvrionment.ReportCurSelLinkId)
                             {
-                                item.Image = (System.Drawing.Image)GlobalInfo.g_oTPMEResourceManager.GetObject("Approve.gif");
+                                item.Image = (System.Drawing.Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("Approve.gif");
                             }
                             else
                             {
@@ -524,33 +580,5 @@ namespace ReportPlugin.client
             }
             base.Dispose(disposing);
         }
-    }
-    /// <summary>
-    /// 报表列
-    /// </summary>
-    public enum ReportColumn 
-    {
-        /// <summary>未知</summary>
-        UnKnown,
-        /// <summary>卖出成交明细表</summary>
-        Listing_Transactions, 
-        /// <summary>买入成交明细表</summary>
-        Delisting_Transactions,
-        /// <summary>开仓持仓明细表</summary>
-        Listing_Hold,
-        /// <summary>买入持仓明细表</summary>
-        Delisting_Hold,
-        /// <summary>卖出交收明细表</summary>
-        ListingDelivery_Detail,
-        /// <summary>买入交收明细表</summary>
-        DelistingDelivery_Detail,
-        /// <summary>资金流水表</summary>
-        Funds_Stat,
-        /// <summary>资金状态表</summary>
-        Funds_Flow,
-        /// <summary>利息统计表</summary>
-        Interest,
-        /// <summary>提货明细表</summary>
-        Delivery_Detail
     }
 }

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using ToolsLibrary;
-using LorvaRex;
 using System.Data;
 
-using TradeInterface;
 using PluginInterface;
 namespace ReportPlugin.client
 {
@@ -133,7 +131,7 @@ namespace ReportPlugin.client
             // dt stays null unless a success reply carries a result list, so every other path
             // still reaches InitDeliveryDetailData and clears the report.
             DataTable dt = null;
-            if (msg.MsgType == enClientMessageType.enMsg_Response_Success)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> response = msg.Content as MyDictionary<string, object>;
                 // A success reply without the result list, or whose list is not a DataTable, is

@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using PluginInterface;
 using LorvaRex;
 using ToolsLibrary;
 
@@ -219,7 +218,7 @@ namespace ReportPlugin.client
             DataTable dt = null;
 
             //成功回应
-            if (msg.MsgType == enClientMessageType.WEB_RESPONSE_SUCCESS)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> dicResponse = msg.Content as MyDictionary<string, object>;
                 // A success reply without a result list leaves dt null, which
@@ -299,12 +298,9 @@ namespace ReportPlugin.client
                         newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_HOLD_NO] = dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_HOLD_NO];     
                         newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_HOLD_TIME] = GlobalInfo.TransFromUTCTime(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_HOLD_TIME].ToString());
                         newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_COMMODITY_NAME] = dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_COMMODITY_NAME].ToString();
-                        // Quantity is copied as a string into a decimal column; the DataTable
-                        // converts it on assignment, so a non-numeric value throws and the catch
-                        // below stops filling at that row.
-                        newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_QUANTITY] = dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_QUANTITY].ToString();
-                        // Money and price fields go through TryGetDecimal, unlike quantity, before
-                        // landing in their decimal columns.
+                        // Quantity, money and price fields go through TryGetDecimal before landing
+                        // in their decimal columns.
+                        newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_QUANTITY] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_QUANTITY].ToString());
                         newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_TRADE_FUNDS] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_TRADE_FUNDS].ToString());  
                         newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_MARGIN] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_MARGIN].ToString());    
                         newrow[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_MARGIN_LEVEL] = dr[SystemKey.KEY_CLIENTREPOET_DELISTINGTRANSACTIONS_MARGIN_LEVEL];

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
-using PluginInterface;
 using LorvaRex;
 using ToolsLibrary;
 
@@ -93,7 +91,7 @@ namespace ReportPlugin.client
         {
             DataTable dtResulList = null;
 
-            if (msg.MsgType == enClientMessageType.SUCCESS)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> dicRows = msg.Content as MyDictionary<string, object>;
                 if (dicRows != null && dicRows.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -470,7 +468,7 @@ namespace ReportPlugin.client
         {
             DataTable dtResulList = null;
 
-            if (msg.MsgType == enClientMessageType.SUCCESS)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> dicRows = msg.Content as MyDictionary<string, object>;
                 if (dicRows != null && dicRows.ContainsKey(SystemKey.xml_resp_resultlist))

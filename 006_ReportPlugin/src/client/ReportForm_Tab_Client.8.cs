@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using LorvaRex;
 using PluginInterface;
 using System.Drawing;
 using ToolsLibrary;
@@ -46,9 +45,7 @@ namespace ReportPlugin.client
                             newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_CLEAR_DATE]
                                 = Convert.ToDateTime(Tmp_FundStat_CLEAR_DATE).ToString("yyyy-MM-dd");
                         }
-                        // The last capital is copied as it arrives, without the decimal parsing
-                        // used for the other amounts.
-                        newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_LAST_CAPITAL] = TmpFundStat[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_LAST_CAPITAL];                 
+                        newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_LAST_CAPITAL] = TryGetDecimal(TmpFundStat[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_LAST_CAPITAL].ToString());                 
                         newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_FUNDOUT] = TryGetDecimal(TmpFundStat[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_FUNDOUT].ToString());
                         newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_FUNDIN] = TryGetDecimal(TmpFundStat[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_FUNDIN].ToString());
                         newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_FUNDIO] = TryGetDecimal(TmpFundStat[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_FUNDIO].ToString());
@@ -94,7 +91,7 @@ namespace ReportPlugin.client
                         // the cell is left unset.
                         if (GlobalInfo.g_bIsShowReportInterest)
                         {
-                            newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST] = TmpFundStat[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST];
+                            newRows[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST] = TryGetDecimal(TmpFundStat[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST].ToString());
                         }
                         // 赋值 冻结转让款  余额
                         if (dt.Columns.Contains(SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_MOENYAMOUNT))
@@ -367,7 +364,7 @@ namespace ReportPlugin.client
                 var msg = new MessageStruct();
                 // The sign combines the message type, a zero, and the current tick count,
                 // following the global message format.
-                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)enMessageType.CustomerCoinReq, 0, DateTime.Now.Ticks);
+                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_ClientReport_TradeInterest, 0, DateTime.Now.Ticks);
                 msg.Sender = m_szIdentity;
                 msg.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 msg.Content = dic;
@@ -389,7 +386,7 @@ namespace ReportPlugin.client
             // On an error reply dt stays null, so the interest table is cleared and the report
             // shows no rows.
             DataTable dt = null;
-            if (msg.MsgType == enClientMessageType.OnRsp)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 var HisDataset = msg.Content as MyDictionary<string, object>;
                 if (HisDataset != null && HisDataset.ContainsKey(SystemKey.xml_resp_resultlist))

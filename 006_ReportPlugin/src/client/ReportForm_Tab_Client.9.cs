@@ -4,9 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using PluginInterface;
 using LorvaRex;
-using HttpTrade;
 using ToolsLibrary;
 
 namespace ReportPlugin.client
@@ -311,7 +309,7 @@ namespace ReportPlugin.client
 
             // Only a query-data response carries rows. Any other message type is reported through
             // the status text and leaves dtResult null.
-            if (msg.MsgType == enClientMessageType.RESPONSE_QUERY_DATA)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> m_oResp = msg.Content as MyDictionary<string, object>;
                 if (m_oResp != null && m_oResp.ContainsKey(SystemKey.xml_resp_resultlist))

@@ -1,7 +1,6 @@
 namespace ReportPlugin.client
 {
     using Microsoft.Reporting.WinForms;
-    using LorvaRex;
     using System;
     using System.Collections.Generic;
     using System.Data;
@@ -72,7 +71,7 @@ namespace ReportPlugin.client
                 MessageStruct msgStruct = new MessageStruct();
                 // DateTime.Now.Ticks makes the sign differ from one request to the next even with
                 // the same message code.
-                msgStruct.Sign = string.Format(GlobalInfo.g_MsgFormat, 0x619f, 0, DateTime.Now.Ticks);
+                msgStruct.Sign = string.Format(GlobalInfo.g_MsgFormat, 25015, 0, DateTime.Now.Ticks);
                 msgStruct.Sender = this.m_szIdentity;
                 msgStruct.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 msgStruct.Content = parms;
@@ -91,7 +90,7 @@ namespace ReportPlugin.client
             DataTable dtResult = null;
             // Any non-response message falls to the else branch, and every path ends in
             // InitDelistingDeliveryData, with a null table unless a result list came back.
-            if (msg.MsgType == enClientMessageType.Response)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> rtn = msg.Content as MyDictionary<string, object>;
                 // A response without a result list, or one whose list is not a DataTable, leaves
@@ -152,20 +151,20 @@ namespace ReportPlugin.client
                         row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_QUANTITY] = dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_QUANTITY];
                         // Numeric fields go through their string form into TryGetDecimal, matching
                         // the decimal columns of the table.
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_QUANTITY] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_QUANTITY].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_FUNDS] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_FUNDS].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN_LEVEL] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN_LEVEL].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_OPEN_PRICE] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_OPEN_PRICE].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_HOLD_PRICE] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_HOLD_PRICE].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PRICE] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PRICE].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PL] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PL].ToString());
-                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_LAST_REAL_PL] = this.TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_LAST_REAL_PL].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_QUANTITY] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_QUANTITY].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_FUNDS] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_FUNDS].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN_LEVEL] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_MARGIN_LEVEL].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_OPEN_PRICE] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_OPEN_PRICE].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_HOLD_PRICE] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_HOLD_PRICE].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PRICE] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PRICE].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PL] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_DELIVERY_PL].ToString());
+                        row[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_LAST_REAL_PL] = TryGetDecimal(dr[SystemKey.KEY_CLIENTREPOET_DELISTINGDELIVERYDETAIL_LAST_REAL_PL].ToString());
                         this.DelistingDeliveryTable.Rows.Add(row);
                         i++;
                     }
                 }
-                this.rv_DelistingDeliveryPosition.LocalReport.DataSources.Add(new ReportDataSource("Report_Client_dt_holdorder", this.DelistingDeliveryTable));
+                this.rv_DelistingDeliveryPosition.LocalReport.DataSources.Add(new ReportDataSource("Report_Client_dt_delistingdeliverydetail", this.DelistingDeliveryTable));
             }
             catch (Exception ex)
             {

@@ -1,19 +1,13 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
 using ToolsLibrary;
-using ToolsLibrary.Framework;
-using PM_Client_Lib;
 using LorvaRex;
 using PluginInterface;
 
-using ReportPlugin.Utility;
-using System.Xml.Linq;
 using System.Reflection;
 
 namespace ReportPlugin.client
@@ -371,8 +365,8 @@ namespace ReportPlugin.client
             m_oTerminal.Connect(TransferStation.ServerSite);
             // Subscriptions are made after Connect. Only the login and disconnect push types are
             // requested here, and report replies arrive through the same MessageReceived handler.
-            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageDic.FD_DataCenter_Login, (int)enClientMessageType.Websocket));
-            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageDic.FD_DataCenter_Disconnect, (int)enClientMessageType.Websocket));
+            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Report_Link_UnConnect, (int)enClientMessageType.PushMsg));
+            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Report_Link_Connect, (int)enClientMessageType.PushMsg));
 
             //ws连接
             LoadPlay(true);
@@ -492,8 +486,8 @@ namespace ReportPlugin.client
                         ProcessDeliveryDetailMsg(msg);
                         rv_DeliveryDetailPosition.RefreshReport();
                         break;
-                    case (int)MessageDic.FD_DataCenter_Login:
-                        if (msg.MsgType == enClientMessageType.Websocket)
+                    case (int)MessageID.ID_Report_Link_UnConnect:
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             tssl_connect.Text = "断开";
                             tssl_connect.BackColor = System.Drawing.Color.Red;
@@ -501,15 +495,15 @@ namespace ReportPlugin.client
                         // Connection-state messages return early so they never change the
                         // outstanding query count.
                         return;
-                    case (int)MessageDic.FD_DataCenter_Disconnect:
-                        if (msg.MsgType == enClientMessageType.Websocket)
+                    case (int)MessageID.ID_Report_Link_Connect:
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             tssl_connect.Text = "连接";
                             tssl_connect.BackColor = System.Drawing.Color.Lime;
                         }
                         return;
                     case 25006:
-                        if (msg.MsgType == enClientMessageType.SOA)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             // If Content is not this dictionary type, the "as" cast gives null and
                             // the not-a-version error is logged.

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using PluginInterface;
@@ -57,8 +56,8 @@ namespace ReportPlugin.member
             m_oTerminal.Connect(TransferStation.ServerSite);
             // Line-down and line-up events are pushed to this terminal. MsgResponse recolours the
             // connection label from them.
-            m_oTerminal.Subscibe(String.Format(GlobalInfo.g_PushMsgFormat, (int)MessageCode.CL_TYPE_LINE_NOTIFY, (int)enClientMessageType.EVENTDATA));
-            m_oTerminal.Subscibe(String.Format(GlobalInfo.g_PushMsgFormat, (int)MessageCode.CL_TYPE_LINE, (int)enClientMessageType.EVENTDATA));
+            m_oTerminal.Subscibe(String.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Report_Link_UnConnect, (int)enClientMessageType.PushMsg));
+            m_oTerminal.Subscibe(String.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Report_Link_Connect, (int)enClientMessageType.PushMsg));
             // The viewer and status strip stay disabled until the version reply arrives. Only
             // MsgResponse turns them back on.
             LoadPlay(true);
@@ -273,7 +272,7 @@ namespace ReportPlugin.member
                 MessageStruct oMessageStruct = new MessageStruct();
                 // The message code in Sign identifies this report. Including DateTime.Now.Ticks
                 // makes successive requests carry different signs.
-                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageCode.REPORTNAME_CLOSEORDER_QUERY, 0, DateTime.Now.Ticks);
+                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_MemberReport_CloseOrder, 0, DateTime.Now.Ticks);
                 oMessageStruct.Sender = this.m_szIdentity;
                 oMessageStruct.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 oMessageStruct.Content = oQueryDictionary;
@@ -304,7 +303,7 @@ namespace ReportPlugin.member
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_Orders_req_SortFiled, "");
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_Orders_req_IsDesc, "");
                 MessageStruct oMessageStruct = new MessageStruct();
-                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageCode.REPORTNAME_ORDERS_QUERY, 0, DateTime.Now.Ticks);
+                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_MemberReport_Orders, 0, DateTime.Now.Ticks);
                 oMessageStruct.Sender = this.m_szIdentity;
                 oMessageStruct.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 oMessageStruct.Content = oQueryDictionary;
@@ -333,7 +332,7 @@ namespace ReportPlugin.member
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_HoldOrders_req_SortFiled, "");
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_HoldOrders_req_IsDesc, "");
                 MessageStruct oMessageStruct = new MessageStruct();
-                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageCode.REPORTNAME_HOLDORDERS_QUERY, 0, DateTime.Now.Ticks);
+                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_MemberReport_HoldOrders, 0, DateTime.Now.Ticks);
                 oMessageStruct.Sender = this.m_szIdentity;
                 oMessageStruct.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 oMessageStruct.Content = oQueryDictionary;
@@ -362,7 +361,7 @@ namespace ReportPlugin.member
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_FundsFlow_req_SortFiled, "");
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_FundsFlow_req_IsDesc, "");
                 MessageStruct oMessageStruct = new MessageStruct();
-                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageCode.REPORTNAME_FUNDSFLOW_QUERY, 0, DateTime.Now.Ticks);
+                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_MemberReport_FundsFlow, 0, DateTime.Now.Ticks);
                 oMessageStruct.Sender = this.m_szIdentity;
                 oMessageStruct.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 oMessageStruct.Content = oQueryDictionary;
@@ -391,7 +390,7 @@ namespace ReportPlugin.member
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_FundsStat_req_SortFiled, "");
                 oQueryDictionary.Add(SystemKey.Key_MemberReport_FundsStat_req_IsDesc, "");
                 MessageStruct oMessageStruct = new MessageStruct();
-                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY, 0, DateTime.Now.Ticks);
+                oMessageStruct.Sign = String.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_MemberReport_FundsStat, 0, DateTime.Now.Ticks);
                 oMessageStruct.Sender = this.m_szIdentity;
                 oMessageStruct.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 oMessageStruct.Content = oQueryDictionary;
@@ -434,10 +433,10 @@ namespace ReportPlugin.member
                 switch (msg.MsgId)
                 {
                     //资办-报表-客户平仓明细报表
-                    case (int)MessageCode.REPORTNAME_CLOSEORDER_QUERY:
+                    case (int)MessageID.ID_MemberReport_CloseOrder:
                         m_iQueryCount--;
                         DataTable dtCloseOrder = null;
-                        if (msg.MsgType == enClientMessageType.SUCCESES)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> oResultDictionary = msg.Content as MyDictionary<string, object>;
                             if (oResultDictionary != null && oResultDictionary.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -468,10 +467,10 @@ namespace ReportPlugin.member
                         break;
 
                     //资办-报表-客户成交明细报表
-                    case (int)MessageCode.REPORTNAME_ORDERS_QUERY:
+                    case (int)MessageID.ID_MemberReport_Orders:
                         m_iQueryCount--;
                         DataTable dtOrders = null;
-                        if (msg.MsgType == enClientMessageType.SUCCESES)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> oResultDictionary = msg.Content as MyDictionary<string, object>;
                             if (oResultDictionary != null && oResultDictionary.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -496,10 +495,10 @@ namespace ReportPlugin.member
                         break;
 
                     //资办-报表-客户持仓明细报表
-                    case (int)MessageCode.REPORTNAME_HOLDORDERS_QUERY:
+                    case (int)MessageID.ID_MemberReport_HoldOrders:
                         m_iQueryCount--;
                         DataTable dtHoldOrder = null;
-                        if (msg.MsgType == enClientMessageType.SUCCESES)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> oResultDictionary = msg.Content as MyDictionary<string, object>;
                             if (oResultDictionary != null && oResultDictionary.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -524,10 +523,10 @@ namespace ReportPlugin.member
                         break;
 
                     //资办-报表-客户资金流水报表
-                    case (int)MessageCode.REPORTNAME_FUNDSFLOW_QUERY:
+                    case (int)MessageID.ID_MemberReport_FundsFlow:
                         m_iQueryCount--;
                         DataTable dtFundsFlow = null;
-                        if (msg.MsgType == enClientMessageType.SUCCESES)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> oResultDictionary = msg.Content as MyDictionary<string, object>;
                             if (oResultDictionary != null && oResultDictionary.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -552,10 +551,10 @@ namespace ReportPlugin.member
                         break;
 
                     //资办-报表-客户资金状况报表
-                    case (int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY:
+                    case (int)MessageID.ID_MemberReport_FundsStat:
                         m_iQueryCount--;
                         DataTable dtFundsStat = null;
-                        if (msg.MsgType == enClientMessageType.SUCCESES)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> oResultDictionary = msg.Content as MyDictionary<string, object>;
                             if (oResultDictionary != null && oResultDictionary.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -579,8 +578,8 @@ namespace ReportPlugin.member
                         InitFundsStatData(dtFundsStat);
                         break;
                     //线路断开
-                    case (int)MessageCode.CL_TYPE_LINE_NOTIFY:
-                        if (msg.MsgType == enClientMessageType.EVENTDATA)
+                    case (int)MessageID.ID_Report_Link_UnConnect:
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             tssl_connect.Text = "断开";
                             tssl_connect.BackColor = Color.Red;
@@ -590,8 +589,8 @@ namespace ReportPlugin.member
                         return;
 
                     //连接
-                    case (int)MessageCode.CL_TYPE_LINE:
-                        if (msg.MsgType == enClientMessageType.EVENTDATA)
+                    case (int)MessageID.ID_Report_Link_Connect:
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             tssl_connect.Text = "连接";
                             tssl_connect.BackColor = Color.Lime;
@@ -599,8 +598,8 @@ namespace ReportPlugin.member
                         return;
 
                     //查询协议版本
-                    case (int)MessageCode.REPORTNAME_GETREPORTVERSION_QUERY:
-                        if (msg.MsgType == enClientMessageType.SUCCESES)
+                    case (int)MessageID.ID_ReportProtocolVersion_Get:
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> oInfo = msg.Content as MyDictionary<string, object>;
                             if (oInfo != null && oInfo.ContainsKey(SystemKey.Key_Bulletin_Version))
@@ -881,7 +880,7 @@ namespace ReportPlugin.member
                         dr1[SystemKey.Key_MemberReport_HoldOrders_OpenTradeNo] = dr[SystemKey.Key_MemberReport_HoldOrders_OpenTradeNo];
                         // Storage fees exist only from V_1_2 on. On older servers the column stays
                         // DBNull and the report hides it.
-                        if (GlobalInfo.g_oServerVersion.enumVersion >= VersionNum.V_1_2)
+                        if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
                         {
                             dr1[SystemKey.Key_MemberReport_HoldOrders_STORAGE_FEE] = dr[SystemKey.Key_MemberReport_HoldOrders_STORAGE_FEE];
                         }
@@ -981,7 +980,7 @@ namespace ReportPlugin.member
                         dr1[SystemKey.Key_MemberReport_FundsStat_Give_SM_Delay_Fee] = TryGetDecimal(dr[SystemKey.Key_MemberReport_FundsStat_Give_SM_Delay_Fee].ToString());
                         dr1[SystemKey.Key_MemberReport_FundsStat_Member_Retention_Delay_Fee] = TryGetDecimal(dr[SystemKey.Key_MemberReport_FundsStat_Member_Retention_Delay_Fee].ToString());
                         dr1[SystemKey.Key_MemberReport_FundsStat_Capital] = TryGetDecimal(dr[SystemKey.Key_MemberReport_FundsStat_Capital].ToString());
-                        if (GlobalInfo.g_oServerVersion.enumVersion >= VersionNum.V_1_2)
+                        if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
                         {
                             dr1[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE] = dr[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE];
                             dr1[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE] = dr[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE];
@@ -1187,7 +1186,7 @@ namespace ReportPlugin.member
 
             // The report hides the storage fee columns unless the server is V_1_2 or later. This
             // matches the copy of those fields in InitHoldOrderData and InitFundsStatData.
-            if (GlobalInfo.g_oServerVersion.enumVersion >= VersionNum.V_1_2)
+            if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
             {
                 ReportParameter rp4 = new ReportParameter("STORAGE_FEE_Hidden", "false");
                 this.rv_view.LocalReport.SetParameters(new ReportParameter[] { rp4 });
@@ -1461,43 +1460,43 @@ namespace ReportPlugin.member
         {
             // Both keys are removed first, so each version reply replaces the mapping chosen
             // earlier instead of keeping the first one.
-            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCode.REPORTNAME_HOLDORDERS_QUERY))
+            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_HoldOrders))
             {
-                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageCode.REPORTNAME_HOLDORDERS_QUERY);
+                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageID.ID_MemberReport_HoldOrders);
             }
-            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY))
+            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
             {
-                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY);
+                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageID.ID_MemberReport_FundsStat);
             }
             // V_1_2 and later use the v1_1 hold query. The fund status query is v1_2 when interest
             // is shown and v1_1 otherwise. Older servers get the unversioned names.
-            if (GlobalInfo.g_oServerVersion.enumVersion >= VersionNum.V_1_2)
+            if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
             {
-                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCode.REPORTNAME_HOLDORDERS_QUERY))
+                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_HoldOrders))
                 {
-                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageCode.REPORTNAME_HOLDORDERS_QUERY, "report_memberhold_query_v1_1");
+                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_HoldOrders, "report_memberhold_query_v1_1");
                 }
                 if (GlobalInfo.g_bIsShowReportInterest)
                 {
-                    if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY))
+                    if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
                     {
-                        GlobalInfo.g_dirTradeFunKey.Add((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY, "report_memberfundsstat_query_v1_2");
+                        GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_FundsStat, "report_memberfundsstat_query_v1_2");
                     }
                 }
-                else if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY))
+                else if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
                 {
-                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY, "report_memberfundsstat_query_v1_1");
+                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_FundsStat, "report_memberfundsstat_query_v1_1");
                 }
             }
             else
             {
-                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCode.REPORTNAME_HOLDORDERS_QUERY))
+                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_HoldOrders))
                 {
-                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageCode.REPORTNAME_HOLDORDERS_QUERY, "report_memberhold_query");
+                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_HoldOrders, "report_memberhold_query");
                 }
-                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY))
+                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
                 {
-                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageCode.REPORTNAME_FUNDSSTAT_QUERY, "report_memberfundsstat_query");
+                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_FundsStat, "report_memberfundsstat_query");
                 }
             }
 
@@ -1512,7 +1511,7 @@ namespace ReportPlugin.member
                 oQueryDictionary.Add(SystemKey.Key_Bulletin_req_sessionid, GlobalInfo.g_szSessionID);
 
                 MessageStruct msgRpc = new MessageStruct();
-                msgRpc.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageCode.REPORTNAME_GETREPORTVERSION_QUERY, 0, DateTime.Now.Ticks);
+                msgRpc.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_ReportProtocolVersion_Get, 0, DateTime.Now.Ticks);
                 msgRpc.Sender = this.m_szIdentity;
                 msgRpc.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 msgRpc.Content = oQueryDictionary;

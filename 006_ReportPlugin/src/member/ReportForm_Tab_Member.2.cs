@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ToolsLibrary;
-using LorvaRex;
 using Microsoft.Reporting.WinForms;
-using PluginInterface;
 using System.Data;
 
 namespace ReportPlugin.member
@@ -167,7 +165,7 @@ namespace ReportPlugin.member
             // Servers from Version4 onward supply storage fee values, so the storage fee columns
             // are shown only for them. The parameter is named "Hidden", so its value is the
             // inverse of showing.
-            if (GlobalInfo.g_oServerVersion.enumVersion >= ServerVersion.Version4)
+            if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
             {
                 mm_StorageFeeHidden = new ReportParameter("STORAGE_FEE_Hidden", "false");
             }
@@ -337,7 +335,7 @@ namespace ReportPlugin.member
             DataTable data = null;
             // On a normal reply a missing result list leaves data as null. InitFundsStatData then
             // clears the table and binds it empty.
-            if (msg.MsgType == enClientMessageType.Normal)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> dict = msg.Content as MyDictionary<string, object>;
                 if (dict != null && dict.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -395,7 +393,7 @@ namespace ReportPlugin.member
                         // Storage fee values are copied only for Version4 servers and later,
                         // matching the hidden flag set for the report. Interest is copied only
                         // within that same branch.
-                        if (GlobalInfo.g_oServerVersion.enumVersion >= ServerVersion.Version4)
+                        if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
                         {
                             row[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE] = sr[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE];
                             row[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE] = sr[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE];

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
-using PluginInterface;
 
 using LorvaRex;
 using ToolsLibrary;
@@ -41,7 +39,7 @@ namespace ReportPlugin.member
 
             ReportParameter prmServerVersionISHidden;
             // Storage fee is shown ("false" means not hidden) only for V4 and later servers.
-            if (GlobalInfo.g_oServerVersion.enumVersion >= enumVersion.V4)
+            if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
                 prmServerVersionISHidden = new ReportParameter("STORAGE_FEE_Hidden", "false");
             else
                 prmServerVersionISHidden = new ReportParameter("STORAGE_FEE_Hidden", "true");
@@ -240,7 +238,7 @@ namespace ReportPlugin.member
             // InitOrdersData runs on both paths. On a failure, or a reply without a result list,
             // dt_Orders stays null and the table is emptied instead of keeping the previous
             // query's rows.
-            if (msg.MsgType == enClientMessageType.BizSvrRsp)
+            if (msg.MsgType == enClientMessageType.Success)
             {
                 MyDictionary<string, object> dic = msg.Content as MyDictionary<string, object>;
                 if (dic != null && dic.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -451,7 +449,7 @@ namespace ReportPlugin.member
             rv_Position.LocalReport.SetParameters(new ReportParameter[] { prmTradeDateEnd });
            
             ReportParameter prmServerVersionISHidden;
-            if (GlobalInfo.g_oServerVersion.enumVersion >= enumVersion.V4)
+            if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
                 prmServerVersionISHidden = new ReportParameter("STORAGE_FEE_Hidden", "false");
             else
                 prmServerVersionISHidden = new ReportParameter("STORAGE_FEE_Hidden", "true");

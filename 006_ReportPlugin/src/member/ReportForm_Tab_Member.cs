@@ -4,8 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using LorvaRex;
-using ReportPlugin.member.FinanceFlagPara;
-using ReportPlugin.Report;
 using ToolsLibrary;
 using PluginInterface;
 using System.Reflection;
@@ -198,39 +196,39 @@ namespace ReportPlugin.member
             {
                 switch (msg.MsgId)
                 {
-                    case (int)MessageCore.FunctCode.FUNC_REPORT_CLOSEORDER_QUERY:
+                    case (int)MessageID.ID_MemberReport_CloseOrder:
                         m_iQueryCount--;
                         bn_Search_CloseOrder.Enabled = true;
                         ProcessCloseOrderMsg(msg);
                         rv_ClosePosition.RefreshReport();
                         break;
-                    case (int)MessageCore.FunctCode.FUNC_REPORT_ORDER_QUERY:
+                    case (int)MessageID.ID_MemberReport_Orders:
                         m_iQueryCount--;
                         bn_Search_Order.Enabled = true;
                         ProcessOrdersMsg(msg);
                         rv_Position.RefreshReport();
                         break;
-                    case (int)MessageCore.FunctCode.FUNC_REPORT_HOLD_QUERY:
+                    case (int)MessageID.ID_MemberReport_HoldOrders:
                         m_iQueryCount--;
                         bn_Search_HoldOrder.Enabled = true;
                         ProcessHoldOrderMsg(msg);
                         rv_HoldPosition.RefreshReport();
                         break;
-                    case (int)MessageCore.FunctCode.FUNC_REPORT_FUNDSFLOW_QUERY:
+                    case (int)MessageID.ID_MemberReport_FundsFlow:
                         m_iQueryCount--;
                         bn_Search_FundFlow.Enabled = true;
                         ProcessFundFlowMsg(msg);
                         rv_FundFlow.RefreshReport();
                         break;
-                    case (int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY:
+                    case (int)MessageID.ID_MemberReport_FundsStat:
                         m_iQueryCount--;
                         bn_Search_FundStat.Enabled = true;
                         ProcessFundStatMsg(msg);
                         rv_FundStat.RefreshReport();
                         break;
 
-                    case (int)MessageCore.FunctCode.FUNC_SERVICESTASTIC_PUSH:
-                        if (msg.MsgType == enClientMessageType.Push_Command)
+                    case (int)MessageID.ID_Report_Link_UnConnect:
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             tssl_connect.Text = "断开";
                             tssl_connect.BackColor = Color.Red;
@@ -240,16 +238,16 @@ namespace ReportPlugin.member
                         // switch.
                         return;
 
-                    case (int)MessageCore.FunctCode.FUNC_SERVICERESUMETASTIC_PUSH:
-                        if (msg.MsgType == enClientMessageType.Push_Command)
+                    case (int)MessageID.ID_Report_Link_Connect:
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             tssl_connect.Text = "连接";
                             tssl_connect.BackColor = Color.Lime;
                         }
                         return;
 
-                    case (int)MessageCore.FunctCode.FUNC_QUERY_PROTOCOL_VERSION:
-                        if (msg.MsgType == enClientMessageType.Query_Result)
+                    case (int)MessageID.ID_ReportProtocolVersion_Get:
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             var dict = msg.Content as MyDictionary<string, object>;
                             if ((dict != null) && (dict.ContainsKey(SystemKey.Key_Bulletin_Version)))
@@ -578,39 +576,39 @@ namespace ReportPlugin.member
         private void SetProtocolVersion()
         {
             //remove first
-            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCore.FunctCode.FUNC_REPORT_HOLD_QUERY))
-                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageCore.FunctCode.FUNC_REPORT_HOLD_QUERY);
+            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_HoldOrders))
+                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageID.ID_MemberReport_HoldOrders);
 
-            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY))
-                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY);
+            if (GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
+                GlobalInfo.g_dirTradeFunKey.Remove((int)MessageID.ID_MemberReport_FundsStat);
 
             // For example, a v1_2 server with interest shown maps hold to
             // report_memberhold_query_v1_1 and fund stat to report_memberfundsstat_query_v1_2.
             // Below v1_2 both use the names without a suffix.
-            if (GlobalInfo.g_oServerVersion.enumVersion >= SettingsPara.enumProductVersion.v1_2)
+            if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
             {
-                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCore.FunctCode.FUNC_REPORT_HOLD_QUERY))
-                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageCore.FunctCode.FUNC_REPORT_HOLD_QUERY, "report_memberhold_query_v1_1");
+                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_HoldOrders))
+                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_HoldOrders, "report_memberhold_query_v1_1");
 
                 //是否显示留存（会员）
                 if (GlobalInfo.g_bIsShowReportInterest)
                 {
-                    if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY))
-                        GlobalInfo.g_dirTradeFunKey.Add((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY, "report_memberfundsstat_query_v1_2");
+                    if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
+                        GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_FundsStat, "report_memberfundsstat_query_v1_2");
                 }
                 else
                 {
-                    if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY))
-                        GlobalInfo.g_dirTradeFunKey.Add((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY, "report_memberfundsstat_query_v1_1");
+                    if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
+                        GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_FundsStat, "report_memberfundsstat_query_v1_1");
                 }
             }
-            else if (GlobalInfo.g_oServerVersion.enumVersion < SettingsPara.enumProductVersion.v1_2)
+            else if (GlobalInfo.g_oServerVersion.enumVersion < emServerProtocolVersion.Protocol_2_6_8)
             {
-                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCore.FunctCode.FUNC_REPORT_HOLD_QUERY))
-                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageCore.FunctCode.FUNC_REPORT_HOLD_QUERY, "report_memberhold_query");
+                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_HoldOrders))
+                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_HoldOrders, "report_memberhold_query");
 
-                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY))
-                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageCore.FunctCode.FUNC_REPORT_FUNDSSTAT_QUERY, "report_memberfundsstat_query");
+                if (!GlobalInfo.g_dirTradeFunKey.ContainsKey((int)MessageID.ID_MemberReport_FundsStat))
+                    GlobalInfo.g_dirTradeFunKey.Add((int)MessageID.ID_MemberReport_FundsStat, "report_memberfundsstat_query");
             }
         }
 
@@ -624,7 +622,7 @@ namespace ReportPlugin.member
                 query.Add(SystemKey.Key_Bulletin_req_sessionid, GlobalInfo.g_szSessionID);
                 MessageStruct structMsg = new MessageStruct
                 {
-                    Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageCore.FunctCode.FUNC_QUERY_PROTOCOL_VERSION, 0, DateTime.Now.Ticks),
+                    Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_ReportProtocolVersion_Get, 0, DateTime.Now.Ticks),
                     Sender = m_szIdentity,
                     Receiver = GlobalInfo.g_szBizServiceIdentity,
                     Content = query

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using LorvaRex;
 using System.Data;
 using ToolsLibrary;
-using PluginInterface;
 using Microsoft.Reporting.WinForms;
 
 namespace ReportPlugin.member
@@ -97,7 +95,7 @@ namespace ReportPlugin.member
         private void ProcessCloseOrderMsg(MessageStruct msg)
         {
             DataTable dt = null;
-            if (msg.MsgType == enClientMessageType.RESP) //查询成功
+            if (msg.MsgType == enClientMessageType.Success) //查询成功
             {
                 MyDictionary<string, object> tmp_response = msg.Content as MyDictionary<string, object>;
 
@@ -342,7 +340,7 @@ namespace ReportPlugin.member
             this.rv_ClosePosition.LocalReport.SetParameters(new ReportParameter[] { param_EndDate });
             // The parameter means hidden, so servers at V3A3 or later get "false" and show the
             // storage fee column; older ones hide it.
-            if (GlobalInfo.g_oServerVersion.enumVersion >= EnumServerVersion.V3A3)
+            if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
             {
                 ReportParameter param_StorageFee_visable = new ReportParameter("STORAGE_FEE_Hidden", "false");
                 this.rv_ClosePosition.LocalReport.SetParameters(new ReportParameter[] { param_StorageFee_visable });
@@ -506,7 +504,7 @@ namespace ReportPlugin.member
         private void ProcessFundFlowMsg(MessageStruct msg)
         {
             DataTable dt = null;
-            if (msg.MsgType == enClientMessageType.RESP) //查询成功
+            if (msg.MsgType == enClientMessageType.Success) //查询成功
             {
                 MyDictionary<string, object> tmp_response = msg.Content as MyDictionary<string, object>;
 
