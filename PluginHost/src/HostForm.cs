@@ -243,5 +243,16 @@ namespace PluginHost
             }
             base.OnFormClosed(e);
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            // 通讯中心的两个处理循环占用线程池线程, 随宿主窗口释放而结束
+            if (disposing && m_oBizCommCenter != null)
+            {
+                m_oBizCommCenter.Dispose();
+                m_oBizCommCenter = null;
+            }
+            base.Dispose(disposing);
+        }
     }
 }
