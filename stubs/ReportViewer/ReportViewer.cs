@@ -210,7 +210,7 @@ namespace Microsoft.Reporting.WinForms
                 parameters.ReadOnly = true;
                 parameters.ScrollBars = ScrollBars.Vertical;
                 parameters.Dock = DockStyle.Top;
-                parameters.Height = 64;
+                parameters.Height = (m_oLocalReport.Parameters.Count + 1) * parameters.Font.Height;
                 parameters.Text = text.ToString();
                 Controls.Add(parameters);
             }
