@@ -25,7 +25,7 @@ namespace HttpTrade.Zenvovel.MEBS.Lib
         private static readonly TradeLibrary m_oInstance = new TradeLibrary();
 
         private string m_szCookie = string.Empty;
-        private string m_szSessionID = string.Empty;
+        private static string m_szSessionID = string.Empty;
 
         /// <summary>
         /// 共享实例
