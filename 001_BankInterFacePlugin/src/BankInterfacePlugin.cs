@@ -573,7 +573,7 @@ namespace BankInterFacePlugin
                 // Only the Normal protocol asks the server to check the user. V1_1_0 and later
                 // pass without a request. Any other version returns false and leaves info
                 // unchanged.
-                if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Normal)
+                if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Protocol_2_0)
                 {
                     ResponseVO _responseVO = m_oTradeLibrary.CheckUser(m_oHost.SysLogonInfo.TraderID);
                     if (_responseVO != null)
@@ -596,7 +596,7 @@ namespace BankInterFacePlugin
                         Logger.wirte(MsgType.Error, info + "responseVO为null");
                     }
                 }
-                else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.V1_1_0)
+                else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_6)
                 {
                     _retBool = true;
                     isLogin = true;
@@ -693,20 +693,20 @@ namespace BankInterFacePlugin
                 {
                     if (m_winMyLoginedForm == null || m_winMyLoginedForm.IsDisposed)
                     {
-                        if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Normal)
+                        if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Protocol_2_0)
                         {
                             BrowseForm _BFControl = new BrowseForm(m_dirMultiServerSource, m_iCurSelServerIndex);
                             if (m_oHost != null)
                             {
-                                _BFControl.ServerSelect = (Image)GlobalInfo.g_oTPMEResourceManager.GetObject("Approve.gif");
+                                _BFControl.ServerSelect = (Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("Approve.gif");
                             }
                             _BFControl.TraderID = m_oHost.SysLogonInfo.TraderID;
 
-                            _BFControl.MultiLineImage = (Image)GlobalInfo.g_oTPMEResourceManager.GetObject("MultiLine.png");
-                            _BFControl.MultiLineText = GlobalInfo.g_oTPMEResourceManager.GetString("PMESStr_BF_MULTLINE");
+                            _BFControl.MultiLineImage = (Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("MultiLine.png");
+                            _BFControl.MultiLineText = GlobalInfo.g_oMELNOTORResourceManager.GetString("PMESStr_BF_MULTLINE");
                             m_winMyLoginedForm = _BFControl;
                         }
-                        else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.V1_1_0)
+                        else if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_6)
                         {
                             MoneyInOut_Client _MoneyInOut_Client = new MoneyInOut_Client(this.Host);
                             m_winMyLoginedForm = _MoneyInOut_Client;
@@ -792,7 +792,7 @@ namespace BankInterFacePlugin
                 {
                     szCurEnvironmentKey = (string)_HybridDictionary["CurEnvironmentKey"];
                 }
-                RunMode enumRunMode = RunMode.Product;
+                RunMode enumRunMode = RunMode.Safe;
 
                 // An empty environment key skips all server, URL and TradeLibrary setup.
                 if (!string.IsNullOrEmpty(szCurEnvironmentKey))
@@ -864,24 +864,24 @@ namespace BankInterFacePlugin
                         #endregion
 
                         #region 环境模式
-                        // The run mode is compared as the decimal string of RunMode.Product's
+                        // The run mode is compared as the decimal string of RunMode.Safe's
                         // integer value. A missing "RunMode" entry therefore counts as Product.
-                        string _szRunMode = ((int)RunMode.Product).ToString("d");
+                        string _szRunMode = ((int)RunMode.Safe).ToString("d");
                         if (_HybridDictionary["RunMode"] != null)
                         {
                             _szRunMode = (string)_HybridDictionary["RunMode"];
                         }
                         // This step overwrites the "Http" prefix read above. Product always uses
                         // https and the SafePort; any other value uses http and the Port.
-                        if (_szRunMode == ((int)RunMode.Product).ToString("d"))
+                        if (_szRunMode == ((int)RunMode.Safe).ToString("d"))
                         {
                             m_szHttpHead = @"https://";
-                            enumRunMode = RunMode.Product;
+                            enumRunMode = RunMode.Safe;
                         }
                         else
                         {
                             m_szHttpHead = @"http://";
-                            enumRunMode = RunMode.Test;
+                            enumRunMode = RunMode.Unsafe;
                         }
                         #endregion
 
@@ -935,7 +935,7 @@ namespace BankInterFacePlugin
                                     _tmpMultiServer.Port = _tmpMultiServer.SafePort;
                                 }
 
-                                if (_szRunMode == ((int)RunMode.Product).ToString("d"))
+                                if (_szRunMode == ((int)RunMode.Safe).ToString("d"))
                                 {
                                     _tmpMultiServer.CommunityUrl = m_szHttpHead + _tmpMultiServer.IPAddress + ":" + _tmpMultiServer.SafePort + m_szLoginedUrl;//登录交收URL
                                     _tmpMultiServer.CheckUserUrl = m_szHttpHead + _tmpMultiServer.IPAddress + ":" + _tmpMultiServer.SafePort + "/" + strUrl; //交易通信URL
@@ -953,7 +953,7 @@ namespace BankInterFacePlugin
                                 if (_iCurSelIndex == _index)
                                 {
                                     m_szIpAddress = _tmpMultiServer.IPAddress;
-                                    if (_szRunMode == ((int)RunMode.Product).ToString("d"))
+                                    if (_szRunMode == ((int)RunMode.Safe).ToString("d"))
                                     {
                                         m_iPort = Tools.StrToInt(_tmpMultiServer.SafePort);
                                     }

@@ -375,7 +375,7 @@ namespace BankInterFacePlugin
                         // Only RESPONSE counts as success. Any other type is treated as a failure
                         // whose content is either a ServiceMsgHead carrying a code and text, or
                         // some other object shown through ToString.
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> dicRespond = msg.Content as MyDictionary<string, object>;
                             if (dicRespond != null && dicRespond.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -432,7 +432,7 @@ namespace BankInterFacePlugin
                         this.l_outmoney_total_value.Text = "";
                         this.l_inmoney_total_value.Text = "";
 
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> dicRespond = msg.Content as MyDictionary<string, object>;
                             if (dicRespond != null)
@@ -487,7 +487,7 @@ namespace BankInterFacePlugin
                         this.tb_moneyPassword.Text = "";
                         this.btn_inout_commit.Enabled = true;
 
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             // After a successful transfer, the market fund grids are requested
                             // again, so they show the new balances.
@@ -515,7 +515,7 @@ namespace BankInterFacePlugin
                         this.l_BankBalance_Value.Text = "";
                         this.tb_password.Text = "";
 
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             this.l_BankBalance.Visible = true;
                             MyDictionary<string, object> dicRespond = msg.Content as MyDictionary<string, object>;
@@ -542,7 +542,7 @@ namespace BankInterFacePlugin
                         }
                         break;
                     case 30005://市场资金查询
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> dicRespond = msg.Content as MyDictionary<string, object>;
                             if (dicRespond != null && dicRespond.ContainsKey(SystemKey.xml_resp_resultlist))
@@ -573,7 +573,7 @@ namespace BankInterFacePlugin
                         break;
                     case 30006://修改资金密码
                         this.gb_main.Enabled = true;
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             // Setting the flag lets the next timer tick show the old-password
                             // field and stop the timer.
@@ -594,14 +594,14 @@ namespace BankInterFacePlugin
                         }
                         break;
                     case 6:
-                        if (msg.MsgType == enClientMessageType.PUSH)
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             this.tssl_connect.Text = "断开";
                             this.tssl_connect.BackColor = Color.Red;
                         }
                         break;
                     case 5:
-                        if (msg.MsgType == enClientMessageType.PUSH)
+                        if (msg.MsgType == enClientMessageType.PushMsg)
                         {
                             this.tssl_connect.Text = "连接";
                             this.tssl_connect.BackColor = Color.Lime;
@@ -609,7 +609,7 @@ namespace BankInterFacePlugin
                         break;
                     case 45002: //短信验证码获取
                         this.loadingCircleFundPwd.Visible = false;
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             // Confirm stays disabled (the designer default) until an SMS code has
                             // been issued.
@@ -640,7 +640,7 @@ namespace BankInterFacePlugin
                         break;
                     case 30007://重置资金密码
                         this.loadingCircleFundPwd.Visible = false;
-                        if (msg.MsgType == enClientMessageType.RESPONSE)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             // A successful reset also counts as an initialised funds password.
                             GlobalInfo.g_bIsInitFundsPwd = true;

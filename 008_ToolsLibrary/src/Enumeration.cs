@@ -16,7 +16,11 @@ namespace ToolsLibrary
         /// <summary>
         /// 自营会员
         /// </summary>
-        SelfMember=2
+        SelfMember=2,
+        /// <summary>
+        /// 交易员
+        /// </summary>
+        Trader=3
     }
 
     /// <summary>
