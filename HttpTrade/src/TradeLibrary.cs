@@ -111,7 +111,8 @@ namespace HttpTrade.Zenvovel.MEBS.Lib
         {
             Dictionary<string, string> dirFields = new Dictionary<string, string>();
             dirFields.Add("USER_ID", userID);
-            dirFields.Add("SESSION_ID", m_szSessionID);
+            // 本实例未登录时 (如插件自建的实例) 用宿主登录的会话
+            dirFields.Add("SESSION_ID", m_szSessionID.Length > 0 ? m_szSessionID : GlobalInfo.g_szSessionID);
             return dirFields;
         }
 

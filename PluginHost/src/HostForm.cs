@@ -241,6 +241,10 @@ namespace PluginHost
                 plugin.KillThread();
                 plugin.Dispose();
             }
+            if (m_oBizCommCenter != null)
+            {
+                m_oBizCommCenter.Dispose();
+            }
             base.OnFormClosed(e);
         }
     }
