@@ -81,11 +81,11 @@ namespace SettleInterFacePlugin
             m_oTerminal.Connect(TransferStation.ServerSite);
             m_oTerminal.Subscibe(new object[]
                                 {
-                                    string.Format(GlobalInfo.g_PushMsgFormat, 0xc, 0x6),
+                                    string.Format(GlobalInfo.g_PushMsgFormat, 0x8, 0x6),
                                 });
             m_oTerminal.Subscibe(new object[]
                             {
-                                string.Format(GlobalInfo.g_PushMsgFormat, 0xb, 0x6),
+                                string.Format(GlobalInfo.g_PushMsgFormat, 0x7, 0x6),
                             }
                        );
 
@@ -329,7 +329,7 @@ namespace SettleInterFacePlugin
                     case 40010:/* 消息类型。 */
                         // A reply without a DataTable under xml_resp_resultlist leaves the grid
                         // unchanged but still stops the spinner.
-                        if (msg.MsgType == enClientMessageType.ResqInform)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             var o = msg.Content as MyDictionary<string, object>;
                             if (o != null)

@@ -103,18 +103,18 @@ namespace SettleInterFacePlugin
                 this.m_oTerminal.ServiceSite = TransferStation.ServerSite;
                 this.m_oTerminal.MessageReceived += new EventHandler<MessageEventArgs>(Message_MessageReceived);
                 this.m_oTerminal.Connect(TransferStation.ServerSite);
-                this.m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, 12, 6));
-                this.m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, 11, 6));
+                this.m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, 8, 6));
+                this.m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, 7, 6));
                 // The weight row is shown only when the end type matches the direction on screen.
                 // In every other case the row stays hidden, as the designer set it, and the
                 // buttons keep their designer text.
-                if ((iSettleEndType == SettleEndType.enBuyerConfirm && this.tbBsFlag.Text.Equals("收货（买）")) || (iSettleEndType == SettleEndType.enBuyerReConfirm && this.tbBsFlag.Text.Equals("收货（买）")))
+                if ((iSettleEndType == SettleEndType.LadingHasBeen && this.tbBsFlag.Text.Equals("收货（买）")) || (iSettleEndType == SettleEndType.CountRefuse && this.tbBsFlag.Text.Equals("收货（买）")))
                 {
                     lbQty.Text = "交收重量：";
                     lbQty.Visible = true;
                     tbWeight.Visible = true;
                     lbUnit.Visible = true;
-                    if (iSettleEndType == SettleEndType.enBuyerReConfirm)
+                    if (iSettleEndType == SettleEndType.CountRefuse)
                     {
                         // This marks a weight that the seller rejected before, by adding a note
                         // after the unit text.
@@ -123,7 +123,7 @@ namespace SettleInterFacePlugin
                     bnSave.Text = "提交";
                     bnCancel.Text = "取消";
                 }
-                else if (iSettleEndType == SettleEndType.enSellerConfirm && this.tbBsFlag.Text.Equals("交货（卖）"))
+                else if (iSettleEndType == SettleEndType.WaitConfirmCount && this.tbBsFlag.Text.Equals("交货（卖）"))
                 {
                     lbQty.Text = "交收重量：";
                     lbQty.Visible = true;
@@ -603,5 +603,16 @@ namespace SettleInterFacePlugin
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// 摘牌方确认交收数量窗体参数
+    /// </summary>
+    public class ModSettleNumParam
+    {
+        public PluginInterface.IPluginHost host;
+        public string settleId, tradeNo, commodity, commodityId, sellerNo, sellerName, bsFlag, weight, qtyMax;
+        public decimal iBuyConfirmNum;
+        public SettleEndType iSettleEndType;
     }
 }

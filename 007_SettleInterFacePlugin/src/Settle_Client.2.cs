@@ -155,9 +155,7 @@ namespace SettleInterFacePlugin
                 dpEndCreateDate.Value = GlobalInfo.g_dtServiceDate.AddMonths(3);
 
                 dpStartCreateDate.Checked = true;
-                // This checks dpEndApplyDate, not dpEndCreateDate, so the end date box keeps
-                // whatever checked state it had.
-                dpEndApplyDate.Checked = true;
+                dpEndCreateDate.Checked = true;
 
             }
             catch (Exception ex)

@@ -61,13 +61,13 @@ namespace SettleInterFacePlugin
         {
             try
             {
-                if (GlobalInfo.systemStatus == SystemStatus.systemStatus_normal
-                    || GlobalInfo.systemStatus == SystemStatus.systemStatus_sale)
+                if (GlobalInfo.systemStatus == SystemStatus.Trading
+                    || GlobalInfo.systemStatus == SystemStatus.Sale)
                 {
                     toolStripSystemStatus.Text = string.Empty;
                 }
 
-                else if(GlobalInfo.systemStatus == SystemStatus.systemStatus_SettleEnd)
+                else if(GlobalInfo.systemStatus == SystemStatus.SettlementComplete)
                 {
                     toolStripSystemStatus.Text = string.Format("系统状态：{0}", "结算完成");
                 }
@@ -97,10 +97,10 @@ namespace SettleInterFacePlugin
             this.m_oTerminal.MessageReceived += new EventHandler<MessageEventArgs>(Message_MessageReceived);     //监听来自服务端的响应
             this.m_oTerminal.Connect(TransferStation.ServerSite);
 
-            // The disconnect push arrives under SSE_Unknown and the connect push under SSE_Login;
+            // The disconnect push arrives as "8|6" and the connect push as "7|6" (settlement link);
             // MsgResponse turns both into the connection indicator.
-            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)ClientInterface.SendSignEnc.SSE_Unknown, (int)enClientMessageType.MsgType_push));//订阅断开连接消息
-            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)ClientInterface.SendSignEnc.SSE_Login, (int)enClientMessageType.MsgType_push));//订阅连接消息
+            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Settlement_Link_UnConnect, (int)enClientMessageType.PushMsg));//订阅断开连接消息
+            m_oTerminal.Subscibe(string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Settlement_Link_Connect, (int)enClientMessageType.PushMsg));//订阅连接消息
 
             // The commodity lists are bound before the views are set up, so their filters are
             // filled when the grids first show.
@@ -226,8 +226,11 @@ namespace SettleInterFacePlugin
                                     commodityId = cardInfo.COMMODITY_ID,
                                     sellerNo = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_SellerNo].Value.ToString(),
                                     sellerName = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_SellerName].Value.ToString(),
-                                    bsFlag = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_BsFlag].Value.ToString(),
+                                    bsFlag = bsFlag == "收货（买）" ? "1" : "2",
                                     weight = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_PickerConfirmNum].Value.ToString(),
+                                    qtyMax = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_SettlementQty].Value.ToString(),
+                                    iBuyConfirmNum = GlobalInfo.TryGetDecimal(dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_PickerConfirmNum].Value.ToString()),
+                                    iSettleEndType = (SettleEndType)storageType,
                                 });
                                 model.ShowDialog();
                                 if (model.IsCloseButtonOKOrCancel)
@@ -256,9 +259,9 @@ namespace SettleInterFacePlugin
 
                                 #region 质量疑义接口,质量回退
 
-                                // Dispute and confirmation share the SSE_ConfirmToHD request; the
-                                // server tells them apart by which flag is "1", so every other
-                                // field is sent empty.
+                                // Dispute and confirmation share the ID_Confirm_Settlement
+                                // request; the server tells them apart by which flag is "1", so
+                                // every other field is sent empty.
                                 Dictionary<string, object> Info = new Dictionary<string, object>();
                                 string strSettlementId = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_SettlementId].Value.ToString();
 
@@ -277,7 +280,7 @@ namespace SettleInterFacePlugin
                                 MessageStruct msg = new MessageStruct();
                                 // The ticks in the sign make each request sign distinct even for
                                 // repeated clicks on the same row.
-                                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)ClientInterface.SendSignEnc.SSE_ConfirmToHD, (int)enClientMessageType.MsgType_doreq, DateTime.Now.Ticks);    //发送消息
+                                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_Confirm_Settlement, (int)enClientMessageType.Request, DateTime.Now.Ticks);    //发送消息
                                 msg.Sender = m_szIdentity;
                                 msg.Receiver = GlobalInfo.g_szBizServiceIdentity;
                                 msg.Content = Info;
@@ -317,7 +320,7 @@ namespace SettleInterFacePlugin
                                 Info.Add(SystemKey.Key_Settle_Info_req_SettleConfirm, "1");
 
                                 MessageStruct msg = new MessageStruct();
-                                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)ClientInterface.SendSignEnc.SSE_ConfirmToHD, (int)enClientMessageType.MsgType_doreq, DateTime.Now.Ticks);    //发送消息
+                                msg.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_Confirm_Settlement, (int)enClientMessageType.Request, DateTime.Now.Ticks);    //发送消息
                                 msg.Sender = m_szIdentity;
                                 msg.Receiver = GlobalInfo.g_szBizServiceIdentity;
                                 msg.Content = Info;
@@ -651,9 +654,9 @@ namespace SettleInterFacePlugin
             {
                 switch (msg.MsgId)
                 {
-                    case (int)ClientInterface.SendSignEnc.SSE_GetSettlement: // 交收申请查询
+                    case (int)MessageID.ID_Query_Settlement: // 交收申请查询
 
-                        if (msg.MsgType == enClientMessageType.MsgType_doret)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> Info = msg.Content as MyDictionary<string, object>;
 
@@ -703,9 +706,9 @@ namespace SettleInterFacePlugin
                         }
 
                         break;
-                    case (int)ClientInterface.SendSignEnc.SSE_ConfirmToHD: // 质量回退提交，交收处理
+                    case (int)MessageID.ID_Confirm_Settlement: // 质量回退提交，交收处理
 
-                        if (msg.MsgType == enClientMessageType.MsgType_doret)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             // The confirm reply covers both dispute and confirmation; on success
                             // the current page is re-queried so row states update.
@@ -731,9 +734,9 @@ namespace SettleInterFacePlugin
                         }
 
                         break;
-                    case (int)ClientInterface.SendSignEnc.SSE_QueryLadingFeeSpotGW:
+                    case (int)MessageID.ID_Query_Lading:
 
-                        if (msg.MsgType == enClientMessageType.MsgType_doret)
+                        if (msg.MsgType == enClientMessageType.Success)
                         {
                             MyDictionary<string, object> Info = msg.Content as MyDictionary<string, object>;
 
@@ -776,11 +779,11 @@ namespace SettleInterFacePlugin
                         }
                         break;
 
-                    case (int)ClientInterface.SendSignEnc.SSE_QuerySystemStatus:
+                    case (int)MessageID.ID_Settle_Status_Query:
                         #region 查询市场状态
                         try
                         {
-                            if (msg.MsgType == enClientMessageType.MsgType_doret)
+                            if (msg.MsgType == enClientMessageType.Success)
                             {
                                 MyDictionary<string, object> Info = msg.Content as MyDictionary<string, object>;
 
@@ -830,10 +833,10 @@ namespace SettleInterFacePlugin
                         }
                         #endregion
                         break;
-                    case (int)ClientInterface.SendSignEnc.SSE_Unknown:
+                    case (int)MessageID.ID_Settlement_Link_UnConnect:
                         {
                             #region
-                            if (msg.MsgType == enClientMessageType.MsgType_push)
+                            if (msg.MsgType == enClientMessageType.PushMsg)
                             {
                                 // Server pushes only flip the indicator; no reconnect is tried
                                 // here.
@@ -843,10 +846,10 @@ namespace SettleInterFacePlugin
                             #endregion
                         }
                         break;
-                    case (int)ClientInterface.SendSignEnc.SSE_Login:
+                    case (int)MessageID.ID_Settlement_Link_Connect:
                         {
                             #region
-                            if (msg.MsgType == enClientMessageType.MsgType_push)
+                            if (msg.MsgType == enClientMessageType.PushMsg)
                             {
                                 tssl_connect.Text = "连接";
                                 tssl_connect.BackColor = Color.Lime;

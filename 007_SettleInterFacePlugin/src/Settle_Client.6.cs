@@ -4,11 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using PluginInterface;
 using ToolsLibrary;
-using TradeInterface.BaseInfo;
-using HttpTrade;
-using LorvaRex.Message;
-using LorvaRex.Message.Request;
-using LorvaRex.Message.Resp;
 
 namespace SettleInterFacePlugin
 {
@@ -76,7 +71,7 @@ namespace SettleInterFacePlugin
                         // The check image marks the link currently in use.
                         if (GlobalInfo.g_oSelServiceEnvrionment.ActualsExchangeCurSelLinkId == item.m_iId)
                         {
-                            menuItem.Image = (Image)GlobalInfo.g_oTPMEResourceManager.GetObject("Approve.gif");
+                            menuItem.Image = (Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("Approve.gif");
                         }
                         else
                         {
@@ -114,7 +109,7 @@ namespace SettleInterFacePlugin
                             int linkId = System.Convert.ToInt32(item.Tag);
                             if (linkId == GlobalInfo.g_oSelServiceEnvrionment.ActualsExchangeCurSelLinkId)
                             {
-                                item.Image = (Image)GlobalInfo.g_oTPMEResourceManager.GetObject("Approve.gif");
+                                item.Image = (Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("Approve.gif");
                             }
                             else
                             {
@@ -288,14 +283,5 @@ namespace SettleInterFacePlugin
             }
         }
         #endregion 查询方法
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

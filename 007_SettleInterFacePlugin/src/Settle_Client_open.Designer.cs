@@ -4,13 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ToolsLibrary;
-using ToolsLibrary.CustomerControl;
-using ToolsLibrary.Libs;
-using ToolsLibrary.Libs.PMES_Error_Config;
-using ToolsLibrary.Message.PMES_Communication;
-using ToolsLibrary.Message.PMES_Communication.PMES_Event;
-using ToolsLibrary.Message.PMES_Communication.PMES_MSGBody;
-using ToolsLibrary.Message.PMES_Communication.PMES_MSGBody.PMES_Settle;
 
 namespace SettleInterFacePlugin
 {
@@ -278,7 +271,6 @@ namespace SettleInterFacePlugin
             dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             this.dvgSettleInfo.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dvgSettleInfo.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dvgSettleInfo.RowTemplate.Height = 16;
             this.dvgSettleInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dvgSettleInfo.Size = new System.Drawing.Size(948, 353);
             this.dvgSettleInfo.TabIndex = 16;
@@ -741,7 +733,6 @@ namespace SettleInterFacePlugin
             dataGridViewCellStyle8.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             this.dgvLadingInfo.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
             this.dgvLadingInfo.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dgvLadingInfo.RowTemplate.Height = 16;
             this.dgvLadingInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLadingInfo.Size = new System.Drawing.Size(948, 353);
             this.dgvLadingInfo.TabIndex = 23;
@@ -791,7 +782,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_firstpage.Size = new System.Drawing.Size(36, 19);
             this.bdn_lading_firstpage.Text = "首页";
             this.bdn_lading_firstpage.ToolTipText = "首页";
-            this.bdn_lading_firstpage.Click += new System.EventHandler(this.bdn_lading_firstpage_Click);
+            this.bdn_lading_firstpage.Click += new System.EventHandler(this.bdn_lading_priviouspage_Click);
             // 
             // bdn_lading_priviouspage
             // 
@@ -801,7 +792,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_priviouspage.Size = new System.Drawing.Size(48, 19);
             this.bdn_lading_priviouspage.Text = "上一页";
             this.bdn_lading_priviouspage.ToolTipText = "上一页";
-            this.bdn_lading_priviouspage.Click += new System.EventHandler(this.bdn_lading_priviouspage_Click);
+            this.bdn_lading_priviouspage.Click += new System.EventHandler(this.bdn_lading_nextpage_Click);
             // 
             // bdn_lading_nextpage
             // 
@@ -811,7 +802,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_nextpage.Size = new System.Drawing.Size(48, 19);
             this.bdn_lading_nextpage.Text = "下一页";
             this.bdn_lading_nextpage.ToolTipText = "下一页";
-            this.bdn_lading_nextpage.Click += new System.EventHandler(this.bdn_lading_nextpage_Click);
+            this.bdn_lading_nextpage.Click += new System.EventHandler(this.bdn_lading_lastpage_Click);
             // 
             // bdn_lading_lastpage
             // 
@@ -821,7 +812,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_lastpage.Size = new System.Drawing.Size(36, 19);
             this.bdn_lading_lastpage.Text = "尾页";
             this.bdn_lading_lastpage.ToolTipText = "尾页";
-            this.bdn_lading_lastpage.Click += new System.EventHandler(this.bdn_lading_lastpage_Click);
+            this.bdn_lading_lastpage.Click += new System.EventHandler(this.bdn_lading_firstpage_Click);
             // 
             // toolStripSeparator2
             // 

@@ -10,17 +10,18 @@ namespace SettleInterFacePlugin
     {
         /// <summary>
         /// Applies headings, alignment, number formats, visibility and widths to the settlement
-        /// grid, then adds two link columns. Every column is looked up by its SystemKey name, so
-        /// the grid must already hold those columns, usually from data binding, before this runs.
+        /// grid, then adds the link and button columns. Every column is looked up by its SystemKey
+        /// name, so the grid must already hold those columns, usually from data binding, before
+        /// this runs.
         /// If a name is not found, the indexer returns null and the next property access throws.
         /// The catch below then stops the method at that point, and every step after it, including
-        /// the two link columns, is never applied.
+        /// the link and button columns, is never applied.
         /// </summary>
         private void SetSettleDataGridColText()
         {
             // Steps run strictly in order, so one missing column leaves every later setting
-            // undone. Calling this a second time on the same grid adds a second pair of link
-            // columns, because nothing checks whether they already exist.
+            // undone. Calling this a second time on the same grid adds these columns again,
+            // because nothing checks whether they already exist.
             try
             {
                 //交收单号
@@ -182,6 +183,14 @@ namespace SettleInterFacePlugin
 
                 //交收
                 DataGridViewLinkColumn column = new DataGridViewLinkColumn();
+                // Inserting at index 1 puts the processing link just after whatever column sits
+                // first, and every later column's index moves up by one. Lookups by name further
+                // down are not affected, but any code that reads cells by numeric column index has
+                // to allow for this shift. The column gets no Name, so it can only be found by
+                // index or by reference.
+                this.dvgSettleInfo.Columns.Insert(1, column);
+                // The column joins the grid before its properties are set: Mono's link column
+                // repaints through the grid on every setter and throws while it has none.
                 // The same text serves as both the heading and the link label on every row.
                 column.Text = "交收处理";
                 #region 交收按钮
@@ -197,16 +206,26 @@ namespace SettleInterFacePlugin
                 // width below.
                 column.Resizable = DataGridViewTriState.False;
                 column.Width = 100;
-                // Inserting at index 1 puts the processing link just after whatever column sits
-                // first, and every later column's index moves up by one. Lookups by name further
-                // down are not affected, but any code that reads cells by numeric column index has
-                // to allow for this shift. The column gets no Name, so it can only be found by
-                // index or by reference.
-                this.dvgSettleInfo.Columns.Insert(1, column);
+                #endregion
+
+                //交收操作按钮：dvgSettleInfo_CellContentClick 按列标题分别处理
+                #region 交收操作按钮
+                foreach (string strButton in new string[] { "摘牌方确认交收数量", "摘牌方交收人信息修改", "质量疑义", "交收确认" })
+                {
+                    DataGridViewButtonColumn button = new DataGridViewButtonColumn();
+                    button.Text = strButton;
+                    button.HeaderText = strButton;
+                    button.UseColumnTextForButtonValue = true;
+                    button.Resizable = DataGridViewTriState.False;
+                    button.Width = 130;
+                    this.dvgSettleInfo.Columns.Add(button);
+                }
                 #endregion
 
                 //资金流水
                 DataGridViewLinkColumn payCorrespond = new DataGridViewLinkColumn();
+                // Added last, so the fund-records link always sits after every bound column.
+                this.dvgSettleInfo.Columns.Add(payCorrespond);
                 payCorrespond.Text = "资金流水";
                 #region 资金流水
                 payCorrespond.HeaderText = "资金流水";
@@ -218,8 +237,6 @@ namespace SettleInterFacePlugin
                 // It is the only column here given a fill mode.
                 payCorrespond.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
                 payCorrespond.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                // Added last, so the fund-records link always sits after every bound column.
-                this.dvgSettleInfo.Columns.Add(payCorrespond);
                 #endregion
 
 

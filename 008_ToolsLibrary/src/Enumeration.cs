@@ -354,6 +354,10 @@ namespace ToolsLibrary
 		/// 闭市
 		/// </summary>
 		TradeClosed = 7,
+		/// <summary>
+		/// 挂牌销售（与正常交易同为开市状态）
+		/// </summary>
+		Sale = 8,
 
         /// <summary>
         /// 系统初始化

@@ -74,6 +74,13 @@ namespace PluginHost
                 oSettle.CommodityUnit = xeCommodity.GetAttribute("Unit");
                 oSettle.SettleUnit = xeCommodity.GetAttribute("Unit");
                 GlobalInfo.g_dirCommoditySettle[szId] = oSettle;
+                foreach (XmlElement xeListing in xeCommodity.SelectNodes("Listing"))
+                {
+                    CardInfo oCard = new CardInfo();
+                    oCard.LISTING_ID = xeListing.GetAttribute("Id");
+                    oCard.COMMODITY_ID = szId;
+                    GlobalInfo.g_cCardInfoList.AddLock(oCard);
+                }
             }
 
             Text = "交易客户端 - " + GlobalInfo.g_oSelServiceEnvrionment.m_szServiceName;

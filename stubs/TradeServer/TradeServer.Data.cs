@@ -42,7 +42,10 @@ namespace TradeServer
             }
         }
 
-        /// <summary>属性按顺序读入; "D-3 10:30:00" 这类相对启动日的时间换成 "yyyy-MM-dd HH:mm:ss"</summary>
+        /// <summary>
+        /// 属性按顺序读入; "D-3 10:30:00" 这类相对启动日的时间换成 "yyyy-MM-dd HH:mm:ss".
+        /// 子元素是按元素名归列的嵌套行 (Row.Lists).
+        /// </summary>
         private Row ReadRow(XmlElement e)
         {
             Row row = new Row();
@@ -51,6 +54,12 @@ namespace TradeServer
                 Match m = s_reRelative.Match(a.Value);
                 int days = m.Success && m.Groups[2].Success ? int.Parse(m.Groups[2].Value) * (m.Groups[1].Value == "-" ? -1 : 1) : 0;
                 row[a.Name] = m.Success ? m_dtToday.AddDays(days).ToString("yyyy-MM-dd ") + m.Groups[3].Value : a.Value;
+            }
+            foreach (XmlElement c in e.ChildNodes.OfType<XmlElement>())
+            {
+                if (!row.Lists.ContainsKey(c.Name)) row.Lists[c.Name] = new List<Row>();
+                row[c.Name] = "";
+                row.Lists[c.Name].Add(ReadRow(c));
             }
             return row;
         }
@@ -127,7 +136,11 @@ namespace TradeServer
             rep.Rows = page.Select(row =>
             {
                 Row o = new Row();
-                foreach (string c in cols) o[c] = row[c];
+                foreach (string c in cols)
+                {
+                    o[c] = row[c];
+                    if (row.Lists.ContainsKey(c)) o.Lists[c] = row.Lists[c];
+                }
                 return o;
             }).ToList();
             return rep;

@@ -44,6 +44,9 @@ namespace TradeServer
 
         public IList<string> Keys { get { return m_lstKeys; } }
 
+        /// <summary>列 → 嵌套的 REC 行 (该列写成 &lt;列&gt;&lt;REC&gt;..&lt;/REC&gt;..&lt;/列&gt;)</summary>
+        public readonly Dictionary<string, List<Row>> Lists = new Dictionary<string, List<Row>>();
+
         public bool Has(string key) { return m_dicValues.ContainsKey(key); }
 
         public string this[string key]
@@ -115,7 +118,23 @@ namespace TradeServer
                     {
                         w.WriteStartElement("REC");
                         foreach (string key in cols)
-                            w.WriteElementString(key, TradeServer.Send(row[key]));
+                        {
+                            List<Row> nested;
+                            if (!row.Lists.TryGetValue(key, out nested))
+                            {
+                                w.WriteElementString(key, TradeServer.Send(row[key]));
+                                continue;
+                            }
+                            w.WriteStartElement(key);
+                            foreach (Row n in nested)
+                            {
+                                w.WriteStartElement("REC");
+                                foreach (string k in n.Keys)
+                                    w.WriteElementString(k, TradeServer.Send(n[k]));
+                                w.WriteEndElement();
+                            }
+                            w.WriteEndElement();
+                        }
                         w.WriteEndElement();
                     }
                     w.WriteEndElement();

@@ -13,6 +13,16 @@ namespace Enterprise.Tests
     /// </summary>
     public sealed class TestHost : IDisposable
     {
+        /// <summary>
+        /// Every TestHost starts a BizCommCenter whose two loops keep thread-pool threads for the
+        /// rest of the run; more threads from the start keep the bus's deliveries from waiting on
+        /// the pool's slow growth (seconds per reply after a dozen hosts).
+        /// </summary>
+        static TestHost()
+        {
+            ThreadPool.SetMinThreads(64, 64);
+        }
+
         public TestHost(string traderID = "c001", string password = "111111", Action<string> editConfig = null)
         {
             Server = new StubServer();

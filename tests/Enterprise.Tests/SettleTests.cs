@@ -1,0 +1,416 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using LorvaRex;
+using ToolsLibrary;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// The settlement plug-in (007) from the host against the stand-in server: each job through the
+    /// forms' own controls and handlers, BizComm and the stub.
+    /// </summary>
+    public class SettleTests
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static T F<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, Private).GetValue(obj);
+        }
+
+        private static Form Open(TestHost host)
+        {
+            Assert.True(host.Started, host.Info);
+            host.Host.Show();
+            Form f = host.Host.OpenPlugin(host.Host.Plugins.First(p => p.Name == "SettleInterFace"));
+            Assert.True(TestHost.WaitFor(() => f.Enabled && F<ComboBox>(f, "cb_Status").Items.Count > 1));
+            return f;
+        }
+
+        /// <summary>Presses 查询 (or another control that re-queries) and waits for the grid to be refilled.</summary>
+        private static DataGridView Refill(Form f, Action act, string grid = "dvgSettleInfo")
+        {
+            DataGridView g = F<DataGridView>(f, grid);
+            object before = g.DataSource;
+            act();
+            Assert.True(TestHost.WaitFor(() => g.DataSource != before));
+            return g;
+        }
+
+        private static DataGridView Search(Form f)
+        {
+            return Refill(f, () => F<Button>(f, "bnSearch").PerformClick());
+        }
+
+        private static string Cell(DataGridView g, string settleId, string column)
+        {
+            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SETTLEMENT_ID"].Value.ToString() == settleId);
+            return row.Cells[column].Value.ToString();
+        }
+
+        /// <summary>The grid's click handler on the row of settleId, in the column headed header.</summary>
+        private static void Click(Form f, string header, string settleId)
+        {
+            DataGridView g = F<DataGridView>(f, "dvgSettleInfo");
+            int row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SETTLEMENT_ID"].Value.ToString() == settleId).Index;
+            int col = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index;
+            f.GetType().GetMethod("dvgSettleInfo_CellContentClick", Private).Invoke(f, new object[] { g, new DataGridViewCellEventArgs(col, row) });
+        }
+
+        /// <summary>Re-queries until the settlement's column holds the value (a write and the refresh after it may cross).</summary>
+        private static void SearchUntil(Form f, string settleId, string column, string value)
+        {
+            Assert.True(TestHost.WaitFor(() => Cell(Search(f), settleId, column) == value, 5000), settleId + " " + column);
+        }
+
+        [Fact]
+        public void SettlementQueryPagesAndFiltersByStatus()
+        {
+            using (TestHost host = new TestHost())
+            {
+                Form f = Open(host);
+                ComboBox cbStatus = F<ComboBox>(f, "cb_Status");
+                Assert.Equal(new[] { "全部状态", "初始化", "付方冻结" }, cbStatus.Items.Cast<object>().Take(3).Select(i => i.ToString()));
+
+                DataGridView g = Search(f);
+                Assert.Equal(11, g.Rows.Count);
+                Assert.Equal("共11条记录", F<ToolStripLabel>(f, "bn_l_TotalNum").Text);
+                Assert.Equal("收货（买）", Cell(g, "30001", "BS_FLAG"));
+                Assert.Equal("50吨", Cell(g, "30001", "WEIGHT"));
+                Assert.Equal("交货（卖）", Cell(g, "30003", "BS_FLAG"));
+
+                g = Refill(f, () => F<ToolStripComboBox>(f, "tscb_PageSize").SelectedItem = "5");
+                Assert.Equal(5, g.Rows.Count);
+                Assert.Equal("3", F<ToolStripLabel>(f, "bdn_TotalPage").Text);
+                g = Refill(f, () => F<ToolStripButton>(f, "bdn_lastpage").PerformClick());
+                Assert.Equal("3", F<ToolStripLabel>(f, "bn_l_CurPage").Text);
+                Assert.Single(g.Rows.Cast<DataGridViewRow>());
+
+                cbStatus.SelectedIndex = cbStatus.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "等待挂牌方答复交收数量");
+                F<ComboBox>(f, "cbSettleComm").SelectedIndex = F<ComboBox>(f, "cbSettleComm").Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "电解铜");
+                g = Search(f);
+                Assert.Equal(new[] { "30003", "30004" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
+            }
+        }
+
+        [Fact]
+        public void SettlementQueryRefusesLettersAndReversedDates()
+        {
+            using (TestHost host = new TestHost())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form f = Open(host);
+                DataGridView g = F<DataGridView>(f, "dvgSettleInfo");
+                object before = g.DataSource;
+                F<TextBox>(f, "tbSeller").Text = "10a02";
+                F<Button>(f, "bnSearch").PerformClick();
+                F<TextBox>(f, "tbSeller").Text = "10002";
+                F<DateTimePicker>(f, "dpEndSettleDate").Value = F<DateTimePicker>(f, "dpStartSettleDate").Value.AddDays(-1);
+                F<Button>(f, "bnSearch").PerformClick();
+                TestHost.WaitFor(() => false, 500);
+                Assert.Same(before, g.DataSource);
+                Assert.Equal(new[] { "挂牌方编号应输入数字！", "起始交收日期不能大于结束交收日期!" }, dialogs.Texts);
+
+                F<Button>(f, "bnReset").PerformClick();
+                F<TextBox>(f, "tbSeller").Text = "10002";
+                g = Search(f);
+                Assert.Equal(new[] { "10002" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["LISTED_FIRM_ID"].Value.ToString()).Distinct());
+            }
+        }
+
+        [Fact]
+        public void LadingQueryPagesWithItsOwnButtonsAndFilters()
+        {
+            using (TestHost host = new TestHost())
+            {
+                Form f = Open(host);
+                F<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                DataGridView g = Refill(f, () => F<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
+                Assert.Equal(7, g.Rows.Count);
+                g = Refill(f, () => F<ToolStripComboBox>(f, "tscb_lading_PageSize").SelectedItem = "5", "dgvLadingInfo");
+                Assert.Equal(5, g.Rows.Count);
+                Assert.Equal("共7条记录", F<ToolStripLabel>(f, "bn_l_lading_TotalNum").Text);
+
+                g = Refill(f, () => F<ToolStripButton>(f, "bdn_lading_nextpage").PerformClick(), "dgvLadingInfo");
+                Assert.Equal("2", F<ToolStripLabel>(f, "bn_l_lading_CurPage").Text);
+                Assert.Equal(2, g.Rows.Count);
+                g = Refill(f, () => F<ToolStripButton>(f, "bdn_lading_firstpage").PerformClick(), "dgvLadingInfo");
+                Assert.Equal("1", F<ToolStripLabel>(f, "bn_l_lading_CurPage").Text);
+                Assert.Equal(5, g.Rows.Count);
+
+                F<TextBox>(f, "tbBrand").Text = "金川";
+                F<DateTimePicker>(f, "dpEndCreateDate").Checked = false;
+                F<Button>(f, "bnResetLading").PerformClick();
+                Assert.True(F<DateTimePicker>(f, "dpEndCreateDate").Checked);
+                F<TextBox>(f, "tbBrand").Text = "金川";
+                g = Refill(f, () => F<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
+                Assert.Equal(new[] { "30002", "30005" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
+            }
+        }
+
+        [Fact]
+        public void DetailAndFundFlowOfASettlement()
+        {
+            using (TestHost host = new TestHost())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form f = Open(host);
+                Search(f);
+                List<string> seen = new List<string>();
+                dialogs.OnDialog = d =>
+                {
+                    DataGridView grid = F<DataGridView>(d, d.GetType().Name == "FundFlowForm" ? "dvgFundFlow" : "dgvDetail");
+                    Assert.True(TestHost.WaitFor(() => grid.Rows.Count > 0));
+                    seen.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[d.GetType().Name == "FundFlowForm" ? 2 : 1].Value));
+                    d.Close();
+                };
+                Click(f, "交收处理", "30006");
+                Assert.Contains("交收单号=30006", seen);
+                Assert.Contains("状态=实物交收完成，待摘牌方交收确认", seen);
+                Assert.Contains("溢短货款=13510.00", seen);
+                seen.Clear();
+                Click(f, "资金流水", "30006");
+                Assert.Equal(new[] { "30006=-270200.00", "30006=-2715510.00", "30006=270200.00" }, seen);
+            }
+        }
+
+        [Fact]
+        public void BuyerConfirmsTheCount()
+        {
+            using (TestHost host = new TestHost())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form f = Open(host);
+                Search(f);
+                dialogs.OnDialog = d =>
+                {
+                    Assert.Equal("收货（买）", F<TextBox>(d, "tbBsFlag").Text);
+                    Assert.Equal("吨", F<Label>(d, "lbUnit").Text);
+                    Assert.True(F<TextBox>(d, "tbWeight").Visible);
+                    F<TextBox>(d, "tbWeight").Text = "49.5";
+                    F<Button>(d, "bnSave").PerformClick();
+                };
+                Click(f, "摘牌方确认交收数量", "30001");
+                Assert.Equal(new[] { "请确保所填数量在合理范围内，是否确定提交?", "确认成功" }, dialogs.Texts);
+                SearchUntil(f, "30001", "SETTLE_METHOD", "等待挂牌方答复交收数量");
+                Assert.Equal("49.5", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30001", "BUYER_CONFIRM_NUM"));
+            }
+        }
+
+        [Fact]
+        public void SellerAcceptsOneCountAndRejectsAnother()
+        {
+            using (TestHost host = new TestHost())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form f = Open(host);
+                Search(f);
+                dialogs.OnDialog = d =>
+                {
+                    Assert.Equal("交货（卖）", F<TextBox>(d, "tbBsFlag").Text);
+                    Assert.False(F<TextBox>(d, "tbWeight").Enabled);
+                    Assert.Equal("24.8", F<TextBox>(d, "tbWeight").Text);
+                    F<Button>(d, "bnSave").PerformClick();
+                };
+                Click(f, "摘牌方确认交收数量", "30003");
+                SearchUntil(f, "30003", "SETTLEENDTYPE", "8");
+                Assert.Equal("-13590.00", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30003", "MORE_LESS_FEE"));
+
+                dialogs.OnDialog = d => F<Button>(d, "bnCancel").PerformClick();
+                Click(f, "摘牌方确认交收数量", "30004");
+                Assert.Contains("是否拒绝买方确认交收重量？", dialogs.Texts);
+                SearchUntil(f, "30004", "SETTLE_METHOD", "挂牌方拒绝交收数量，待摘牌方重新确认");
+            }
+        }
+
+        [Fact]
+        public void ContactChangeQualityDisputeAndSettlementConfirm()
+        {
+            using (TestHost host = new TestHost())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form f = Open(host);
+                Search(f);
+                dialogs.OnDialog = d =>
+                {
+                    Assert.Equal("张三", F<TextBox>(d, "tbName").Text);
+                    F<TextBox>(d, "tbName").Text = "王小明";
+                    F<TextBox>(d, "tbTel").Text = "13700000009";
+                    F<Button>(d, "bnSave").PerformClick();
+                };
+                Click(f, "摘牌方交收人信息修改", "30008");
+                Assert.Contains("修改成功", dialogs.Texts);
+                SearchUntil(f, "30008", "PICKER_NAME", "王小明");
+                Assert.Equal("13700000009", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30008", "PICKER_TEL"));
+
+                Click(f, "质量疑义", "30005");
+                SearchUntil(f, "30005", "QUALITY_DOUBLE", "1");
+                Click(f, "交收确认", "30006");
+                SearchUntil(f, "30006", "SETTLE_METHOD", "交收结束");
+                Assert.Equal("1", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30006", "PCONFIRM_FLAG"));
+                Assert.Equal(new[] { "是否确认提出质量疑义？", "操作成功", "操作成功" }, dialogs.Texts.Skip(1).Take(3));
+            }
+        }
+
+        [Fact]
+        public void ContactChangeBySellerIsRefusedAndTheDialogStays()
+        {
+            using (TestHost host = new TestHost())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form f = Open(host);
+                Search(f);
+                bool stayed = false;
+                dialogs.OnDialog = d =>
+                {
+                    F<Button>(d, "bnSave").PerformClick();
+                    stayed = TestHost.WaitFor(() => dialogs.Texts.Count > 0) && d.Visible;
+                    d.Close();
+                };
+                Click(f, "摘牌方交收人信息修改", "30010");
+                Assert.True(stayed);
+                Assert.Equal(new[] { "操作失败: 只有摘牌方可以办理 [4001]" }, dialogs.Texts);
+            }
+        }
+
+        [Fact]
+        public void StatusBarShowsSystemStatusAndFollowsTheSettlementLink()
+        {
+            Action<string> deadSecondLink = dir =>
+            {
+                string path = Path.Combine(dir, "SettleInterFace.xml");
+                XmlDocument doc = new XmlDocument();
+                doc.Load(path);
+                doc.SelectNodes("//Server/Port")[1].InnerText = "1";
+                doc.Save(path);
+            };
+            using (TestHost host = new TestHost(editConfig: deadSecondLink))
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Form f = Open(host);
+                ToolStripStatusLabel status = F<ToolStripStatusLabel>(f, "toolStripSystemStatus");
+                ToolStripStatusLabel link = F<ToolStripStatusLabel>(f, "tssl_connect");
+                Assert.Equal("本机", F<ToolStripStatusLabel>(f, "tss_service_value").Text);
+                try
+                {
+                    GlobalInfo.systemStatus = SystemStatus.SettlementComplete;
+                    Assert.True(TestHost.WaitFor(() => status.Text == "系统状态：结算完成"));
+                }
+                finally
+                {
+                    GlobalInfo.systemStatus = SystemStatus.Trading;
+                }
+                Assert.True(TestHost.WaitFor(() => status.Text == ""));
+
+                ContextMenuStrip links = F<ContextMenuStrip>(f, "cms_links");
+                Assert.Equal(new[] { "交收线路一", "交收线路二" }, links.Items.Cast<ToolStripItem>().Select(i => i.Text));
+                links.Items[1].PerformClick();
+                Assert.True(TestHost.WaitFor(() => link.Text == "断开"));
+                Assert.Equal(1, GlobalInfo.g_oSelServiceEnvrionment.ActualsExchangeCurSelLinkId);
+                Assert.NotNull(((ToolStripMenuItem)links.Items[1]).Image);
+                links.Items[0].PerformClick();
+                Assert.True(TestHost.WaitFor(() => link.Text == "连接"));
+                Assert.Null(((ToolStripMenuItem)links.Items[1]).Image);
+            }
+        }
+
+        [Fact]
+        public void WarehouseAndCommodityListsWithNestedRowsReachTheCaches()
+        {
+            using (TestHost host = new TestHost())
+            {
+                Assert.True(host.Started, host.Info);
+                List<int> answered = new List<int>();
+                Terminal terminal = new Terminal();
+                terminal.Identity = "SettleTests";
+                terminal.ServiceSite = TransferStation.ServerSite;
+                terminal.MessageReceived += (s, e) => answered.Add(((MessageStruct)e.Message.Annex).MsgId);
+                terminal.Connect(TransferStation.ServerSite);
+                foreach (MessageID id in new[] { MessageID.ID_Settlement_Repertory_Get, MessageID.ID_Settlement_Commodity_Get })
+                {
+                    MessageStruct msg = new MessageStruct();
+                    msg.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)id, (int)enClientMessageType.Request, DateTime.Now.Ticks);
+                    msg.Sender = terminal.Identity;
+                    msg.Receiver = GlobalInfo.g_szBizServiceIdentity;
+                    msg.Content = new Dictionary<string, object> { { "USER_ID", "c001" }, { "SESSION_ID", GlobalInfo.g_szSessionID } };
+                    terminal.Notify(msg.Receiver, msg.oMessageDocument);
+                }
+                Assert.True(TestHost.WaitFor(() => answered.Count == 2));
+                WarehouseInfo w = GlobalInfo.g_cWarehouseInfoList.Cast<WarehouseInfo>().First();
+                Assert.Equal(new[] { "CU01:10002", "SR01:10001" }, w.m_SettlementCommodityList.Select(c => c.m_id + ":" + c.m_firmId));
+                SettlementCommodity cu = GlobalInfo.g_cSettlementCommodityList.Cast<SettlementCommodity>().Single(c => c.m_szID == "CU01");
+                Assert.Equal(new[] { "5", "25" }, cu.m_NormsList.Select(n => n.m_unit));
+                Assert.DoesNotContain(GlobalInfo.g_cSettlementCommodityList.Cast<SettlementCommodity>(), c => c.m_szID == "ZZ99");
+            }
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal windows a form opens while a test drives it: message boxes get Answer
+    /// (their texts are kept); any other dialog goes once to OnDialog.
+    /// </summary>
+    internal sealed class Dialogs : IDisposable
+    {
+        private readonly Timer m_oTimer = new Timer { Interval = 50 };
+        private readonly HashSet<Form> m_setSeen = new HashSet<Form>();
+        public readonly List<string> Texts = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+        public Action<Form> OnDialog;
+        private Exception m_oFailure;
+
+        public Dialogs()
+        {
+            m_oTimer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !f.Visible || !m_setSeen.Add(f))
+                    {
+                        continue;
+                    }
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.DialogResult = Answer;
+                    }
+                    else if (OnDialog != null)
+                    {
+                        // Run from the dialog's own loop, not inside this tick: Mono does not
+                        // tick a timer again while its Tick handler runs.
+                        Form dialog = f;
+                        dialog.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try
+                            {
+                                OnDialog(dialog);
+                            }
+                            catch (Exception ex)
+                            {
+                                m_oFailure = m_oFailure ?? ex;
+                                dialog.Close();
+                            }
+                        });
+                    }
+                }
+            };
+            m_oTimer.Start();
+        }
+
+        /// <summary>A failed check inside OnDialog fails the test here.</summary>
+        public void Dispose()
+        {
+            m_oTimer.Dispose();
+            if (m_oFailure != null)
+            {
+                throw new Exception("in a dialog: " + m_oFailure.Message, m_oFailure);
+            }
+        }
+    }
+}
