@@ -4,11 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using PluginInterface;
 using ToolsLibrary;
-using TradeInterface.BaseInfo;
-using HttpTrade;
-using LorvaRex.Message;
-using LorvaRex.Message.Request;
-using LorvaRex.Message.Resp;
 
 namespace SettleInterFacePlugin
 {
@@ -76,7 +71,7 @@ namespace SettleInterFacePlugin
                         // The check image marks the link currently in use.
                         if (GlobalInfo.g_oSelServiceEnvrionment.ActualsExchangeCurSelLinkId == item.m_iId)
                         {
-                            menuItem.Image = (Image)GlobalInfo.g_oTPMEResourceManager.GetObject("Approve.gif");
+                            menuItem.Image = (Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("Approve.gif");
                         }
                         else
                         {
@@ -114,7 +109,7 @@ namespace SettleInterFacePlugin
                             int linkId = System.Convert.ToInt32(item.Tag);
                             if (linkId == GlobalInfo.g_oSelServiceEnvrionment.ActualsExchangeCurSelLinkId)
                             {
-                                item.Image = (Image)GlobalInfo.g_oTPMEResourceManager.GetObject("Approve.gif");
+                                item.Image = (Image)GlobalInfo.g_oMELNOTORResourceManager.GetObject("Approve.gif");
                             }
                             else
                             {
@@ -196,7 +191,8 @@ namespace SettleInterFacePlugin
                     // + 1, so page 3 at 20 rows a page labels its first row 41. If either text box
                     // fails to parse, the catch logs it and that row header stays blank.
                     long curPageStartRow = (curPageIndex - 1) * pageSize;
-                    e.Graphics.DrawString((e.RowIndex + 1 + curPageStartRow).ToString(), e.InheritedRowStyle.Font, new SolidBrush(Color.Black), new Rectangle(e.RowBounds.X, e.RowBounds.Y, dvgSettleInfo.RowHeadersWidth, e.RowBounds.Height), strFormat);
+                    // Mono hands the row's own style here, whose Font is null: the grid's font then.
+                    e.Graphics.DrawString((e.RowIndex + 1 + curPageStartRow).ToString(), e.InheritedRowStyle.Font ?? dvgSettleInfo.DefaultCellStyle.Font, new SolidBrush(Color.Black), new Rectangle(e.RowBounds.X, e.RowBounds.Y, dvgSettleInfo.RowHeadersWidth, e.RowBounds.Height), strFormat);
                 }
             }
             catch (Exception ex)
@@ -288,14 +284,5 @@ namespace SettleInterFacePlugin
             }
         }
         #endregion 查询方法
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }
