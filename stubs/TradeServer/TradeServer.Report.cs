@@ -1,5 +1,6 @@
 // Stand-in for the exchange's servers: the report back end's client reports (get_report_version
-// and the seven client report queries) over the report tables of TradeData.xml.
+// and the seven client report queries) and member reports (the five member report queries, each
+// under its protocol versions' names) over the report tables of TradeData.xml.
 using System.Linq;
 
 namespace TradeServer
@@ -86,6 +87,55 @@ namespace TradeServer
         {
             return Query(r, Mine(SessionUser(r), "report_tradeinterest"),
                 "CLEAR_DATE,BANK_NAME,BANK_CAPITAL,FROZEN_GOODS,OCCUPY_MARGIN,PRINCIPAL,RATESCHEMENAME,INTEREST,INTEREST_STATUS", null, "CLEAR_DATE");
+        }
+
+        /// <summary>会员报表: 平仓明细 (25001); TRADE_TYPE 平仓类型代码, BS_FLAG 买卖代码</summary>
+        [Function("report_membercloseposition_query")]
+        private Reply ReportMemberClosePosition(Request r)
+        {
+            return Query(r, Mine(SessionUser(r), "report_member_closeposition"),
+                "CLEAR_DATE,CLOSE_TIME,COMMODITY_NAME,TRADE_NO,TRADE_ACCOUNT,SPECIAL_MEMBER,QUANTITY,PRICE,HOLD_PRICE,CLOSE_PL,TRADE_FEE," +
+                "OPEN_TRADE_NO,OPEN_PRICE,HOLD_TIME,TRADE_TYPE,BS_FLAG", null, "CLEAR_DATE");
+        }
+
+        /// <summary>会员报表: 成交明细 (25002)</summary>
+        [Function("report_memberorders_query")]
+        private Reply ReportMemberOrders(Request r)
+        {
+            return Query(r, Mine(SessionUser(r), "report_member_orders"),
+                "CLEAR_DATE,TRADE_NO,COMMODITY_NAME,TRADE_ACCOUNT,SPECIAL_MEMBER,QUANTITY,PRICE,TRADE_FUNDS,TRADE_FEE,HOLD_TIME,BS_FLAG",
+                null, "CLEAR_DATE");
+        }
+
+        /// <summary>会员报表: 持仓明细 (25003); 协议 1.2 起 (_v1_1) 带 STORAGE_FEE</summary>
+        [Function("report_memberhold_query")]
+        [Function("report_memberhold_query_v1_1")]
+        private Reply ReportMemberHold(Request r)
+        {
+            return Query(r, Mine(SessionUser(r), "report_member_hold"),
+                "CLEAR_DATE,COMMODITY_NAME,HOLD_NO,TRADE_ACCOUNT,SPECIAL_MEMBER,HOLD_QTY,HOLD_PRICE,OPEN_PRICE,CLEAR_PRICE,HOLD_PL,HOLD_MARGIN," +
+                "DELAY_FEE,HOLD_TIME,OPEN_TRADE_NO," + (r.Name.EndsWith("_v1_1") ? "STORAGE_FEE," : "") + "BS_FLAG", null, "CLEAR_DATE");
+        }
+
+        /// <summary>会员报表: 资金流水 (25004)</summary>
+        [Function("report_memberfundsflow_query")]
+        private Reply ReportMemberFundsFlow(Request r)
+        {
+            return Query(r, Mine(SessionUser(r), "report_member_fundsflow"),
+                "CLEAR_DATE,FUND_FLOW,AMOUNT,BALANCE,VOUCHER_NO,OPR_CODE,CREATE_TIME", null, "CLEAR_DATE");
+        }
+
+        /// <summary>会员报表: 资金状况 (25005); _v1_1 加三项仓储费, _v1_2 再加 INTEREST</summary>
+        [Function("report_memberfundsstat_query")]
+        [Function("report_memberfundsstat_query_v1_1")]
+        [Function("report_memberfundsstat_query_v1_2")]
+        private Reply ReportMemberFundsStat(Request r)
+        {
+            return Query(r, Mine(SessionUser(r), "report_member_fundsstat"),
+                "CLEAR_DATE,LAST_CAPITAL,FUNDIO,MEMBER_RETENTION_FEE,EXCHANGE_RETENTION_FEE_SUM,GET_CUSTOMER_FEE,CLOSE_PL,HOLD_PL," +
+                "GET_CUSTOMER_DELAY_FEE,GIVE_SM_DELAY_FEE,MEMBER_RETENTION_DELAY_FEE,CAPITAL," +
+                (r.Name.EndsWith("_v1_1") || r.Name.EndsWith("_v1_2") ? "GET_CUSTOMER_STORAGE_FEE,GIVE_SM_STORAGE_FEE,MEMBER_RETENTION_STORAGE_FEE," : "") +
+                (r.Name.EndsWith("_v1_2") ? "INTEREST," : "") + "RISK_RATE", null, "CLEAR_DATE");
         }
     }
 }
