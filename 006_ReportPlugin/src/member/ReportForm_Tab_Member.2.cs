@@ -379,7 +379,7 @@ namespace ReportPlugin.member
                         {
                             row[SystemKey.Key_MemberReport_FundsStat_ClearDate] = Convert.ToDateTime(str).ToString("yyyy-MM-dd");
                         }
-                        row[SystemKey.Key_MemberReport_FundsStat_LastCapital] = sr[SystemKey.Key_MemberReport_FundsStat_LastCapital];
+                        row[SystemKey.Key_MemberReport_FundsStat_LastCapital] = TryGetDecimal(sr[SystemKey.Key_MemberReport_FundsStat_LastCapital].ToString());
                         row[SystemKey.Key_MemberReport_FundsStat_FundIO] = TryGetDecimal(sr[SystemKey.Key_MemberReport_FundsStat_FundIO].ToString());
                         row[SystemKey.Key_MemberReport_FundsStat_Member_Retention_Fee] = TryGetDecimal(sr[SystemKey.Key_MemberReport_FundsStat_Member_Retention_Fee].ToString());
                         row[SystemKey.Key_MemberReport_FundsStat_Exchange_Retention_Fee] = TryGetDecimal(sr[SystemKey.Key_MemberReport_FundsStat_Exchange_Retention_Fee].ToString());
@@ -395,12 +395,12 @@ namespace ReportPlugin.member
                         // within that same branch.
                         if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
                         {
-                            row[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE] = sr[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE];
-                            row[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE] = sr[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE];
-                            row[SystemKey.Key_MemberReport_FundsStat_MEMBER_RETENTION_STORAGE_FEE] = sr[SystemKey.Key_MemberReport_FundsStat_MEMBER_RETENTION_STORAGE_FEE];
+                            row[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE] = TryGetDecimal(sr[SystemKey.Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE].ToString());
+                            row[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE] = TryGetDecimal(sr[SystemKey.Key_MemberReport_FundsStat_GIVE_SM_STORAGE_FEE].ToString());
+                            row[SystemKey.Key_MemberReport_FundsStat_MEMBER_RETENTION_STORAGE_FEE] = TryGetDecimal(sr[SystemKey.Key_MemberReport_FundsStat_MEMBER_RETENTION_STORAGE_FEE].ToString());
                             if (GlobalInfo.g_bIsShowReportInterest)
                             {
-                                row[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST] = sr[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST];
+                                row[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST] = TryGetDecimal(sr[SystemKey.KEY_CLIENTREPOET_FUNDSSTAT_INTEREST].ToString());
                             }
                         }
                         // A risk rate of 2 or more is shown as the safe label, not as a number.

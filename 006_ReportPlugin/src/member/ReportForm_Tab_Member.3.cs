@@ -354,7 +354,7 @@ namespace ReportPlugin.member
                             // is read only for them.
                             if ((int)GlobalInfo.g_oServerVersion.enumVersion >= 4)
                             {
-                                dr_newReport[SystemKey.Key_MemberReport_HoldOrders_STORAGE_FEE] = dr[SystemKey.Key_MemberReport_HoldOrders_STORAGE_FEE];
+                                dr_newReport[SystemKey.Key_MemberReport_HoldOrders_STORAGE_FEE] = TryGetDecimal(dr[SystemKey.Key_MemberReport_HoldOrders_STORAGE_FEE].ToString());
                             }
                             #endregion 为了兼容老版本的服务端，版本号为4的服务端才去输出延期补偿费列
                             string strBuySell = dr[SystemKey.Key_MemberReport_HoldOrders_BSFlag].ToString();
