@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using HttpTrade.Zenvovel.MEBS.Lib;
@@ -10,6 +9,7 @@ using Microsoft.Reporting.WinForms;
 using PluginInterface;
 using ToolsLibrary;
 using Xunit;
+using static Enterprise.Tests.ReportTestHelpers;
 
 namespace Enterprise.Tests
 {
@@ -18,75 +18,14 @@ namespace Enterprise.Tests
     /// </summary>
     public class ReportClientTests
     {
-        private static IPlugin Plugin(TestHost host)
-        {
-            Assert.True(host.Started, host.Info);
-            return host.Host.Plugins.Single(p => p.Name == "Report");
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        /// <summary>Opens the client report form and waits for its version answer (the status strip comes back).</summary>
         private static Form Open(TestHost host)
         {
-            Form form = host.Host.OpenPlugin(Plugin(host));
-            Assert.Equal("ReportForm_Tab_Client", form.GetType().Name);
-            Assert.True(TestHost.WaitFor(() => Field<StatusStrip>(form, "ss_status").Enabled), "no version answer");
-            return form;
+            return ReportTestHelpers.Open(host, "ReportForm_Tab_Client");
         }
 
-        /// <summary>Chooses the tab, sets the dates, clicks 查询 and waits for the answer; returns the report viewer.</summary>
         private static ReportViewer Search(Form form, string tab, string report, string viewer, int startDaysBack = 5, int endDaysBack = 0)
         {
-            TabControl tabs = Field<TabControl>(form, "tabControlClientReport");
-            tabs.SelectedTab = Field<TabPage>(form, tab);
-            Field<DateTimePicker>(form, "dtp_Start_" + report).Value = GlobalInfo.g_dtTradeDate.AddDays(-startDaysBack);
-            Field<DateTimePicker>(form, "dtp_End_" + report).Value = GlobalInfo.g_dtTradeDate.AddDays(-endDaysBack);
-            Button search = Field<Button>(form, "bn_Search_" + report);
-            search.PerformClick();
-            Assert.True(TestHost.WaitFor(() => search.Enabled && tabs.Enabled), "no answer for " + report);
-            return Field<ReportViewer>(form, viewer);
-        }
-
-        private static DataGridView Grid(ReportViewer viewer, string source)
-        {
-            return viewer.Controls.OfType<DataGridView>().Single(g => g.Name == source);
-        }
-
-        private static string Cell(DataGridView grid, int row, string column)
-        {
-            return Convert.ToString(grid.Rows[row].Cells[column].Value);
-        }
-
-        /// <summary>The report parameters as the viewer shows them.</summary>
-        private static string Parameters(ReportViewer viewer)
-        {
-            return viewer.Controls.OfType<TextBox>().Single().Text;
-        }
-
-        /// <summary>Runs the action and answers the message box it shows (Mono's MessageBoxForm); returns its text.</summary>
-        private static string MessageShownBy(Action action)
-        {
-            string text = null;
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 50;
-                timer.Tick += delegate
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box != null)
-                    {
-                        text = Field<string>(box, "msgbox_text");
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return text;
+            return ReportTestHelpers.Search(form, "tabControlClientReport", tab, report, viewer, startDaysBack, endDaysBack);
         }
 
         [Fact]
@@ -173,7 +112,7 @@ namespace Enterprise.Tests
                 ReportViewer viewer = Search(Open(host), "tabPageDelistingTransactions", "DelistingTransactions", "rv_Delisting_TransactionsPosition");
                 DataGridView grid = Grid(viewer, "Report_Client_dt_delistingtransactions");
                 // the user's rows of the five days, newest day first, then the higher trade number
-                Assert.Equal(new[] { "T20002", "T20001", "T19990" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["TRADE_NO"].Value)));
+                Assert.Equal(new[] { "T20002", "T20001", "T19990" }, Column(grid, "TRADE_NO"));
                 Assert.Equal(GlobalInfo.g_dtTradeDate.AddDays(-1).ToString("yyyy-MM-dd"), Cell(grid, 0, "CLEAR_DATE"));
                 Assert.Equal("5", Cell(grid, 0, "QUANTITY"));
                 Assert.Equal(GlobalInfo.g_dtTradeDate.AddDays(-3).ToString("yyyy-MM-dd") + " 14:02:00", Cell(grid, 0, "HOLD_TIME"));
@@ -216,8 +155,8 @@ namespace Enterprise.Tests
             {
                 ReportViewer viewer = Search(Open(host), "tabPageDeliveryDetail", "DeliveryDetail", "rv_DeliveryDetailPosition");
                 DataGridView grid = Grid(viewer, "Report_Listing_Client_dt_deliverydetail");
-                Assert.Equal(new[] { "DL0001", "DL0002", "DL0000" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["DELIVERY_NO"].Value)));
-                Assert.Equal(new[] { "1200.50", "", "300.00" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["PAYMENT_OS"].Value)));
+                Assert.Equal(new[] { "DL0001", "DL0002", "DL0000" }, Column(grid, "DELIVERY_NO"));
+                Assert.Equal(new[] { "1200.50", "", "300.00" }, Column(grid, "PAYMENT_OS"));
                 Assert.Contains("SUMVALUE: 1500.50", Parameters(viewer));
             }
         }
@@ -243,7 +182,7 @@ namespace Enterprise.Tests
             using (TestHost host = new TestHost())
             {
                 DataGridView grid = Grid(Search(Open(host), "tabPageFundFlow", "FundFlow", "rv_FundFlow"), "Report_Client_dt_fundsflow");
-                Assert.Equal(new[] { "入金", "交易手续费", "平仓盈亏" }, grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["OPR_CODE"].Value)));
+                Assert.Equal(new[] { "入金", "交易手续费", "平仓盈亏" }, Column(grid, "OPR_CODE"));
                 Assert.Equal("-28", Cell(grid, 1, "AMOUNT"));
             }
         }

@@ -1,0 +1,94 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Reporting.WinForms;
+using PluginInterface;
+using ToolsLibrary;
+using Xunit;
+
+namespace Enterprise.Tests
+{
+    /// <summary>
+    /// What the client and member report tests share: the report plug-in in the host, its form's
+    /// private controls, a search on a tab, and what the report viewer shows.
+    /// </summary>
+    static class ReportTestHelpers
+    {
+        public static IPlugin Plugin(TestHost host)
+        {
+            Assert.True(host.Started, host.Info);
+            return host.Host.Plugins.Single(p => p.Name == "Report");
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Opens the report form (of the given class) and waits for its version answer (the status strip comes back).</summary>
+        public static Form Open(TestHost host, string formType)
+        {
+            Form form = host.Host.OpenPlugin(Plugin(host));
+            Assert.Equal(formType, form.GetType().Name);
+            Assert.True(TestHost.WaitFor(() => Field<StatusStrip>(form, "ss_status").Enabled), "no version answer");
+            return form;
+        }
+
+        /// <summary>Chooses the tab, sets the dates, clicks 查询 and waits for the answer; returns the report viewer.</summary>
+        public static ReportViewer Search(Form form, string tabControl, string tab, string report, string viewer, int startDaysBack = 5, int endDaysBack = 0)
+        {
+            TabControl tabs = Field<TabControl>(form, tabControl);
+            tabs.SelectedTab = Field<TabPage>(form, tab);
+            Field<DateTimePicker>(form, "dtp_Start_" + report).Value = GlobalInfo.g_dtTradeDate.AddDays(-startDaysBack);
+            Field<DateTimePicker>(form, "dtp_End_" + report).Value = GlobalInfo.g_dtTradeDate.AddDays(-endDaysBack);
+            Button search = Field<Button>(form, "bn_Search_" + report);
+            search.PerformClick();
+            Assert.True(TestHost.WaitFor(() => search.Enabled && tabs.Enabled), "no answer for " + report);
+            return Field<ReportViewer>(form, viewer);
+        }
+
+        public static DataGridView Grid(ReportViewer viewer, string source)
+        {
+            return viewer.Controls.OfType<DataGridView>().Single(g => g.Name == source);
+        }
+
+        public static string Cell(DataGridView grid, int row, string column)
+        {
+            return Convert.ToString(grid.Rows[row].Cells[column].Value);
+        }
+
+        public static string[] Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
+        /// <summary>The report parameters as the viewer shows them.</summary>
+        public static string Parameters(ReportViewer viewer)
+        {
+            return viewer.Controls.OfType<TextBox>().Single().Text;
+        }
+
+        /// <summary>Runs the action and answers the message box it shows (Mono's MessageBoxForm); returns its text.</summary>
+        public static string MessageShownBy(Action action)
+        {
+            string text = null;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 50;
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box != null)
+                    {
+                        text = Field<string>(box, "msgbox_text");
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return text;
+        }
+    }
+}
