@@ -15,7 +15,7 @@ namespace Enterprise.Tests
                 Assert.Equal("王五", GlobalInfo.g_szUserName);
                 Assert.Equal("1", host.Host.IdentityType);
                 Assert.Equal("PMESBizComm", GlobalInfo.g_szBizServiceIdentity);
-                Assert.Equal(emServerProtocolVersion.Protocol_2_6_8, GlobalInfo.g_oServerVersion.enumVersion);
+                Assert.Equal(emServerProtocolVersion.Protocol_2_7_3, GlobalInfo.g_oServerVersion.enumVersion);
                 Assert.Equal("http://127.0.0.1:" + host.Server.Port + "/tradeweb/httpXmlServlet", GlobalInfo.g_oSelServiceEnvrionment.Trade_FullUrl);
                 Assert.Equal("多线路", GlobalInfo.g_oMELNOTORResourceManager.GetString("PMESStr_BF_MULTLINE"));
                 foreach (PluginInterface.IPlugin plugin in host.Host.Plugins)

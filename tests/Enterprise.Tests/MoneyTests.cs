@@ -73,12 +73,12 @@ namespace Enterprise.Tests
             return Convert.ToString(grid.Rows[row].Cells[column].Value);
         }
 
-        private static TestHost Host(string trader = "c001", string version = "1.2")
+        private static TestHost Host(string trader = "c001", string version = "1.6")
         {
             return new TestHost(trader, "111111", dir =>
             {
                 string file = Path.Combine(dir, "Systems.xml");
-                File.WriteAllText(file, File.ReadAllText(file).Replace("<ProtocolVersion>1.2<", "<ProtocolVersion>" + version + "<"));
+                File.WriteAllText(file, File.ReadAllText(file).Replace("<ProtocolVersion>1.6<", "<ProtocolVersion>" + version + "<"));
             });
         }
 
@@ -165,7 +165,7 @@ namespace Enterprise.Tests
         [Fact]
         public void BankListShowsEachBanksWindowAndPasswordKind()
         {
-            using (TestHost host = Host())
+            using (TestHost host = Host(version: "1.2"))
             {
                 MoneyInOut_Client form = Open(host);
                 Assert.Equal("可操作时间段:00:00:00--23:59:59", F<Label>(form, "l_notice").Text);
@@ -339,7 +339,7 @@ namespace Enterprise.Tests
         [Fact]
         public void ForgottenFundsPasswordIsResetWithTheSmsCode()
         {
-            using (TestHost host = Host(version: "1.5"))
+            using (TestHost host = Host())
             using (Dialogs dialogs = new Dialogs())
             {
                 MoneyInOut_Client form = Open(host);
