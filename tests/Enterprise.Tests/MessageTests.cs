@@ -8,6 +8,8 @@ using System.Windows.Forms;
 using ToolsLibrary;
 using Xunit;
 
+using static Enterprise.Tests.TestHost;
+
 namespace Enterprise.Tests
 {
     /// <summary>
@@ -16,11 +18,6 @@ namespace Enterprise.Tests
     /// </summary>
     public class MessageTests
     {
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
-
         private static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
@@ -81,7 +78,7 @@ namespace Enterprise.Tests
             timer.Stop();
         }
 
-        /// <summary>The text of the message box that action shows (Mono's MessageBoxForm).</summary>
+        /// <summary>The text of the message box that action shows, waiting for it (Mono's MessageBoxForm).</summary>
         private static string MessageBoxText(Action action)
         {
             string text = null;

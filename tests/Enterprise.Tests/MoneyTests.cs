@@ -10,6 +10,8 @@ using PluginInterface;
 using ToolsLibrary;
 using Xunit;
 
+using static Enterprise.Tests.TestHost;
+
 namespace Enterprise.Tests
 {
     /// <summary>
@@ -18,34 +20,6 @@ namespace Enterprise.Tests
     /// </summary>
     public class MoneyTests
     {
-        /// <summary>Answers the message boxes the form shows and keeps their texts.</summary>
-        private sealed class Dialogs : IDisposable
-        {
-            private readonly Timer m_oTimer = new Timer { Interval = 50 };
-            public readonly List<string> Texts = new List<string>();
-            public DialogResult Answer = DialogResult.Yes;
-
-            public Dialogs()
-            {
-                m_oTimer.Tick += delegate
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                    {
-                        Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.DialogResult = Answer;
-                    }
-                };
-                m_oTimer.Start();
-            }
-
-            public string Last { get { return Texts.LastOrDefault(); } }
-
-            public void Dispose()
-            {
-                m_oTimer.Dispose();
-            }
-        }
-
         /// <summary>What the stand-in server prints (its log and the SMS codes) while the action runs.</summary>
         private static string ServerConsole(Action action)
         {
@@ -63,10 +37,6 @@ namespace Enterprise.Tests
             return sw.ToString();
         }
 
-        private static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
 
         private static string Cell(DataGridView grid, int row, string column)
         {
@@ -94,25 +64,25 @@ namespace Enterprise.Tests
             // an MDI child is created (and loads) only in a shown parent
             host.Host.Show();
             MoneyInOut_Client form = (MoneyInOut_Client)host.Host.OpenPlugin(Plugin(host));
-            Assert.True(TestHost.WaitFor(() => F<ComboBox>(form, "cb_banckinfo").Items.Count > 0
-                && F<DataGridView>(form, "dgv_marketfunds_1").Rows.Count > 0));
+            Assert.True(TestHost.WaitFor(() => Field<ComboBox>(form, "cb_banckinfo").Items.Count > 0
+                && Field<DataGridView>(form, "dgv_marketfunds_1").Rows.Count > 0));
             return form;
         }
 
         /// <summary>Brings a tab to the front (a button clicks only while it can be selected).</summary>
         private static void Tab(MoneyInOut_Client form, string page)
         {
-            F<TabControl>(form, "tc_MoneyInOut").SelectedTab = F<TabPage>(form, page);
+            Field<TabControl>(form, "tc_MoneyInOut").SelectedTab = Field<TabPage>(form, page);
         }
 
         private static void Transfer(MoneyInOut_Client form, string type, int bank, string amount, string pwd)
         {
             Tab(form, "tp_money_inout");
-            F<ComboBox>(form, "cb_inout_type").SelectedValue = type;
-            F<ComboBox>(form, "cb_banckinfo").SelectedIndex = bank;
-            F<TextBox>(form, "tb_money").Text = amount;
-            F<TextBox>(form, "tb_moneyPassword").Text = pwd;
-            F<Button>(form, "btn_inout_commit").PerformClick();
+            Field<ComboBox>(form, "cb_inout_type").SelectedValue = type;
+            Field<ComboBox>(form, "cb_banckinfo").SelectedIndex = bank;
+            Field<TextBox>(form, "tb_money").Text = amount;
+            Field<TextBox>(form, "tb_moneyPassword").Text = pwd;
+            Field<Button>(form, "btn_inout_commit").PerformClick();
         }
 
         private static bool Done(Dialogs dialogs, int count)
@@ -168,17 +138,17 @@ namespace Enterprise.Tests
             using (TestHost host = Host(version: "1.2"))
             {
                 MoneyInOut_Client form = Open(host);
-                Assert.Equal("可操作时间段:00:00:00--23:59:59", F<Label>(form, "l_notice").Text);
-                Assert.Equal("资金密码:", F<Label>(form, "l_moneyPassword").Text);
-                F<ComboBox>(form, "cb_banckinfo").SelectedIndex = 1;
-                Assert.Equal("可操作时间段:08:30:00--16:00:00", F<Label>(form, "l_notice").Text);
-                Assert.Equal("银行卡密码:", F<Label>(form, "l_moneyPassword").Text);
+                Assert.Equal("可操作时间段:00:00:00--23:59:59", Field<Label>(form, "l_notice").Text);
+                Assert.Equal("资金密码:", Field<Label>(form, "l_moneyPassword").Text);
+                Field<ComboBox>(form, "cb_banckinfo").SelectedIndex = 1;
+                Assert.Equal("可操作时间段:08:30:00--16:00:00", Field<Label>(form, "l_notice").Text);
+                Assert.Equal("银行卡密码:", Field<Label>(form, "l_moneyPassword").Text);
 
-                F<ComboBox>(form, "cb_bankinfo_1").SelectedIndex = 1;
-                Assert.Equal("该银行不支持银行卡余额查询", F<Label>(form, "l_fundPassword").Text);
-                Assert.False(F<Button>(form, "btn_queryBalance").Enabled);
+                Field<ComboBox>(form, "cb_bankinfo_1").SelectedIndex = 1;
+                Assert.Equal("该银行不支持银行卡余额查询", Field<Label>(form, "l_fundPassword").Text);
+                Assert.False(Field<Button>(form, "btn_queryBalance").Enabled);
                 // below protocol 1.5 the forgotten-password tab is taken away
-                Assert.False(F<TabControl>(form, "tc_MoneyInOut").TabPages.ContainsKey("tp_forget_moneyPsw"));
+                Assert.False(Field<TabControl>(form, "tc_MoneyInOut").TabPages.ContainsKey("tp_forget_moneyPsw"));
             }
         }
 
@@ -186,7 +156,7 @@ namespace Enterprise.Tests
         public void TransferInAndOutChangeTheFundsAndTheHistory()
         {
             using (TestHost host = Host())
-            using (Dialogs dialogs = new Dialogs())
+            using (Dialogs dialogs = new Dialogs { Answer = DialogResult.Yes })
             {
                 MoneyInOut_Client form = Open(host);
                 Transfer(form, "I", 0, "1000", "");
@@ -203,14 +173,14 @@ namespace Enterprise.Tests
                 Assert.Equal("操作失败: 资金密码错误 [-304]", dialogs.Last);
                 Transfer(form, "O", 0, "200", "222222");
                 Assert.True(Done(dialogs, 8));
-                Assert.True(TestHost.WaitFor(() => Cell(F<DataGridView>(form, "dgv_marketfunds_1"), 0, "IOF") == "800.00"));
-                Assert.Equal("110,800.00", Cell(F<DataGridView>(form, "dgv_marketfunds_1"), 0, "COM"));
+                Assert.True(TestHost.WaitFor(() => Cell(Field<DataGridView>(form, "dgv_marketfunds_1"), 0, "IOF") == "800.00"));
+                Assert.Equal("110,800.00", Cell(Field<DataGridView>(form, "dgv_marketfunds_1"), 0, "COM"));
 
                 Tab(form, "tp_inout_query");
                 DateTime exchangeToday = DateTime.UtcNow.AddHours(8).Date;
-                F<DateTimePicker>(form, "dtp_startTime").Value = F<DateTimePicker>(form, "dtp_endTime").Value = exchangeToday;
-                DataGridView history = F<DataGridView>(form, "dgv_moneyinout_query");
-                F<Button>(form, "btn_query").PerformClick();
+                Field<DateTimePicker>(form, "dtp_startTime").Value = Field<DateTimePicker>(form, "dtp_endTime").Value = exchangeToday;
+                DataGridView history = Field<DataGridView>(form, "dgv_moneyinout_query");
+                Field<Button>(form, "btn_query").PerformClick();
                 Assert.True(TestHost.WaitFor(() => history.Rows.Count == 2));
                 Assert.Equal("1,000.00", Cell(history, 0, "IMS"));
                 Assert.Equal("200.00", Cell(history, 1, "OMS"));
@@ -223,11 +193,11 @@ namespace Enterprise.Tests
             using (TestHost host = Host())
             {
                 MoneyInOut_Client form = Open(host);
-                DataGridView trade = F<DataGridView>(form, "dgv_marketfunds_1");
+                DataGridView trade = Field<DataGridView>(form, "dgv_marketfunds_1");
                 Assert.Equal("c001", Cell(trade, 0, "FIRMID"));
                 Assert.Equal("130,000.00", Cell(trade, 0, "EQ"));
                 Assert.Equal("110,000.00", Cell(trade, 0, "UF"));
-                DataGridView banks = F<DataGridView>(form, "dgv_marketfunds_2");
+                DataGridView banks = Field<DataGridView>(form, "dgv_marketfunds_2");
                 Assert.Equal(3, banks.Rows.Count);
                 Assert.Equal("主账户", Cell(banks, 0, "AP"));
                 Assert.Equal("1,500.00", Cell(banks, 1, "FIF"));
@@ -240,38 +210,38 @@ namespace Enterprise.Tests
         public void HistoryChecksTheDatesPagesAndTotals()
         {
             using (TestHost host = Host())
-            using (Dialogs dialogs = new Dialogs())
+            using (Dialogs dialogs = new Dialogs { Answer = DialogResult.Yes })
             {
                 MoneyInOut_Client form = Open(host);
                 Tab(form, "tp_inout_query");
-                DataGridView history = F<DataGridView>(form, "dgv_moneyinout_query");
-                DateTimePicker start = F<DateTimePicker>(form, "dtp_startTime");
+                DataGridView history = Field<DataGridView>(form, "dgv_moneyinout_query");
+                DateTimePicker start = Field<DateTimePicker>(form, "dtp_startTime");
                 start.Value = DateTime.Today.AddDays(2);
-                F<Button>(form, "btn_query").PerformClick();
+                Field<Button>(form, "btn_query").PerformClick();
                 Assert.Equal("开始日期不能大于结束日期!", dialogs.Last);
 
                 start.Value = DateTime.Today.AddDays(-8);
-                F<DateTimePicker>(form, "dtp_endTime").Value = DateTime.Today.AddDays(1);
-                F<Button>(form, "btn_query").PerformClick();
+                Field<DateTimePicker>(form, "dtp_endTime").Value = DateTime.Today.AddDays(1);
+                Field<Button>(form, "btn_query").PerformClick();
                 Assert.True(TestHost.WaitFor(() => history.Rows.Count == 7));
-                Assert.Equal("共计 9,000.00 元", F<Label>(form, "l_outmoney_total_value").Text);
-                Assert.Equal("共计 38,000.00 元", F<Label>(form, "l_inmoney_total_value").Text);
+                Assert.Equal("共计 9,000.00 元", Field<Label>(form, "l_outmoney_total_value").Text);
+                Assert.Equal("共计 38,000.00 元", Field<Label>(form, "l_inmoney_total_value").Text);
                 Assert.Equal("失败", Cell(history, 2, "TS"));
 
-                F<ToolStripComboBox>(form, "tscb_PageSize").SelectedIndex = 0;
+                Field<ToolStripComboBox>(form, "tscb_PageSize").SelectedIndex = 0;
                 Assert.True(TestHost.WaitFor(() => history.Rows.Count == 5));
-                Assert.Equal("2", F<ToolStripLabel>(form, "bdn_TotalPage").Text);
-                F<ToolStripButton>(form, "bdn_nextpage").PerformClick();
+                Assert.Equal("2", Field<ToolStripLabel>(form, "bdn_TotalPage").Text);
+                Field<ToolStripButton>(form, "bdn_nextpage").PerformClick();
                 Assert.True(TestHost.WaitFor(() => history.Rows.Count == 2));
                 Assert.Equal("100008", Cell(history, 0, "MID"));
-                F<ToolStripButton>(form, "bdn_priviouspage").PerformClick();
+                Field<ToolStripButton>(form, "bdn_priviouspage").PerformClick();
                 Assert.True(TestHost.WaitFor(() => history.Rows.Count == 5));
-                F<ToolStripButton>(form, "bdn_lastpage").PerformClick();
+                Field<ToolStripButton>(form, "bdn_lastpage").PerformClick();
                 Assert.True(TestHost.WaitFor(() => history.Rows.Count == 2));
-                F<ToolStripButton>(form, "bdn_firstpage").PerformClick();
+                Field<ToolStripButton>(form, "bdn_firstpage").PerformClick();
                 Assert.True(TestHost.WaitFor(() => history.Rows.Count == 5));
-                Assert.Equal("1", F<ToolStripLabel>(form, "bn_l_CurPage").Text);
-                Assert.Equal("共7条记录", F<ToolStripLabel>(form, "bn_l_TotalNum").Text);
+                Assert.Equal("1", Field<ToolStripLabel>(form, "bn_l_CurPage").Text);
+                Assert.Equal("共7条记录", Field<ToolStripLabel>(form, "bn_l_TotalNum").Text);
             }
         }
 
@@ -279,17 +249,17 @@ namespace Enterprise.Tests
         public void BankBalanceNeedsTheCardPassword()
         {
             using (TestHost host = Host())
-            using (Dialogs dialogs = new Dialogs())
+            using (Dialogs dialogs = new Dialogs { Answer = DialogResult.Yes })
             {
                 MoneyInOut_Client form = Open(host);
                 Tab(form, "tp_bankmoney_query");
-                F<TextBox>(form, "tb_password").Text = "222222";
-                F<Button>(form, "btn_queryBalance").PerformClick();
+                Field<TextBox>(form, "tb_password").Text = "222222";
+                Field<Button>(form, "btn_queryBalance").PerformClick();
                 Assert.True(Done(dialogs, 1));
                 Assert.Equal("查询失败: 银行卡密码错误 [-304]", dialogs.Last);
-                F<TextBox>(form, "tb_password").Text = "333333";
-                F<Button>(form, "btn_queryBalance").PerformClick();
-                Assert.True(TestHost.WaitFor(() => F<Label>(form, "l_BankBalance_Value").Text == "50,000.00"));
+                Field<TextBox>(form, "tb_password").Text = "333333";
+                Field<Button>(form, "btn_queryBalance").PerformClick();
+                Assert.True(TestHost.WaitFor(() => Field<Label>(form, "l_BankBalance_Value").Text == "50,000.00"));
             }
         }
 
@@ -297,17 +267,17 @@ namespace Enterprise.Tests
         public void FundsPasswordIsSetFirstThenChangedWithTheOldOne()
         {
             using (TestHost host = Host("c002"))
-            using (Dialogs dialogs = new Dialogs())
+            using (Dialogs dialogs = new Dialogs { Answer = DialogResult.Yes })
             {
                 MoneyInOut_Client form = Open(host);
-                TextBox oldPwd = F<TextBox>(form, "tb_old_pw"), newPwd = F<TextBox>(form, "tb_new_pw"), renewPwd = F<TextBox>(form, "tb_renew_pw");
-                Button submit = F<Button>(form, "btn_submit");
+                TextBox oldPwd = Field<TextBox>(form, "tb_old_pw"), newPwd = Field<TextBox>(form, "tb_new_pw"), renewPwd = Field<TextBox>(form, "tb_renew_pw");
+                Button submit = Field<Button>(form, "btn_submit");
                 Transfer(form, "I", 0, "100", "666666");
                 Assert.True(Done(dialogs, 2));
                 Assert.Equal("操作失败: 资金密码尚未设置 [-311]", dialogs.Last);
 
                 Tab(form, "tp_change_moneyPsw");
-                Assert.True(TestHost.WaitFor(() => F<Label>(form, "l_psw_notice3").Text == "您是初次设置资金密码"));
+                Assert.True(TestHost.WaitFor(() => Field<Label>(form, "l_psw_notice3").Text == "您是初次设置资金密码"));
                 Assert.False(oldPwd.Visible);
                 newPwd.Text = "666666";
                 renewPwd.Text = "666667";
@@ -340,11 +310,11 @@ namespace Enterprise.Tests
         public void ForgottenFundsPasswordIsResetWithTheSmsCode()
         {
             using (TestHost host = Host())
-            using (Dialogs dialogs = new Dialogs())
+            using (Dialogs dialogs = new Dialogs { Answer = DialogResult.Yes })
             {
                 MoneyInOut_Client form = Open(host);
                 Tab(form, "tp_forget_moneyPsw");
-                Button sms = F<Button>(form, "bnSmsCheck"), done = F<Button>(form, "bnDone");
+                Button sms = Field<Button>(form, "bnSmsCheck"), done = Field<Button>(form, "bnDone");
                 string phone = ServerConsole(() =>
                 {
                     sms.PerformClick();
@@ -353,12 +323,12 @@ namespace Enterprise.Tests
                 string code = Regex.Match(phone, @"短信验证码 c001 \(类型 5\): (\d{6})").Groups[1].Value;
                 Assert.False(sms.Enabled);
 
-                F<TextBox>(form, "textNewPwd").Text = F<TextBox>(form, "textRePwd").Text = "999999";
-                F<TextBox>(form, "textSmsCheck").Text = code == "000000" ? "000001" : "000000";
+                Field<TextBox>(form, "textNewPwd").Text = Field<TextBox>(form, "textRePwd").Text = "999999";
+                Field<TextBox>(form, "textSmsCheck").Text = code == "000000" ? "000001" : "000000";
                 done.PerformClick();
                 Assert.True(Done(dialogs, 1));
                 Assert.Equal("操作失败: 手机校验码错误 [-310]", dialogs.Last);
-                F<TextBox>(form, "textSmsCheck").Text = code;
+                Field<TextBox>(form, "textSmsCheck").Text = code;
                 done.PerformClick();
                 Assert.True(Done(dialogs, 2));
                 Assert.Equal("资金密码修改成功", dialogs.Last);
@@ -373,12 +343,12 @@ namespace Enterprise.Tests
         public void LinkStatusFollowsThePushesAndTheMenuSwitchesTheMoneyLink()
         {
             using (TestHost host = Host())
-            using (Dialogs dialogs = new Dialogs())
+            using (Dialogs dialogs = new Dialogs { Answer = DialogResult.Yes })
             {
                 MoneyInOut_Client form = Open(host);
-                ToolStripStatusLabel status = F<ToolStripStatusLabel>(form, "tssl_connect");
+                ToolStripStatusLabel status = Field<ToolStripStatusLabel>(form, "tssl_connect");
                 Assert.True(TestHost.WaitFor(() => status.Text == "连接"));
-                ContextMenuStrip links = F<ContextMenuStrip>(form, "cms_links");
+                ContextMenuStrip links = Field<ContextMenuStrip>(form, "cms_links");
                 Assert.Equal(new[] { "资金线路一", "资金线路二" }, links.Items.Cast<ToolStripItem>().Select(i => i.Text));
 
                 string log = ServerConsole(() =>

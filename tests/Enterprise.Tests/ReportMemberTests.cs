@@ -8,6 +8,8 @@ using ToolsLibrary;
 using Xunit;
 using static Enterprise.Tests.ReportTestHelpers;
 
+using static Enterprise.Tests.TestHost;
+
 namespace Enterprise.Tests
 {
     /// <summary>

@@ -7,6 +7,8 @@ using PluginInterface;
 using ToolsLibrary;
 using Xunit;
 
+using static Enterprise.Tests.TestHost;
+
 namespace Enterprise.Tests
 {
     /// <summary>
@@ -19,11 +21,6 @@ namespace Enterprise.Tests
         {
             Assert.True(host.Started, host.Info);
             return host.Host.Plugins.Single(p => p.Name == "Report");
-        }
-
-        public static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         /// <summary>Opens the report form (of the given class) and waits for its version answer (the status strip comes back).</summary>
@@ -69,26 +66,5 @@ namespace Enterprise.Tests
             return viewer.Controls.OfType<TextBox>().Single().Text;
         }
 
-        /// <summary>Runs the action and answers the message box it shows (Mono's MessageBoxForm); returns its text.</summary>
-        public static string MessageShownBy(Action action)
-        {
-            string text = null;
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 50;
-                timer.Tick += delegate
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box != null)
-                    {
-                        text = Field<string>(box, "msgbox_text");
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return text;
-        }
     }
 }

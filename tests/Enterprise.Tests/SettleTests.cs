@@ -10,6 +10,8 @@ using LorvaRex;
 using ToolsLibrary;
 using Xunit;
 
+using static Enterprise.Tests.TestHost;
+
 namespace Enterprise.Tests
 {
     /// <summary>
@@ -20,24 +22,20 @@ namespace Enterprise.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
 
-        private static T F<T>(object obj, string name)
-        {
-            return (T)obj.GetType().GetField(name, Private).GetValue(obj);
-        }
 
         private static Form Open(TestHost host)
         {
             Assert.True(host.Started, host.Info);
             host.Host.Show();
             Form f = host.Host.OpenPlugin(host.Host.Plugins.First(p => p.Name == "SettleInterFace"));
-            Assert.True(TestHost.WaitFor(() => f.Enabled && F<ComboBox>(f, "cb_Status").Items.Count > 1));
+            Assert.True(TestHost.WaitFor(() => f.Enabled && Field<ComboBox>(f, "cb_Status").Items.Count > 1));
             return f;
         }
 
         /// <summary>Presses 查询 (or another control that re-queries) and waits for the grid to be refilled.</summary>
         private static DataGridView Refill(Form f, Action act, string grid = "dvgSettleInfo")
         {
-            DataGridView g = F<DataGridView>(f, grid);
+            DataGridView g = Field<DataGridView>(f, grid);
             object before = g.DataSource;
             act();
             Assert.True(TestHost.WaitFor(() => g.DataSource != before));
@@ -46,7 +44,7 @@ namespace Enterprise.Tests
 
         private static DataGridView Search(Form f)
         {
-            return Refill(f, () => F<Button>(f, "bnSearch").PerformClick());
+            return Refill(f, () => Field<Button>(f, "bnSearch").PerformClick());
         }
 
         private static string Cell(DataGridView g, string settleId, string column)
@@ -58,7 +56,7 @@ namespace Enterprise.Tests
         /// <summary>The grid's click handler on the row of settleId, in the column headed header.</summary>
         private static void Click(Form f, string header, string settleId)
         {
-            DataGridView g = F<DataGridView>(f, "dvgSettleInfo");
+            DataGridView g = Field<DataGridView>(f, "dvgSettleInfo");
             int row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SETTLEMENT_ID"].Value.ToString() == settleId).Index;
             int col = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index;
             f.GetType().GetMethod("dvgSettleInfo_CellContentClick", Private).Invoke(f, new object[] { g, new DataGridViewCellEventArgs(col, row) });
@@ -76,25 +74,25 @@ namespace Enterprise.Tests
             using (TestHost host = new TestHost())
             {
                 Form f = Open(host);
-                ComboBox cbStatus = F<ComboBox>(f, "cb_Status");
+                ComboBox cbStatus = Field<ComboBox>(f, "cb_Status");
                 Assert.Equal(new[] { "全部状态", "初始化", "付方冻结" }, cbStatus.Items.Cast<object>().Take(3).Select(i => i.ToString()));
 
                 DataGridView g = Search(f);
                 Assert.Equal(11, g.Rows.Count);
-                Assert.Equal("共11条记录", F<ToolStripLabel>(f, "bn_l_TotalNum").Text);
+                Assert.Equal("共11条记录", Field<ToolStripLabel>(f, "bn_l_TotalNum").Text);
                 Assert.Equal("收货（买）", Cell(g, "30001", "BS_FLAG"));
                 Assert.Equal("50吨", Cell(g, "30001", "WEIGHT"));
                 Assert.Equal("交货（卖）", Cell(g, "30003", "BS_FLAG"));
 
-                g = Refill(f, () => F<ToolStripComboBox>(f, "tscb_PageSize").SelectedItem = "5");
+                g = Refill(f, () => Field<ToolStripComboBox>(f, "tscb_PageSize").SelectedItem = "5");
                 Assert.Equal(5, g.Rows.Count);
-                Assert.Equal("3", F<ToolStripLabel>(f, "bdn_TotalPage").Text);
-                g = Refill(f, () => F<ToolStripButton>(f, "bdn_lastpage").PerformClick());
-                Assert.Equal("3", F<ToolStripLabel>(f, "bn_l_CurPage").Text);
+                Assert.Equal("3", Field<ToolStripLabel>(f, "bdn_TotalPage").Text);
+                g = Refill(f, () => Field<ToolStripButton>(f, "bdn_lastpage").PerformClick());
+                Assert.Equal("3", Field<ToolStripLabel>(f, "bn_l_CurPage").Text);
                 Assert.Single(g.Rows.Cast<DataGridViewRow>());
 
                 cbStatus.SelectedIndex = cbStatus.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "等待挂牌方答复交收数量");
-                F<ComboBox>(f, "cbSettleComm").SelectedIndex = F<ComboBox>(f, "cbSettleComm").Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "电解铜");
+                Field<ComboBox>(f, "cbSettleComm").SelectedIndex = Field<ComboBox>(f, "cbSettleComm").Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "电解铜");
                 g = Search(f);
                 Assert.Equal(new[] { "30003", "30004" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
             }
@@ -107,19 +105,19 @@ namespace Enterprise.Tests
             using (Dialogs dialogs = new Dialogs())
             {
                 Form f = Open(host);
-                DataGridView g = F<DataGridView>(f, "dvgSettleInfo");
+                DataGridView g = Field<DataGridView>(f, "dvgSettleInfo");
                 object before = g.DataSource;
-                F<TextBox>(f, "tbSeller").Text = "10a02";
-                F<Button>(f, "bnSearch").PerformClick();
-                F<TextBox>(f, "tbSeller").Text = "10002";
-                F<DateTimePicker>(f, "dpEndSettleDate").Value = F<DateTimePicker>(f, "dpStartSettleDate").Value.AddDays(-1);
-                F<Button>(f, "bnSearch").PerformClick();
+                Field<TextBox>(f, "tbSeller").Text = "10a02";
+                Field<Button>(f, "bnSearch").PerformClick();
+                Field<TextBox>(f, "tbSeller").Text = "10002";
+                Field<DateTimePicker>(f, "dpEndSettleDate").Value = Field<DateTimePicker>(f, "dpStartSettleDate").Value.AddDays(-1);
+                Field<Button>(f, "bnSearch").PerformClick();
                 TestHost.WaitFor(() => false, 500);
                 Assert.Same(before, g.DataSource);
                 Assert.Equal(new[] { "挂牌方编号应输入数字！", "起始交收日期不能大于结束交收日期!" }, dialogs.Texts);
 
-                F<Button>(f, "bnReset").PerformClick();
-                F<TextBox>(f, "tbSeller").Text = "10002";
+                Field<Button>(f, "bnReset").PerformClick();
+                Field<TextBox>(f, "tbSeller").Text = "10002";
                 g = Search(f);
                 Assert.Equal(new[] { "10002" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["LISTED_FIRM_ID"].Value.ToString()).Distinct());
             }
@@ -131,26 +129,26 @@ namespace Enterprise.Tests
             using (TestHost host = new TestHost())
             {
                 Form f = Open(host);
-                F<TabControl>(f, "tabControl1").SelectedIndex = 1;
-                DataGridView g = Refill(f, () => F<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
+                Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                DataGridView g = Refill(f, () => Field<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
                 Assert.Equal(7, g.Rows.Count);
-                g = Refill(f, () => F<ToolStripComboBox>(f, "tscb_lading_PageSize").SelectedItem = "5", "dgvLadingInfo");
+                g = Refill(f, () => Field<ToolStripComboBox>(f, "tscb_lading_PageSize").SelectedItem = "5", "dgvLadingInfo");
                 Assert.Equal(5, g.Rows.Count);
-                Assert.Equal("共7条记录", F<ToolStripLabel>(f, "bn_l_lading_TotalNum").Text);
+                Assert.Equal("共7条记录", Field<ToolStripLabel>(f, "bn_l_lading_TotalNum").Text);
 
-                g = Refill(f, () => F<ToolStripButton>(f, "bdn_lading_nextpage").PerformClick(), "dgvLadingInfo");
-                Assert.Equal("2", F<ToolStripLabel>(f, "bn_l_lading_CurPage").Text);
+                g = Refill(f, () => Field<ToolStripButton>(f, "bdn_lading_nextpage").PerformClick(), "dgvLadingInfo");
+                Assert.Equal("2", Field<ToolStripLabel>(f, "bn_l_lading_CurPage").Text);
                 Assert.Equal(2, g.Rows.Count);
-                g = Refill(f, () => F<ToolStripButton>(f, "bdn_lading_firstpage").PerformClick(), "dgvLadingInfo");
-                Assert.Equal("1", F<ToolStripLabel>(f, "bn_l_lading_CurPage").Text);
+                g = Refill(f, () => Field<ToolStripButton>(f, "bdn_lading_firstpage").PerformClick(), "dgvLadingInfo");
+                Assert.Equal("1", Field<ToolStripLabel>(f, "bn_l_lading_CurPage").Text);
                 Assert.Equal(5, g.Rows.Count);
 
-                F<TextBox>(f, "tbBrand").Text = "金川";
-                F<DateTimePicker>(f, "dpEndCreateDate").Checked = false;
-                F<Button>(f, "bnResetLading").PerformClick();
-                Assert.True(F<DateTimePicker>(f, "dpEndCreateDate").Checked);
-                F<TextBox>(f, "tbBrand").Text = "金川";
-                g = Refill(f, () => F<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
+                Field<TextBox>(f, "tbBrand").Text = "金川";
+                Field<DateTimePicker>(f, "dpEndCreateDate").Checked = false;
+                Field<Button>(f, "bnResetLading").PerformClick();
+                Assert.True(Field<DateTimePicker>(f, "dpEndCreateDate").Checked);
+                Field<TextBox>(f, "tbBrand").Text = "金川";
+                g = Refill(f, () => Field<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
                 Assert.Equal(new[] { "30002", "30005" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
             }
         }
@@ -166,7 +164,7 @@ namespace Enterprise.Tests
                 List<string> seen = new List<string>();
                 dialogs.OnDialog = d =>
                 {
-                    DataGridView grid = F<DataGridView>(d, d.GetType().Name == "FundFlowForm" ? "dvgFundFlow" : "dgvDetail");
+                    DataGridView grid = Field<DataGridView>(d, d.GetType().Name == "FundFlowForm" ? "dvgFundFlow" : "dgvDetail");
                     Assert.True(TestHost.WaitFor(() => grid.Rows.Count > 0));
                     seen.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[d.GetType().Name == "FundFlowForm" ? 2 : 1].Value));
                     d.Close();
@@ -191,16 +189,16 @@ namespace Enterprise.Tests
                 Search(f);
                 dialogs.OnDialog = d =>
                 {
-                    Assert.Equal("收货（买）", F<TextBox>(d, "tbBsFlag").Text);
-                    Assert.Equal("吨", F<Label>(d, "lbUnit").Text);
-                    Assert.True(F<TextBox>(d, "tbWeight").Visible);
-                    F<TextBox>(d, "tbWeight").Text = "49.5";
-                    F<Button>(d, "bnSave").PerformClick();
+                    Assert.Equal("收货（买）", Field<TextBox>(d, "tbBsFlag").Text);
+                    Assert.Equal("吨", Field<Label>(d, "lbUnit").Text);
+                    Assert.True(Field<TextBox>(d, "tbWeight").Visible);
+                    Field<TextBox>(d, "tbWeight").Text = "49.5";
+                    Field<Button>(d, "bnSave").PerformClick();
                 };
                 Click(f, "摘牌方确认交收数量", "30001");
                 Assert.Equal(new[] { "请确保所填数量在合理范围内，是否确定提交?", "确认成功" }, dialogs.Texts);
                 SearchUntil(f, "30001", "SETTLE_METHOD", "等待挂牌方答复交收数量");
-                Assert.Equal("49.5", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30001", "BUYER_CONFIRM_NUM"));
+                Assert.Equal("49.5", Cell(Field<DataGridView>(f, "dvgSettleInfo"), "30001", "BUYER_CONFIRM_NUM"));
             }
         }
 
@@ -214,16 +212,16 @@ namespace Enterprise.Tests
                 Search(f);
                 dialogs.OnDialog = d =>
                 {
-                    Assert.Equal("交货（卖）", F<TextBox>(d, "tbBsFlag").Text);
-                    Assert.False(F<TextBox>(d, "tbWeight").Enabled);
-                    Assert.Equal("24.8", F<TextBox>(d, "tbWeight").Text);
-                    F<Button>(d, "bnSave").PerformClick();
+                    Assert.Equal("交货（卖）", Field<TextBox>(d, "tbBsFlag").Text);
+                    Assert.False(Field<TextBox>(d, "tbWeight").Enabled);
+                    Assert.Equal("24.8", Field<TextBox>(d, "tbWeight").Text);
+                    Field<Button>(d, "bnSave").PerformClick();
                 };
                 Click(f, "摘牌方确认交收数量", "30003");
                 SearchUntil(f, "30003", "SETTLEENDTYPE", "8");
-                Assert.Equal("-13590.00", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30003", "MORE_LESS_FEE"));
+                Assert.Equal("-13590.00", Cell(Field<DataGridView>(f, "dvgSettleInfo"), "30003", "MORE_LESS_FEE"));
 
-                dialogs.OnDialog = d => F<Button>(d, "bnCancel").PerformClick();
+                dialogs.OnDialog = d => Field<Button>(d, "bnCancel").PerformClick();
                 Click(f, "摘牌方确认交收数量", "30004");
                 Assert.Contains("是否拒绝买方确认交收重量？", dialogs.Texts);
                 SearchUntil(f, "30004", "SETTLE_METHOD", "挂牌方拒绝交收数量，待摘牌方重新确认");
@@ -240,21 +238,21 @@ namespace Enterprise.Tests
                 Search(f);
                 dialogs.OnDialog = d =>
                 {
-                    Assert.Equal("张三", F<TextBox>(d, "tbName").Text);
-                    F<TextBox>(d, "tbName").Text = "王小明";
-                    F<TextBox>(d, "tbTel").Text = "13700000009";
-                    F<Button>(d, "bnSave").PerformClick();
+                    Assert.Equal("张三", Field<TextBox>(d, "tbName").Text);
+                    Field<TextBox>(d, "tbName").Text = "王小明";
+                    Field<TextBox>(d, "tbTel").Text = "13700000009";
+                    Field<Button>(d, "bnSave").PerformClick();
                 };
                 Click(f, "摘牌方交收人信息修改", "30008");
                 Assert.Contains("修改成功", dialogs.Texts);
                 SearchUntil(f, "30008", "PICKER_NAME", "王小明");
-                Assert.Equal("13700000009", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30008", "PICKER_TEL"));
+                Assert.Equal("13700000009", Cell(Field<DataGridView>(f, "dvgSettleInfo"), "30008", "PICKER_TEL"));
 
                 Click(f, "质量疑义", "30005");
                 SearchUntil(f, "30005", "QUALITY_DOUBLE", "1");
                 Click(f, "交收确认", "30006");
                 SearchUntil(f, "30006", "SETTLE_METHOD", "交收结束");
-                Assert.Equal("1", Cell(F<DataGridView>(f, "dvgSettleInfo"), "30006", "PCONFIRM_FLAG"));
+                Assert.Equal("1", Cell(Field<DataGridView>(f, "dvgSettleInfo"), "30006", "PCONFIRM_FLAG"));
                 Assert.Equal(new[] { "是否确认提出质量疑义？", "操作成功", "操作成功" }, dialogs.Texts.Skip(1).Take(3));
             }
         }
@@ -270,7 +268,7 @@ namespace Enterprise.Tests
                 bool stayed = false;
                 dialogs.OnDialog = d =>
                 {
-                    F<Button>(d, "bnSave").PerformClick();
+                    Field<Button>(d, "bnSave").PerformClick();
                     stayed = TestHost.WaitFor(() => dialogs.Texts.Count > 0) && d.Visible;
                     d.Close();
                 };
@@ -295,9 +293,9 @@ namespace Enterprise.Tests
             using (Dialogs dialogs = new Dialogs())
             {
                 Form f = Open(host);
-                ToolStripStatusLabel status = F<ToolStripStatusLabel>(f, "toolStripSystemStatus");
-                ToolStripStatusLabel link = F<ToolStripStatusLabel>(f, "tssl_connect");
-                Assert.Equal("本机", F<ToolStripStatusLabel>(f, "tss_service_value").Text);
+                ToolStripStatusLabel status = Field<ToolStripStatusLabel>(f, "toolStripSystemStatus");
+                ToolStripStatusLabel link = Field<ToolStripStatusLabel>(f, "tssl_connect");
+                Assert.Equal("本机", Field<ToolStripStatusLabel>(f, "tss_service_value").Text);
                 try
                 {
                     GlobalInfo.systemStatus = SystemStatus.SettlementComplete;
@@ -309,7 +307,7 @@ namespace Enterprise.Tests
                 }
                 Assert.True(TestHost.WaitFor(() => status.Text == ""));
 
-                ContextMenuStrip links = F<ContextMenuStrip>(f, "cms_links");
+                ContextMenuStrip links = Field<ContextMenuStrip>(f, "cms_links");
                 Assert.Equal(new[] { "交收线路一", "交收线路二" }, links.Items.Cast<ToolStripItem>().Select(i => i.Text));
                 links.Items[1].PerformClick();
                 Assert.True(TestHost.WaitFor(() => link.Text == "断开"));
@@ -348,68 +346,6 @@ namespace Enterprise.Tests
                 SettlementCommodity cu = GlobalInfo.g_cSettlementCommodityList.Cast<SettlementCommodity>().Single(c => c.m_szID == "CU01");
                 Assert.Equal(new[] { "5", "25" }, cu.m_NormsList.Select(n => n.m_unit));
                 Assert.DoesNotContain(GlobalInfo.g_cSettlementCommodityList.Cast<SettlementCommodity>(), c => c.m_szID == "ZZ99");
-            }
-        }
-    }
-
-    /// <summary>
-    /// Answers the modal windows a form opens while a test drives it: message boxes get Answer
-    /// (their texts are kept); any other dialog goes once to OnDialog.
-    /// </summary>
-    internal sealed class Dialogs : IDisposable
-    {
-        private readonly Timer m_oTimer = new Timer { Interval = 50 };
-        private readonly HashSet<Form> m_setSeen = new HashSet<Form>();
-        public readonly List<string> Texts = new List<string>();
-        public DialogResult Answer = DialogResult.OK;
-        public Action<Form> OnDialog;
-        private Exception m_oFailure;
-
-        public Dialogs()
-        {
-            m_oTimer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Modal || !f.Visible || !m_setSeen.Add(f))
-                    {
-                        continue;
-                    }
-                    if (f.GetType().Name == "MessageBoxForm")
-                    {
-                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                        f.DialogResult = Answer;
-                    }
-                    else if (OnDialog != null)
-                    {
-                        // Run from the dialog's own loop, not inside this tick: Mono does not
-                        // tick a timer again while its Tick handler runs.
-                        Form dialog = f;
-                        dialog.BeginInvoke((MethodInvoker)delegate
-                        {
-                            try
-                            {
-                                OnDialog(dialog);
-                            }
-                            catch (Exception ex)
-                            {
-                                m_oFailure = m_oFailure ?? ex;
-                                dialog.Close();
-                            }
-                        });
-                    }
-                }
-            };
-            m_oTimer.Start();
-        }
-
-        /// <summary>A failed check inside OnDialog fails the test here.</summary>
-        public void Dispose()
-        {
-            m_oTimer.Dispose();
-            if (m_oFailure != null)
-            {
-                throw new Exception("in a dialog: " + m_oFailure.Message, m_oFailure);
             }
         }
     }

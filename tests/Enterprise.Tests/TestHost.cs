@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.Threading;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using PluginHost;
 
@@ -51,9 +53,24 @@ namespace Enterprise.Tests
                     return false;
                 }
                 Application.DoEvents();
-                Thread.Sleep(20);
+                System.Threading.Thread.Sleep(20);
             }
             return true;
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Runs the action and answers the message box it shows (Mono's MessageBoxForm); returns its text.</summary>
+        public static string MessageShownBy(Action action)
+        {
+            using (Dialogs dialogs = new Dialogs())
+            {
+                action();
+                return dialogs.Last;
+            }
         }
 
         public void Dispose()
@@ -62,6 +79,73 @@ namespace Enterprise.Tests
             Host.Dispose();
             LorvaRex.TransferStation.ServerSite.MainForm = null;
             Server.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Answers the modal windows a form opens while a test drives it: message boxes get Answer
+    /// (their texts are kept); any other dialog goes once to OnDialog.
+    /// </summary>
+    internal sealed class Dialogs : IDisposable
+    {
+        private readonly Timer m_oTimer = new Timer { Interval = 50 };
+        private readonly HashSet<Form> m_setSeen = new HashSet<Form>();
+        public readonly List<string> Texts = new List<string>();
+        public DialogResult Answer = DialogResult.OK;
+
+        public string Last
+        {
+            get { return Texts.LastOrDefault(); }
+        }
+        public Action<Form> OnDialog;
+        private Exception m_oFailure;
+
+        public Dialogs()
+        {
+            m_oTimer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal || !f.Visible || !m_setSeen.Add(f))
+                    {
+                        continue;
+                    }
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        Texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.DialogResult = Answer;
+                    }
+                    else if (OnDialog != null)
+                    {
+                        // Run from the dialog's own loop, not inside this tick: Mono does not
+                        // tick a timer again while its Tick handler runs.
+                        Form dialog = f;
+                        dialog.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try
+                            {
+                                OnDialog(dialog);
+                            }
+                            catch (Exception ex)
+                            {
+                                m_oFailure = m_oFailure ?? ex;
+                                dialog.Close();
+                            }
+                        });
+                    }
+                }
+            };
+            m_oTimer.Start();
+        }
+
+        /// <summary>A failed check inside OnDialog fails the test here.</summary>
+        public void Dispose()
+        {
+            m_oTimer.Dispose();
+            if (m_oFailure != null)
+            {
+                throw new Exception("in a dialog: " + m_oFailure.Message, m_oFailure);
+            }
         }
     }
 }
