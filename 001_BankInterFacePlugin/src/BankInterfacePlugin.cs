@@ -570,7 +570,7 @@ namespace BankInterFacePlugin
                     return _retBool;
                 }
 
-                // Only the Normal protocol asks the server to check the user. V1_1_0 and later
+                // Only Protocol_2_0 asks the server to check the user. Protocol_2_6_6 and later
                 // pass without a request. Any other version returns false and leaves info
                 // unchanged.
                 if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Protocol_2_0)
@@ -865,13 +865,13 @@ namespace BankInterFacePlugin
 
                         #region 环境模式
                         // The run mode is compared as the decimal string of RunMode.Safe's
-                        // integer value. A missing "RunMode" entry therefore counts as Product.
+                        // integer value. A missing "RunMode" entry therefore counts as Safe.
                         string _szRunMode = ((int)RunMode.Safe).ToString("d");
                         if (_HybridDictionary["RunMode"] != null)
                         {
                             _szRunMode = (string)_HybridDictionary["RunMode"];
                         }
-                        // This step overwrites the "Http" prefix read above. Product always uses
+                        // This step overwrites the "Http" prefix read above. Safe always uses
                         // https and the SafePort; any other value uses http and the Port.
                         if (_szRunMode == ((int)RunMode.Safe).ToString("d"))
                         {

@@ -372,7 +372,7 @@ namespace BankInterFacePlugin
                     case 30001://查询银行信息
                         this.pb_refresh_banckinfo.BorderStyle = BorderStyle.None;
                         this.pb_refresh_banckinfo1.BorderStyle = BorderStyle.None;
-                        // Only RESPONSE counts as success. Any other type is treated as a failure
+                        // Only Success counts as success. Any other type is treated as a failure
                         // whose content is either a ServiceMsgHead carrying a code and text, or
                         // some other object shown through ToString.
                         if (msg.MsgType == enClientMessageType.Success)

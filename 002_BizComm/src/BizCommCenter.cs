@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using LorvaRex;
 using ToolsLibrary;
+using System.Net;
 using System.Threading;
 
 namespace BizComm
@@ -303,9 +305,9 @@ namespace BizComm
                                     {
                                         //通知业务推送中心
                                         MessageStruct msgPush = new MessageStruct();
-                                        // Every successful call broadcasts MessageNormal, so
-                                        // subscribers learn that this link is up again after an
-                                        // earlier Interrupt.
+                                        // Every successful call broadcasts ID_Message_Link_Connect,
+                                        // so subscribers learn that this link is up again after
+                                        // an earlier ID_Message_Link_UnConnect.
                                         msgPush.Sign = string.Format(GlobalInfo.g_PushMsgFormat, (int)MessageID.ID_Message_Link_Connect, (int)enClientMessageType.PushMsg);
                                         msgPush.Sender = m_szServiceIdentity;
                                         m_oTerminal.Broadcast(msgPush.oMessageDocument);
@@ -343,7 +345,7 @@ namespace BizComm
                                 }
                             }
                             break;
-                        // The Report, Money, ActualsExchange, AEReport and Trade cases follow the
+                        // The Report, Money, Settlement, SettlementReport and Trade cases follow the
                         // same steps as Message. Only the cookie path, the URL and the
                         // pair of link ids differ.
                         case enFunctionType.Report:    //报表服务

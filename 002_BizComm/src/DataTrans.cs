@@ -40,7 +40,7 @@ namespace BizComm
                             if (pair.Key == SystemKey.Key_InstitutionSet_Req_ID)
                             {
                                 // RESULTLIST is opened only once, however many list keys appear,
-                                // so the closing tag on line 55 matches a single opening tag.
+                                // so the closing tag appended after the loop matches a single opening tag.
                                 if (!xmldata.Contains(SystemKey.xml_resp_resultlist))
                                 {
                                     xmldata += "<RESULTLIST>";

@@ -16,36 +16,19 @@ namespace MessagePlugin
     /// </summary>
     public class MessagePlugin : IPlugin
     {
-        private int myPluginNO = 5; // 插件序号
         private string myName = "Message"; //插件名称
         private string myConfigFileName = "Config\\Message.xml"; //插件配置文件
-        private string myDescription = "公告系统插件"; //插件描述
-        private string myAuthor = "王明"; //作者
         private string myText = "公告";//插件显示文字
         private int m_iCurSelServerIndex = 0;//当前配置选择的服务器
         private DisplayTypes m_enDisplayType = DisplayTypes.MDIChild;//窗体显示位置
         private bool m_bIsEnable = true;       //有效性标识
         private Form myLoginedForm = null;      //登录后窗口
-        private string m_szIpAddress = string.Empty; //通讯服务器IP
-        private int m_iPort = 0;                //通讯服务器端口
 
         private IPluginHost myHost = null;
         public IPluginHost Host
         {
             set { myHost = value; }
             get { return myHost; }
-        }
-        public int PluginNO
-        {
-            get { return myPluginNO; }
-        }
-        public bool IsLoad
-        {
-            get { return true; }
-        }
-        public string LoadErrorInfo
-        {
-            get { return string.Empty; }
         }
         public string Name
         {
@@ -55,18 +38,6 @@ namespace MessagePlugin
         {
             get { return myConfigFileName; }
         }
-        public string Description
-        {
-            get { return myDescription; }
-        }
-        public string Author
-        {
-            get { return myAuthor; }
-        }
-        public string Version
-        {
-            get { return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(); }
-        }
         public string Text
         {
             get { return myText; }
@@ -75,42 +46,12 @@ namespace MessagePlugin
         {
             get { return m_bIsEnable; }
         }
-        public bool IsNeedLoad
-        {
-            get { return true; }
-        }
         public DisplayTypes DisplayType
         {
             get { return m_enDisplayType; }
         }
-        public string IpAddress
-        {
-            get { return m_szIpAddress; }
-        }
-        public int Port
-        {
-            get { return m_iPort; }
-        }
-        /// <summary>
-        /// 当前选择的公告服务地址
-        /// </summary>
-        public string CommunicationUrl
-        {
-            get { return GlobalInfo.g_oSelServiceEnvrionment.Message_FullUrl; }
-        }
 
-        public void CloseForm() { }
-        public void SetProgressEvent(EventInitData _initDataMainForm) { }
-        public void SetLogoutEvent(EventLogOut _LogoutEvent) { }
-        public void SetLockTree(EventLockTree _LogoutEvent) { }
-        public void SetAgencyLogoutEvent(EventAgencyLogOut _AgencyLogoutEvent) { }
-        public void SetReLoad(EventReLoad _ReLoad) { }
-        public void SetMessageEvent(EventHandler _messageEvent) { }
-        public void SetReLogon(EventReLogon _ReLogon) { }
-        public void SetPlayMessage(EventPlayMessage _PlayMessage) { }
-        public void SetUnLock(bool _UnLock) { }
         public void KillThread() { }
-        public void AcceptInfo(PluginCommunicateInfo pluginCommunicateInfo, IPlugin Plugin) { }
 
         public void Initialize()
         {
@@ -136,12 +77,6 @@ namespace MessagePlugin
             return ((PluginConfigInfo)myHost.HtConfigInfo[myName]).XmlDoc;
         }
 
-        public bool AgencyLogon(ref string info)
-        {
-            info = "登录成功！";
-            return true;
-        }
-
         /// <summary>
         /// 使用宿主已登录的会话
         /// </summary>
@@ -159,11 +94,6 @@ namespace MessagePlugin
                 return false;
             }
             info = "通过身份验证！";
-            return true;
-        }
-
-        public bool GetMemberAuthority(ref string info)
-        {
             return true;
         }
 
@@ -307,11 +237,6 @@ namespace MessagePlugin
                         else
                         {
                             objServiceLink.m_iPort = objServiceLink.m_iSafePort;
-                        }
-                        if (objServiceLink.m_iId == m_iCurSelServerIndex)
-                        {
-                            m_szIpAddress = objServiceLink.m_szUrl;
-                            m_iPort = objServiceLink.m_iPort;
                         }
                         linksServer.Add(objServiceLink);
                     }

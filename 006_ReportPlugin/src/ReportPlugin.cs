@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml;
@@ -489,7 +490,7 @@ namespace ReportPlugin
             {
                 try
                 {
-                    // Only the old protocol asks the server to confirm identity. For New_V1_0_0
+                    // Only Protocol_2_0 asks the server to confirm identity. For Protocol_2_6
                     // and later, the user is accepted without a request and info is left
                     // unchanged.
                     if (GlobalInfo.g_oServerVersion.enumVersion == emServerProtocolVersion.Protocol_2_0)
@@ -853,8 +854,8 @@ namespace ReportPlugin
                 {
                     szRunMode = (string)htSystemSetting["RunMode"];
                 }
-                // Any value other than Normal's number, including an unknown one, is treated as
-                // Test.
+                // Any value other than Safe's number, including an unknown one, is treated as
+                // Unsafe.
                 if (szRunMode == ((int)RunMode.Safe).ToString("d"))
                 {
                     m_enRunMode = RunMode.Safe;

@@ -16,18 +16,12 @@ namespace SettleInterFacePlugin
     /// </summary>
     public class SettleInterFacePlugin : IPlugin
     {
-        private int myPluginNO = 7; // 插件序号
         private string myName = "SettleInterFace"; //插件名称
         private string myConfigFileName = "Config\\SettleInterFace.xml"; //插件配置文件
-        private string myDescription = "现货交收插件"; //插件描述
-        private string myAuthor = string.Empty; //作者
         private string myText = "现货交收";//插件显示文字
         private DisplayTypes m_enDisplayType = DisplayTypes.Desktop;//显示位置
         private bool m_bIsEnable = true;       //有效性标识
         private Form myLoginedForm = null;      //登录后窗口
-        private string m_szIpAddress = string.Empty; //当前交收服务IP
-        private int m_iPort = 0;                //当前交收服务端口
-        private string m_szCommunicationUrl = string.Empty; //当前交收服务url
         private IPluginHost myHost = null;
 
         public IPluginHost Host
@@ -35,48 +29,13 @@ namespace SettleInterFacePlugin
             set { myHost = value; }
             get { return myHost; }
         }
-        public int PluginNO { get { return myPluginNO; } }
         public string Name { get { return myName; } }
         public string ConfigFileName { get { return myConfigFileName; } }
-        public string Description { get { return myDescription; } }
-        public string Author { get { return myAuthor; } }
         public string Text { get { return myText; } }
-        public string Version
-        {
-            get { return System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString(); }
-        }
-        public string LoadErrorInfo { get { return string.Empty; } }
-        public string IpAddress { get { return m_szIpAddress; } }
-        public string CommunicationUrl { get { return m_szCommunicationUrl; } }
-        public bool IsLoad { get { return true; } }
         public bool IsEnable { get { return m_bIsEnable; } }
-        public bool IsNeedLoad { get { return true; } }
         public DisplayTypes DisplayType { get { return m_enDisplayType; } }
-        public int Port { get { return m_iPort; } }
 
-        public void CloseForm() { }
         public void KillThread() { }
-        public void SetMessageEvent(EventHandler _messageEvent) { }
-        public void SetUnLock(bool _UnLock) { }
-        public void SetReLogon(EventReLogon _ReLogon) { }
-        public void SetLogoutEvent(EventLogOut _LogoutEvent) { }
-        public void SetReLoad(EventReLoad _ReLoad) { }
-        public void SetLockTree(EventLockTree _LogoutEvent) { }
-        public void SetPlayMessage(EventPlayMessage _PlayMessage) { }
-        public void SetAgencyLogoutEvent(EventAgencyLogOut _AgencyLogoutEvent) { }
-        public void SetProgressEvent(EventInitData _initDataMainForm) { }
-        public void AcceptInfo(PluginCommunicateInfo pluginCommunicateInfo, IPlugin Plugin) { }
-
-        public bool AgencyLogon(ref string info)
-        {
-            info = "登录成功！";
-            return true;
-        }
-
-        public bool GetMemberAuthority(ref string info)
-        {
-            return true;
-        }
 
         public void Initialize()
         {
@@ -242,12 +201,6 @@ namespace SettleInterFacePlugin
                 if (iCurServerIndex < 0 || iCurServerIndex >= linksServer.Count)
                 {
                     iCurServerIndex = 0;
-                }
-                if (linksServer.Count > 0)
-                {
-                    m_szIpAddress = linksServer[iCurServerIndex].m_szUrl;
-                    m_iPort = linksServer[iCurServerIndex].m_iPort;
-                    m_szCommunicationUrl = string.Format("http://{0}:{1}/{2}", m_szIpAddress, m_iPort, szServletPath);
                 }
                 GlobalInfo.g_oSelServiceEnvrionment.InitActualsExchangeLinks(szServletPath, iCurServerIndex, linksServer);
             }

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using PluginInterface;
 using ToolsLibrary;
+using HttpTrade;
 
 namespace SettleInterFacePlugin
 {
@@ -191,8 +192,7 @@ namespace SettleInterFacePlugin
                     // + 1, so page 3 at 20 rows a page labels its first row 41. If either text box
                     // fails to parse, the catch logs it and that row header stays blank.
                     long curPageStartRow = (curPageIndex - 1) * pageSize;
-                    // Mono hands the row's own style here, whose Font is null: the grid's font then.
-                    e.Graphics.DrawString((e.RowIndex + 1 + curPageStartRow).ToString(), e.InheritedRowStyle.Font ?? dvgSettleInfo.DefaultCellStyle.Font, new SolidBrush(Color.Black), new Rectangle(e.RowBounds.X, e.RowBounds.Y, dvgSettleInfo.RowHeadersWidth, e.RowBounds.Height), strFormat);
+                    e.Graphics.DrawString((e.RowIndex + 1 + curPageStartRow).ToString(), e.InheritedRowStyle.Font, new SolidBrush(Color.Black), new Rectangle(e.RowBounds.X, e.RowBounds.Y, dvgSettleInfo.RowHeadersWidth, e.RowBounds.Height), strFormat);
                 }
             }
             catch (Exception ex)

@@ -9,41 +9,18 @@ namespace PluginInterface
     public interface IPlugin : IDisposable
     {
         IPluginHost Host { get; set; }
-        int PluginNO { get; }
         string Name { get; }
         string ConfigFileName { get; }
-        string Description { get; }
-        string Author { get; }
         string Text { get; }
-        string Version { get; }
-        string LoadErrorInfo { get; }
-        string IpAddress { get; }
-        string CommunicationUrl { get; }
-        bool IsLoad { get; }
         bool IsEnable { get; }
-        bool IsNeedLoad { get; }
         DisplayTypes DisplayType { get; }
-        int Port { get; }
 
-        void CloseForm();
         void KillThread();
         void Initialize();
-        void SetMessageEvent(EventHandler _messageEvent);
-        void SetUnLock(bool _UnLock);
-        void SetReLogon(EventReLogon _ReLogon);
-        void SetLogoutEvent(EventLogOut _LogoutEvent);
-        void SetReLoad(EventReLoad _ReLoad);
-        void SetLockTree(EventLockTree _LogoutEvent);
-        void SetPlayMessage(EventPlayMessage _PlayMessage);
-        void SetAgencyLogoutEvent(EventAgencyLogOut _AgencyLogoutEvent);
-        void SetProgressEvent(EventInitData _initDataMainForm);
-        bool AgencyLogon(ref string info);
         bool Logon(ref string info);
         bool CheckUser(ref string info);
-        bool GetMemberAuthority(ref string info);
         bool chgPWD(ChgPWD chgpwd, string newPWD, string oldPWD, ref string info);
         Form GetForm(bool isLoad, ref string info);
-        void AcceptInfo(PluginCommunicateInfo pluginCommunicateInfo, IPlugin Plugin);
         void LoadPluginConfigInfo(string identity);
     }
 

@@ -10,10 +10,6 @@ using System.Windows.Forms;
 
 namespace Microsoft.Reporting.WinForms
 {
-    public enum DisplayMode { Normal, PrintLayout }
-
-    public enum ZoomMode { FullPage, PageWidth, Percent }
-
     public enum ProcessingMode { Local, Remote }
 
     public delegate void ReportErrorEventHandler(object sender, ReportErrorEventArgs e);
@@ -127,11 +123,6 @@ namespace Microsoft.Reporting.WinForms
     {
         private readonly LocalReport m_oLocalReport = new LocalReport();
 
-        public ReportViewer()
-        {
-            ZoomPercent = 100;
-        }
-
         public event RenderingCompleteEventHandler RenderingComplete;
 
         public event ReportErrorEventHandler ReportError;
@@ -142,12 +133,6 @@ namespace Microsoft.Reporting.WinForms
         }
 
         public ProcessingMode ProcessingMode { get; set; }
-
-        public ZoomMode ZoomMode { get; set; }
-
-        public int ZoomPercent { get; set; }
-
-        public DisplayMode DisplayMode { get; private set; }
 
         public bool ShowBackButton { get; set; }
 
@@ -164,11 +149,6 @@ namespace Microsoft.Reporting.WinForms
         public bool ShowRefreshButton { get; set; }
 
         public bool ShowStopButton { get; set; }
-
-        public void SetDisplayMode(DisplayMode mode)
-        {
-            DisplayMode = mode;
-        }
 
         /// <summary>清空显示 (数据源与参数保留)</summary>
         public void Clear()

@@ -19,13 +19,15 @@ namespace TradeServer
             }
         }
 
-        /// <summary>公告版本 (20003): USER_ID, SESSION_ID → VERSION 和 notice_version 表的行 TYPE, KEYWORD, VALUE</summary>
+        /// <summary>公告版本 (20003): USER_ID, SESSION_ID → notice_version 表的 VERSION 和 notice_settings 表的行 TYPE, KEYWORD, VALUE</summary>
         [Function("get_notice_version")]
         private Reply GetNoticeVersion(Request r)
         {
             SessionUser(r);
-            Reply rep = new Reply().Set("VERSION", "1.2");
-            rep.Rows = Table("notice_version").Select(row => new Row("TYPE", row["TYPE"], "KEYWORD", row["KEYWORD"], "VALUE", row["VALUE"])).ToList();
+            Reply rep = new Reply();
+            foreach (Row row in Table("notice_version"))
+                rep.Set("VERSION", row["VERSION"]);
+            rep.Rows = Table("notice_settings").Select(row => new Row("TYPE", row["TYPE"], "KEYWORD", row["KEYWORD"], "VALUE", row["VALUE"])).ToList();
             return rep;
         }
 

@@ -47,8 +47,6 @@ namespace TradeServer
         /// <summary>列 → 嵌套的 REC 行 (该列写成 &lt;列&gt;&lt;REC&gt;..&lt;/REC&gt;..&lt;/列&gt;)</summary>
         public readonly Dictionary<string, List<Row>> Lists = new Dictionary<string, List<Row>>();
 
-        public bool Has(string key) { return m_dicValues.ContainsKey(key); }
-
         public string this[string key]
         {
             get { string v; return m_dicValues.TryGetValue(key, out v) ? v : ""; }
@@ -60,12 +58,11 @@ namespace TradeServer
         }
     }
 
-    /// <summary>一个请求: REQ@name, REQ 下的字段, RESULTLIST/REC (20006), 客户端地址</summary>
+    /// <summary>一个请求: REQ@name, REQ 下的字段, 客户端地址</summary>
     public class Request
     {
         public string Name = "";
         public Row Fields = new Row();
-        public List<Row> List = new List<Row>();
         public string Ip = "";
         public string this[string key] { get { return Fields[key]; } }
     }
@@ -255,17 +252,7 @@ namespace TradeServer
                 if (req == null) throw new XmlException("缺少 TPME/REQ");
                 r.Name = req.GetAttribute("name");
                 foreach (XmlNode n in req.ChildNodes)
-                {
-                    if (!(n is XmlElement)) continue;
-                    if (n.Name != "RESULTLIST") { r.Fields[n.Name] = n.InnerText; continue; }
-                    foreach (XmlNode rec in n.SelectNodes("REC"))
-                    {
-                        Row row = new Row();
-                        foreach (XmlNode f in rec.ChildNodes)
-                            if (f is XmlElement) row[f.Name] = f.InnerText;
-                        r.List.Add(row);
-                    }
-                }
+                    if (n is XmlElement) r.Fields[n.Name] = n.InnerText;
             }
             catch (XmlException ex)
             {

@@ -37,7 +37,7 @@ namespace Enterprise.Tests
             {
                 IPlugin plugin = Plugin(host);
                 Assert.Equal(DisplayTypes.Desktop, plugin.DisplayType);
-                Assert.Equal(host.Server.Url("tradeweb/httpXmlServlet"), plugin.CommunicationUrl);
+                Assert.Equal(host.Server.Url("tradeweb/httpXmlServlet"), ((ReportPlugin.ReportPlugin)plugin).CommunicationUrl);
                 Assert.Equal(new[] { "报表线路一", "报表线路二" }, GlobalInfo.g_oSelServiceEnvrionment.m_oReportLinksList.Select(l => l.m_szName));
                 Assert.Equal(host.Server.Url("reportweb/httpXmlServlet"), GlobalInfo.g_oSelServiceEnvrionment.Report_FullUrl);
 

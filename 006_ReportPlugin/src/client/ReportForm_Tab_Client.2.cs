@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
+using LorvaRex;
 using ToolsLibrary;
+using PluginInterface;
 using Microsoft.Reporting.WinForms;
 
 namespace ReportPlugin.client
@@ -151,8 +153,8 @@ namespace ReportPlugin.client
                 BodyDict.Add(SystemKey.Key_Bulletin_req_UserID, myhost.SysLogonInfo.TraderID);
                 BodyDict.Add(SystemKey.Key_Bulletin_req_sessionid, GlobalInfo.g_szSessionID);
                 MessageStruct req = new MessageStruct();
-                // The sign is built through g_MsgFormat from the GetBulletin trade code, a zero
-                // and the current tick count.
+                // The sign is built through g_MsgFormat from ID_ReportProtocolVersion_Get (25006),
+                // a zero and the current tick count.
                 req.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_ReportProtocolVersion_Get, 0, DateTime.Now.Ticks);
                 req.Sender = m_szIdentity;
                 req.Receiver = GlobalInfo.g_szBizServiceIdentity;

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using ToolsLibrary;
+using LorvaRex;
 using System.Data;
+using TradeInterface;
 
 using PluginInterface;
 namespace ReportPlugin.client

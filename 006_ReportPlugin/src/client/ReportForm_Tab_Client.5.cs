@@ -3,7 +3,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
+using PluginInterface;
 using LorvaRex;
+using ReportPlugin;
 using ToolsLibrary;
 
 namespace ReportPlugin.client

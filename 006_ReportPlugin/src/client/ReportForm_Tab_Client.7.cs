@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
+using PluginInterface;
 
 using LorvaRex;
 using ToolsLibrary;

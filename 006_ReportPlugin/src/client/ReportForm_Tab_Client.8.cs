@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using LorvaRex;
 using PluginInterface;
 using System.Drawing;
 using ToolsLibrary;

@@ -4,7 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
+using PluginInterface;
 using LorvaRex;
+using HttpTrade;
 using ToolsLibrary;
 
 namespace ReportPlugin.client

@@ -1,12 +1,15 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
 using ToolsLibrary;
 using LorvaRex;
 using PluginInterface;
+using System.Xml.Linq;
 
 using System.Reflection;
 
@@ -549,7 +552,7 @@ namespace ReportPlugin.client
                         }
                         else
                         {
-                            // For any reply that is not SOA, the failure is logged and interest
+                            // For any reply that is not Success, the failure is logged and interest
                             // reports are switched off, so the interest tab is removed below.
                             ServiceMsgHead head = msg.Content as ServiceMsgHead;
                             if (head != null)

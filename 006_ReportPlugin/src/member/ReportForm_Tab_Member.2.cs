@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ToolsLibrary;
+using LorvaRex;
 using Microsoft.Reporting.WinForms;
+using PluginInterface;
 using System.Data;
 
 namespace ReportPlugin.member

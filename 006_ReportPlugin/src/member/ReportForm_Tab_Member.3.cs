@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Resources;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
+using PluginInterface;
 using ToolsLibrary;
+using TradeInterface;
 using LorvaRex;
 
 namespace ReportPlugin.member

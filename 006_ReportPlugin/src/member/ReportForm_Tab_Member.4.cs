@@ -1,8 +1,10 @@
 using System;
 using System.Data;
+using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
+using PluginInterface;
 
 using LorvaRex;
 using ToolsLibrary;

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using LorvaRex;
 using System.Data;
 using ToolsLibrary;
+using PluginInterface;
 using Microsoft.Reporting.WinForms;
 
 namespace ReportPlugin.member
@@ -338,7 +340,7 @@ namespace ReportPlugin.member
             this.rv_ClosePosition.LocalReport.SetParameters(new ReportParameter[] { param_StartData });
             ReportParameter param_EndDate = new ReportParameter("EndDate", dtp_End_CloseOrder.Value.Date.ToString("yyyy-MM-dd"));
             this.rv_ClosePosition.LocalReport.SetParameters(new ReportParameter[] { param_EndDate });
-            // The parameter means hidden, so servers at V3A3 or later get "false" and show the
+            // The parameter means hidden, so servers at Protocol_2_6_8 or later get "false" and show the
             // storage fee column; older ones hide it.
             if (GlobalInfo.g_oServerVersion.enumVersion >= emServerProtocolVersion.Protocol_2_6_8)
             {
