@@ -318,9 +318,19 @@ namespace SettleInterFacePlugin
         }
 
         /// <summary>
-        /// The button's DialogResult is Cancel, so when the form is shown modally it closes after
-        /// this handler returns. That happens even if the seller declines the rejection prompt.
+        /// Esc closes the dialog. The 取消/拒绝 button is not the cancel button: the seller's reject
+        /// waits for the answer, which MsgResponse shows before closing.
         /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Escape)
+            {
+                this.Close();
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+
         private void bnCancel_Click(object sender, EventArgs e)
         {
             if (this.tbBsFlag.Text.Equals("收货（买）"))
@@ -528,7 +538,6 @@ namespace SettleInterFacePlugin
             // 
             // bnCancel
             // 
-            this.bnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.bnCancel.Location = new System.Drawing.Point(328, 193);
             this.bnCancel.Name = "bnCancel";
             this.bnCancel.Size = new System.Drawing.Size(75, 23);
@@ -570,7 +579,6 @@ namespace SettleInterFacePlugin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.bnCancel;
             this.ClientSize = new System.Drawing.Size(411, 221);
             this.Controls.Add(this.lbUnit);
             this.Controls.Add(this.tbWeight);

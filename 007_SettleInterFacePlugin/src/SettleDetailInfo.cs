@@ -97,17 +97,17 @@ namespace SettleInterFacePlugin
                 m_oTerminal.MessageReceived += Message_MessageReceived;
                 m_oTerminal.Connect(TransferStation.ServerSite);
 
-                //按交收单号查询该交收单
+                //按交收单号查询该交收单，日期不限（同交收单查询不勾选日期时的上下限）
                 Dictionary<string, object> dirpara = new Dictionary<string, object>();
                 dirpara.Add(SystemKey.Key_Settle_Info_req_UserId, m_oParam.host.SysLogonInfo.TraderID);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_SessionId, GlobalInfo.g_szSessionID);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_SettleId, m_oParam.settleId);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_FirmId, "");
                 dirpara.Add(SystemKey.Key_Settle_Info_req_CommondityId, "");
-                dirpara.Add(SystemKey.Key_Settle_Info_req_StApplyTime, "");
-                dirpara.Add(SystemKey.Key_Settle_Info_req_EtApplyTime, "");
-                dirpara.Add(SystemKey.Key_Settle_Info_req_StSettleTime, "");
-                dirpara.Add(SystemKey.Key_Settle_Info_req_EtSettleTime, "");
+                dirpara.Add(SystemKey.Key_Settle_Info_req_StApplyTime, GlobalInfo.g_dtServiceDate.AddYears(-100).ToString("yyyy-MM-dd 00:00:00"));
+                dirpara.Add(SystemKey.Key_Settle_Info_req_EtApplyTime, GlobalInfo.g_dtServiceDate.AddYears(100).ToString("yyyy-MM-dd 23:59:59"));
+                dirpara.Add(SystemKey.Key_Settle_Info_req_StSettleTime, GlobalInfo.g_dtServiceDate.AddYears(-100).ToString("yyyy-MM-dd 00:00:00"));
+                dirpara.Add(SystemKey.Key_Settle_Info_req_EtSettleTime, GlobalInfo.g_dtServiceDate.AddYears(100).ToString("yyyy-MM-dd 23:59:59"));
                 dirpara.Add(SystemKey.Key_Settle_Info_req_StartNum, 1);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_Reccnt, 1);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_Sortfld, "");
@@ -174,6 +174,12 @@ namespace SettleInterFacePlugin
                     if (m_szItems[i, 0] == SystemKey.Key_Settle_Info_rep_BsFlag)
                     {
                         szValue = szValue == "1" ? "收货（买）" : "交货（卖）";
+                    }
+                    else if (m_szItems[i, 0].EndsWith("_TIME") || m_szItems[i, 0].EndsWith("_DATE"))
+                    {
+                        //同列表：时间去掉毫秒，日期只留日期部分
+                        int iCut = szValue.IndexOf(m_szItems[i, 0].EndsWith("_TIME") ? "." : " ");
+                        szValue = iCut >= 0 ? szValue.Remove(iCut) : szValue;
                     }
                     dgvDetail.Rows.Add(m_szItems[i, 1], szValue);
                 }

@@ -145,8 +145,6 @@ namespace SettleInterFacePlugin
                 tbBrand.Text = string.Empty;
                 tbStore1.Text = string.Empty;
 
-                // Only the combo text is set to the first item; the selected index is not changed
-                // here.
                 cbLadingComm.Text = cbLadingComm.Items[0].ToString();
                 // After a reset the date range runs from three months before to three months after
                 // the service date.

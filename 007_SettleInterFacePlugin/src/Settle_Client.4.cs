@@ -277,7 +277,7 @@ namespace SettleInterFacePlugin
                     {
                         dvSettle.Sort = "APPLY_TIME desc";
                     }
-                    this.dvgSettleInfo.DataSource = dtillSettleInfo;
+                    this.dvgSettleInfo.DataSource = dvSettle;
                     Confirm_Check();
 
                 }//-try

@@ -345,17 +345,14 @@ namespace SettleInterFacePlugin
                 DataView view = new DataView(viewDataTable);
                 if (viewDataTable.Rows.Count > 0)
                 {
-                    // The sort is applied to a DataView, but the grid is then bound to
-                    // viewDataTable itself, so the descending order set here does not reach the
-                    // display. The sort is only set when rows exist, and the literal column name
-                    // must match the value of SystemKey.Key_Lading_Info_rep_CreateTime or setting
-                    // Sort throws.
+                    // The sort is only set when rows exist, and the literal column name must match
+                    // the value of SystemKey.Key_Lading_Info_rep_CreateTime or setting Sort throws.
                     view.Sort = "LADING_CREATETIME desc";
                 }
                 // Binding the grid to a fresh copy swaps the whole DataSource. The grid then
                 // regenerates its columns from the copy, so headers, widths and visibility set
                 // earlier may need to be applied again after this point.
-                dgvLadingInfo.DataSource = viewDataTable;
+                dgvLadingInfo.DataSource = view;
 
             }
             catch (System.Exception e)

@@ -47,6 +47,13 @@ namespace Enterprise.Tests
             return Refill(f, () => Field<Button>(f, "bnSearch").PerformClick());
         }
 
+        /// <summary>The grid shows the newest first.</summary>
+        private static void AssertNewestFirst(DataGridView g, string timeColumn)
+        {
+            List<string> times = g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[timeColumn].Value.ToString()).ToList();
+            Assert.Equal(times.OrderByDescending(t => t, StringComparer.Ordinal), times);
+        }
+
         private static string Cell(DataGridView g, string settleId, string column)
         {
             DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SETTLEMENT_ID"].Value.ToString() == settleId);
@@ -79,6 +86,7 @@ namespace Enterprise.Tests
 
                 DataGridView g = Search(f);
                 Assert.Equal(11, g.Rows.Count);
+                AssertNewestFirst(g, "APPLY_TIME");
                 Assert.Equal("共11条记录", Field<ToolStripLabel>(f, "bn_l_TotalNum").Text);
                 Assert.Equal("收货（买）", Cell(g, "30001", "BS_FLAG"));
                 Assert.Equal("50吨", Cell(g, "30001", "WEIGHT"));
@@ -94,7 +102,7 @@ namespace Enterprise.Tests
                 cbStatus.SelectedIndex = cbStatus.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "等待挂牌方答复交收数量");
                 Field<ComboBox>(f, "cbSettleComm").SelectedIndex = Field<ComboBox>(f, "cbSettleComm").Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "电解铜");
                 g = Search(f);
-                Assert.Equal(new[] { "30003", "30004" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
+                Assert.Equal(new[] { "30004", "30003" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
             }
         }
 
@@ -132,6 +140,7 @@ namespace Enterprise.Tests
                 Field<TabControl>(f, "tabControl1").SelectedIndex = 1;
                 DataGridView g = Refill(f, () => Field<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
                 Assert.Equal(7, g.Rows.Count);
+                AssertNewestFirst(g, "LADING_CREATETIME");
                 g = Refill(f, () => Field<ToolStripComboBox>(f, "tscb_lading_PageSize").SelectedItem = "5", "dgvLadingInfo");
                 Assert.Equal(5, g.Rows.Count);
                 Assert.Equal("共7条记录", Field<ToolStripLabel>(f, "bn_l_lading_TotalNum").Text);
@@ -160,7 +169,7 @@ namespace Enterprise.Tests
             using (Dialogs dialogs = new Dialogs())
             {
                 Form f = Open(host);
-                Search(f);
+                DataGridView g = Search(f);
                 List<string> seen = new List<string>();
                 dialogs.OnDialog = d =>
                 {
@@ -173,6 +182,8 @@ namespace Enterprise.Tests
                 Assert.Contains("交收单号=30006", seen);
                 Assert.Contains("状态=实物交收完成，待摘牌方交收确认", seen);
                 Assert.Contains("溢短货款=13510.00", seen);
+                Assert.Contains("交收申请时间=" + Cell(g, "30006", "APPLY_TIME"), seen);
+                Assert.Contains("交收日=" + Cell(g, "30006", "DELIVERY_DATE"), seen);
                 seen.Clear();
                 Click(f, "资金流水", "30006");
                 Assert.Equal(new[] { "30006=-270200.00", "30006=-2715510.00", "30006=270200.00" }, seen);
@@ -222,8 +233,10 @@ namespace Enterprise.Tests
                 Assert.Equal("-13590.00", Cell(Field<DataGridView>(f, "dvgSettleInfo"), "30003", "MORE_LESS_FEE"));
 
                 dialogs.OnDialog = d => Field<Button>(d, "bnCancel").PerformClick();
+                dialogs.Texts.Clear();
                 Click(f, "摘牌方确认交收数量", "30004");
-                Assert.Contains("是否拒绝买方确认交收重量？", dialogs.Texts);
+                // The dialog closes only after the answer is shown.
+                Assert.Equal(new[] { "是否拒绝买方确认交收重量？", "确认成功" }, dialogs.Texts);
                 SearchUntil(f, "30004", "SETTLE_METHOD", "挂牌方拒绝交收数量，待摘牌方重新确认");
             }
         }
