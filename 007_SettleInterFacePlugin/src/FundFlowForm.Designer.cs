@@ -71,7 +71,6 @@ namespace SettleInterFacePlugin
             rowHeadersStyle.SelectionForeColor = SystemColors.HighlightText;
             dvgFundFlow.RowHeadersDefaultCellStyle = rowHeadersStyle;
             dvgFundFlow.RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            dvgFundFlow.RowTemplate.Height = 16;
             dvgFundFlow.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dvgFundFlow.Size = new Size(919, 354);
             dvgFundFlow.TabIndex = 17;

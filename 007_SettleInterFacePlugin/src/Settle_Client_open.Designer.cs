@@ -271,7 +271,6 @@ namespace SettleInterFacePlugin
             dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             this.dvgSettleInfo.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dvgSettleInfo.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dvgSettleInfo.RowTemplate.Height = 16;
             this.dvgSettleInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dvgSettleInfo.Size = new System.Drawing.Size(948, 353);
             this.dvgSettleInfo.TabIndex = 16;
@@ -734,7 +733,6 @@ namespace SettleInterFacePlugin
             dataGridViewCellStyle8.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             this.dgvLadingInfo.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
             this.dgvLadingInfo.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
-            this.dgvLadingInfo.RowTemplate.Height = 16;
             this.dgvLadingInfo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvLadingInfo.Size = new System.Drawing.Size(948, 353);
             this.dgvLadingInfo.TabIndex = 23;
