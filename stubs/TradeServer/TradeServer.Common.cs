@@ -9,10 +9,7 @@ namespace TradeServer
         [Function("get_version")]
         private Reply GetVersion(Request r)
         {
-            Reply rep = new Reply();
-            foreach (Row row in Table("version"))
-                rep.Set("VERSION", row["VERSION"]);
-            return rep;
+            return VersionReply("version", null);
         }
 
         /// <summary>协议查询: USER_ID, SESSION_ID → TTLREC 和行 PRO_I, PRO_N, PRO_C, PRO_T</summary>

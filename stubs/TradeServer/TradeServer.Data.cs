@@ -73,6 +73,17 @@ namespace TradeServer
             return rows;
         }
 
+        /// <summary>版本应答: versionTable 表的 VERSION, 以及 settings (不为 null 时) 的行 TYPE, KEYWORD, VALUE</summary>
+        protected Reply VersionReply(string versionTable, IEnumerable<Row> settings)
+        {
+            Reply rep = new Reply();
+            foreach (Row row in Table(versionTable))
+                rep.Set("VERSION", row["VERSION"]);
+            if (settings != null)
+                rep.Rows = settings.Select(row => new Row("TYPE", row["TYPE"], "KEYWORD", row["KEYWORD"], "VALUE", row["VALUE"])).ToList();
+            return rep;
+        }
+
         /// <summary>TRADER_ID 为 id 的用户, 没有则为 null</summary>
         protected Row FindUser(string id)
         {

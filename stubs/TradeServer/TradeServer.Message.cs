@@ -24,11 +24,7 @@ namespace TradeServer
         private Reply GetNoticeVersion(Request r)
         {
             SessionUser(r);
-            Reply rep = new Reply();
-            foreach (Row row in Table("notice_version"))
-                rep.Set("VERSION", row["VERSION"]);
-            rep.Rows = Table("notice_settings").Select(row => new Row("TYPE", row["TYPE"], "KEYWORD", row["KEYWORD"], "VALUE", row["VALUE"])).ToList();
-            return rep;
+            return VersionReply("notice_version", Table("notice_settings"));
         }
 
         /// <summary>

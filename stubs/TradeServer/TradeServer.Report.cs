@@ -1,8 +1,6 @@
 // Stand-in for the exchange's servers: the report back end's client reports (get_report_version
 // and the seven client report queries) and member reports (the five member report queries, each
 // under its protocol versions' names) over the report tables of TradeData.xml.
-using System.Linq;
-
 namespace TradeServer
 {
     public partial class TradeServer
@@ -11,12 +9,7 @@ namespace TradeServer
         [Function("get_report_version")]
         private Reply GetReportVersion(Request r)
         {
-            Row user = SessionUser(r);
-            Reply rep = new Reply();
-            foreach (Row row in Table("report_version"))
-                rep.Set("VERSION", row["VERSION"]);
-            rep.Rows = Mine(user, "report_settings").Select(row => new Row("TYPE", row["TYPE"], "KEYWORD", row["KEYWORD"], "VALUE", row["VALUE"])).ToList();
-            return rep;
+            return VersionReply("report_version", Mine(SessionUser(r), "report_settings"));
         }
 
         /// <summary>成交明细表 (25009)</summary>
