@@ -98,16 +98,18 @@ namespace SettleInterFacePlugin
                 m_oTerminal.Connect(TransferStation.ServerSite);
 
                 //按交收单号查询该交收单，日期不限（同交收单查询不勾选日期时的上下限）
+                string szStartTime = GlobalInfo.g_dtServiceDate.AddYears(-100).ToString("yyyy-MM-dd 00:00:00");
+                string szEndTime = GlobalInfo.g_dtServiceDate.AddYears(100).ToString("yyyy-MM-dd 23:59:59");
                 Dictionary<string, object> dirpara = new Dictionary<string, object>();
                 dirpara.Add(SystemKey.Key_Settle_Info_req_UserId, m_oParam.host.SysLogonInfo.TraderID);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_SessionId, GlobalInfo.g_szSessionID);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_SettleId, m_oParam.settleId);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_FirmId, "");
                 dirpara.Add(SystemKey.Key_Settle_Info_req_CommondityId, "");
-                dirpara.Add(SystemKey.Key_Settle_Info_req_StApplyTime, GlobalInfo.g_dtServiceDate.AddYears(-100).ToString("yyyy-MM-dd 00:00:00"));
-                dirpara.Add(SystemKey.Key_Settle_Info_req_EtApplyTime, GlobalInfo.g_dtServiceDate.AddYears(100).ToString("yyyy-MM-dd 23:59:59"));
-                dirpara.Add(SystemKey.Key_Settle_Info_req_StSettleTime, GlobalInfo.g_dtServiceDate.AddYears(-100).ToString("yyyy-MM-dd 00:00:00"));
-                dirpara.Add(SystemKey.Key_Settle_Info_req_EtSettleTime, GlobalInfo.g_dtServiceDate.AddYears(100).ToString("yyyy-MM-dd 23:59:59"));
+                dirpara.Add(SystemKey.Key_Settle_Info_req_StApplyTime, szStartTime);
+                dirpara.Add(SystemKey.Key_Settle_Info_req_EtApplyTime, szEndTime);
+                dirpara.Add(SystemKey.Key_Settle_Info_req_StSettleTime, szStartTime);
+                dirpara.Add(SystemKey.Key_Settle_Info_req_EtSettleTime, szEndTime);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_StartNum, 1);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_Reccnt, 1);
                 dirpara.Add(SystemKey.Key_Settle_Info_req_Sortfld, "");
