@@ -162,8 +162,10 @@ namespace LorvaRex {
 					ServiceSite.MainForm.BeginInvoke( eh, this, e );
 				else {
 					// Delegate BeginInvoke with no callback means the handler's exceptions are
-					// never observed and need a multicast-free handler list on this framework.
-					eh.BeginInvoke( this, e, null, null );
+					// never observed; each handler is dispatched on its own since a multicast
+					// delegate cannot be invoked asynchronously.
+					foreach( Delegate d in eh.GetInvocationList() )
+						((EventHandler<MessageEventArgs>)d).BeginInvoke( this, e, null, null );
 				}
 			}
 		}
@@ -172,11 +174,13 @@ namespace LorvaRex {
 		public bool Connect( TransferStation serviceSite ) {
 			if(!m_IsConnected ){
 				if(serviceSite == null ) throw new ArgumentNullException("serviceSite");
+				// The check is by identity, so a second terminal with a taken identity is refused
+				// before m_Site is assigned.
+				if(!serviceSite.TerminalList.Contains( Identity ))
+					serviceSite.TerminalList.Add( this );
+				else if(!serviceSite.TerminalList.Contains( this ))
+					throw new InvalidOperationException( "Identity is already connected" );
 				m_Site = serviceSite;
-				// The check is by identity, so a second terminal with a taken identity makes Add
-				// throw a duplicate-key exception after m_Site is already assigned.
-				if(!m_Site.TerminalList.Contains( Identity ))
-					m_Site.TerminalList.Add( this );
 				m_IsConnected = true;
 				return true; 	
 			} 
