@@ -97,7 +97,11 @@ namespace LorvaRex {
 		private void CastingCallback( IAsyncResult ar ) {
 			EventHandler<MessageEventArgs> action = (EventHandler<MessageEventArgs>)ar.AsyncState;
 			// EndInvoke rethrows any exception from Casting on the pool thread.
-			action.EndInvoke( ar );
+			try {
+				action.EndInvoke( ar );
+			} catch( Exception ex ) {
+				System.Diagnostics.Trace.WriteLine( ex );
+			}
 		}
 
 		protected override void Dispose( bool disposing ) {
