@@ -131,11 +131,30 @@ namespace ReportPlugin.client
                 // picker values are read from inside that thread when it starts.
                 Task.Factory.StartNew(p =>
                 {
-                    ila_Delisting_Transactions.AdvancedSearch(dtp_Start_DelistingTransactions.Value,
-                        dtp_End_DelistingTransactions.Value, ila_Delisting_Transactions);
-                    // This call is made from the worker thread after AdvancedSearch returns. It
-                    // hands the rebuild back to the UI thread.
-                    InvokeSearch_CloseOrder(ila_Delisting_Transactions);
+                    try
+                    {
+                        ila_Delisting_Transactions.AdvancedSearch(dtp_Start_DelistingTransactions.Value,
+                            dtp_End_DelistingTransactions.Value, ila_Delisting_Transactions);
+                        // This call is made from the worker thread after AdvancedSearch returns. It
+                        // hands the rebuild back to the UI thread.
+                        InvokeSearch_CloseOrder(ila_Delisting_Transactions);
+                    }
+                    catch (Exception ex)
+                    {
+                        wr.WriteR(ex);
+                        if (IsHandleCreated && !IsDisposed)
+                        {
+                            BeginInvoke(new InvokeHandler(
+                                delegate
+                                {
+                                    p_Loading_Delisting_Transactions.Visible = false;
+                                    lc_Delisting_Transactions.Active = false;
+                                    lc_Delisting_Transactions.Visible = false;
+                                    lc_Delisting_Transactions.Refresh();
+                                    MessageBox.Show(ex.Message, "退市变现投资");
+                                }));
+                        }
+                    }
                 }, null);
             }
         }
@@ -1682,10 +1701,9 @@ namespace ReportPlugin.client
             if (stock != null)
             {
                 byte[] data = System.Text.Encoding.ASCII.GetBytes(stock);
-                // The test is on the number of digits in the byte count. ASCII encoding gives one
-                // byte per character, so only 10 or more characters pass, and an 8-character
-                // string returns "".
-                if (data.Length.ToString().Length != 1)
+                // The test is on the byte count. ASCII encoding gives one byte per character, so
+                // 8 or more characters pass, and a shorter string returns "".
+                if (data.Length >= 8)
                 {
                     // Substring(6, 2) needs at least 8 characters, and the length test above
                     // guarantees that.
