@@ -234,7 +234,10 @@ namespace ReportPlugin.client
             {
                 ToolsLibrary.Logger.wirte(error);
                 // Any exception during the search is logged and reported with a generic message.
-                // The controls disabled above are not re-enabled here.
+                // The controls disabled above are enabled again so that another query can start.
+                this.bn_Search_FundStat.Enabled = true;
+                this.tabControlClientReport.Enabled = true;
+                tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }
