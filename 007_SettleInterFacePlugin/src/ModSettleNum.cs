@@ -88,8 +88,7 @@ namespace SettleInterFacePlugin
                     this.tbBsFlag.Text = "交货（卖）";
                 }
                 // The dictionary indexer throws if commodityId is missing. The catch then skips
-                // the rest of Load, so the terminal is never created and the buttons keep their
-                // designer text.
+                // the rest of Load, so the terminal is never created and the dialog is closed.
                 this.lbUnit.Text = GlobalInfo.g_dirCommoditySettle[commodityId].CommodityUnit;
                 this.tbWeight.Text = weight;
                 // The settlement id box takes the first focus, and entering a text box selects all
@@ -140,6 +139,7 @@ namespace SettleInterFacePlugin
             catch (Exception ex)
             {
                 Logger.wirte(MsgType.Error, ex.Message);
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
         }
 
@@ -356,7 +356,8 @@ namespace SettleInterFacePlugin
                     msg.Sender = this.m_szIdentity;
                     msg.Receiver = GlobalInfo.g_szBizServiceIdentity;
                     msg.Content = parameters;
-                    m_oTerminal.Notify(msg.Receiver, msg.oMessageDocument);
+                    if (m_oTerminal != null)
+                        m_oTerminal.Notify(msg.Receiver, msg.oMessageDocument);
                 }
             }
         }
