@@ -199,14 +199,13 @@ namespace SettleInterFacePlugin
                 // The query is resent only when the current page is not past the last page.
                 if (lttalPage >= lcurPage)
                 {
-                    // This refresh reads m_dirSettle_search and tscb_PageSize rather than the
-                    // lading search and lading page size.
-                    if (m_dirSettle_search != null && m_dirSettle_search.ContainsKey(SystemKey.Key_Lading_Info_req_StartNum) && m_dirSettle_search.ContainsKey(SystemKey.Key_Lading_Info_req_Reccnt))
+                    // This refresh reads the lading search and lading page size.
+                    if (m_dirLading_search != null && m_dirLading_search.ContainsKey(SystemKey.Key_Lading_Info_req_StartNum) && m_dirLading_search.ContainsKey(SystemKey.Key_Lading_Info_req_Reccnt))
                     {
-                        long lsortnum = long.Parse(tscb_PageSize.Text.Trim());
-                        m_dirSettle_search[SystemKey.Key_Settle_Info_req_StartNum] = (lcurPage - 1) * lsortnum + 1;
-                        m_dirSettle_search[SystemKey.Key_Settle_Info_req_Reccnt] = lsortnum;
-                        GetLadingInfoQuery(m_dirSettle_search);
+                        long lsortnum = long.Parse(tscb_lading_PageSize.Text.Trim());
+                        m_dirLading_search[SystemKey.Key_Lading_Info_req_StartNum] = (lcurPage - 1) * lsortnum + 1;
+                        m_dirLading_search[SystemKey.Key_Lading_Info_req_Reccnt] = lsortnum;
+                        GetLadingInfoQuery(m_dirLading_search);
                     }
                 }
             }
