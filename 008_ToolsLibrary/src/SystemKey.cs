@@ -564,10 +564,9 @@ namespace ToolsLibrary
 
         public static string Key_MemberReport_CloseOrder_Ttlrec = "TTLREC";
         /// <summary>
-        /// The value begins with a space. Lookups built from it include that space, so it only
-        /// matches an element or attribute whose name, as read, also begins with a space.
+        /// The total quantity for the whole query range, read from the reply as QUANTITY_SUM.
         /// </summary>
-        public static string Key_MemberReport_CloseOrder_QuantutySum = " QUANTITY_SUM";
+        public static string Key_MemberReport_CloseOrder_QuantutySum = "QUANTITY_SUM";
         public static string Key_MemberReport_CloseOrder_ClosePLSum = "CLOSE_PL_SUM";
         public static string Key_MemberReport_CloseOrder_TradeFeeSum = "TRADE_FEE_SUM";
 
@@ -607,9 +606,9 @@ namespace ToolsLibrary
 
         public static string Key_MemberReport_Orders_Ttlrec = "TTLREC";
         /// <summary>
-        /// The same leading space as the close order total.
+        /// The same name as the close order total.
         /// </summary>
-        public static string Key_MemberReport_Orders_QuantutySum = " QUANTITY_SUM";
+        public static string Key_MemberReport_Orders_QuantutySum = "QUANTITY_SUM";
         public static string Key_MemberReport_Orders_TradeFundsSum = "TRADE_FUNDS_SUM";
         public static string Key_MemberReport_Orders_TradeFeeSum = "TRADE_FEE_SUM";
 
