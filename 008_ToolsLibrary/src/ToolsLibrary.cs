@@ -665,7 +665,7 @@ namespace ToolsLibrary
         {
             lock (this.SyncRoot)
             {
-                if (ContainNoLock(obj.m_szID) == false)
+                if (ContainNoLock(obj.m_uuid) == false)
                     this.Add(obj);
                 else
                 {
@@ -674,7 +674,7 @@ namespace ToolsLibrary
                         SettlementCommodity settlementCommodity = this[i] as SettlementCommodity;
                         if (settlementCommodity != null)
                         {
-                            if (settlementCommodity.m_uuid == obj.m_szID)
+                            if (settlementCommodity.m_uuid == obj.m_uuid)
                             {
                                 this[i] = obj.Copy();
                                 break;
