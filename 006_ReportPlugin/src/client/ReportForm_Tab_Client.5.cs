@@ -82,6 +82,9 @@ namespace ReportPlugin.client
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                bn_Search_DeliveryDetail.Enabled = true;
+                tabControlClientReport.Enabled = true;
+                tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }

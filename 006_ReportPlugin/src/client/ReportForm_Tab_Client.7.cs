@@ -284,8 +284,11 @@ namespace ReportPlugin.client
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                this.bn_Search_FundFlow.Enabled = true;
+                this.tabControlClientReport.Enabled = true;
+                this.tssl_connect.Enabled = true;
                 // Any exception in the search shows a generic failure box after logging, and the
-                // controls disabled above are not restored here.
+                // controls disabled above are enabled again.
                 System.Windows.Forms.MessageBox.Show("报表查询失败", "错误提示");
                 return;
             }

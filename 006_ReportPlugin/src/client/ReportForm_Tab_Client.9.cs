@@ -138,6 +138,9 @@ namespace ReportPlugin.client
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                bn_Search_Interest.Enabled = true;
+                tabControlClientReport.Enabled = true;
+                tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }
@@ -543,6 +546,9 @@ namespace ReportPlugin.client
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                bn_Search_DelistingHold.Enabled = true;
+                tabControlClientReport.Enabled = true;
+                tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }

@@ -257,6 +257,9 @@ namespace ReportPlugin.client
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                this.bn_Search_DelistingDelivery.Enabled = true;
+                this.tabControlClientReport.Enabled = true;
+                this.tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
                 return;
             }

@@ -98,6 +98,8 @@ namespace ReportPlugin.member
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                bn_Search_FundFlow.Enabled = true;
+                tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }
@@ -464,6 +466,8 @@ namespace ReportPlugin.member
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                bn_Search_FundStat.Enabled = true;
+                tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }

@@ -439,6 +439,8 @@ namespace ReportPlugin.member
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                bn_Search_HoldOrder.Enabled = true;
+                tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }

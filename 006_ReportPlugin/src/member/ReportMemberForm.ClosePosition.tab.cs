@@ -275,6 +275,8 @@ namespace ReportPlugin.member
             catch (Exception ex)
             {
                 Logger.wirte(ex);
+                this.bn_Search_CloseOrder.Enabled = true;
+                this.tssl_connect.Enabled = true;
                 MessageBox.Show("报表查询失败", "错误提示");
             }
         }
