@@ -13,7 +13,7 @@ using static Enterprise.Tests.TestHost;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// The notice plug-in (005) from the host: BulletinForm and Bulletin_EditForm through BizComm
+    /// The notice plug-in from the host: BulletinForm and Bulletin_EditForm through BizComm
     /// against the stand-in server's message functions (22 effective notices, 6 expired).
     /// </summary>
     public class MessageTests

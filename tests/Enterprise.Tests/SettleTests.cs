@@ -15,7 +15,7 @@ using static Enterprise.Tests.TestHost;
 namespace Enterprise.Tests
 {
     /// <summary>
-    /// The settlement plug-in (007) from the host against the stand-in server: each job through the
+    /// The settlement plug-in from the host against the stand-in server: each job through the
     /// forms' own controls and handlers, BizComm and the stub.
     /// </summary>
     public class SettleTests
