@@ -1,4 +1,4 @@
-// 窗体布局: 自 ReportForm_Tab_Client.3.cs (不参与生成的仓储版本) 移来的 InitializeComponent 及其 Setup* 辅助方法
+// 窗体布局: 自 ReportForm_Tab_Client.AdvancedSearch.cs (不参与生成的仓储版本) 移来的 InitializeComponent 及其 Setup* 辅助方法
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
