@@ -798,8 +798,8 @@ namespace SettleInterFacePlugin
                                         // Controls are enabled only when a status table actually
                                         // came back.
                                         BindStatus(dttemp);
-                                        SetEnable1(true);
-                                        SetEnable2(true);
+                                        SetFormEnabled(true);
+                                        SetSearchEnabled(true);
                                     }
                                 }
                             }
@@ -820,16 +820,16 @@ namespace SettleInterFacePlugin
 
                                 // On failure the second control group is disabled while the first
                                 // stays usable.
-                                SetEnable2(false);
-                                SetEnable1(true);
+                                SetSearchEnabled(false);
+                                SetFormEnabled(true);
                             }
                         }
                         catch (System.Exception ex)
                         {
                             Logger.wirte(MsgType.Error, ex.Message);
 
-                            SetEnable2(false);
-                            SetEnable1(true);
+                            SetSearchEnabled(false);
+                            SetFormEnabled(true);
                         }
                         #endregion
                         break;

@@ -94,7 +94,7 @@ namespace SettleInterFacePlugin
                 // The reply arrives asynchronously through the terminal. The form is disabled and
                 // the loading circle shown until that reply re-enables it.
                 this.m_oTerminal.Notify(msLoadStatus.Receiver, msLoadStatus.oMessageDocument);
-                SetEnable1(false);
+                SetFormEnabled(false);
             }
             catch (Exception ex)
             {
@@ -102,14 +102,14 @@ namespace SettleInterFacePlugin
             }
         }
 
-        private void SetEnable1(bool bEnable)
+        private void SetFormEnabled(bool bEnable)
         {
             // The loading circle is shown exactly while the form is disabled.
             this.loadingCircle.Visible = !bEnable;
             this.Enabled = bEnable;
         }
 
-        private void SetEnable2(bool bEnable)
+        private void SetSearchEnabled(bool bEnable)
         {
             // The refresh button is visible only while searching and resetting are disabled.
             btRefresh.Visible = !bEnable;
