@@ -71,7 +71,7 @@ namespace ReportPlugin.client
                 MessageStruct msgStruct = new MessageStruct();
                 // DateTime.Now.Ticks makes the sign differ from one request to the next even with
                 // the same message code.
-                msgStruct.Sign = string.Format(GlobalInfo.g_MsgFormat, 25015, 0, DateTime.Now.Ticks);
+                msgStruct.Sign = string.Format(GlobalInfo.g_MsgFormat, (int)MessageID.ID_ClientReport_Delistingdelivery_Detail, 0, DateTime.Now.Ticks);
                 msgStruct.Sender = this.m_szIdentity;
                 msgStruct.Receiver = GlobalInfo.g_szBizServiceIdentity;
                 msgStruct.Content = parms;
