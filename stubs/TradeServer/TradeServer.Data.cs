@@ -90,12 +90,28 @@ namespace TradeServer
             return m_lstUsers.FirstOrDefault(u => u["TRADER_ID"] == id);
         }
 
+        /// <summary>TRADER_ID 为 id 的用户; 没有则以 1001 拒绝</summary>
+        protected Row KnownUser(string id)
+        {
+            Row user = FindUser(id);
+            if (user == null) throw new RefuseException(1001, "用户不存在");
+            return user;
+        }
+
         /// <summary>请求 SESSION_ID 所属的用户; 会话无效则以 -2 拒绝</summary>
         protected Row SessionUser(Request r)
         {
             Row user;
             if (!m_dicSessions.TryGetValue(r["SESSION_ID"], out user))
                 throw new RefuseException(-2, "会话无效，请重新登录");
+            return user;
+        }
+
+        /// <summary>会话用户, 且 USER_ID 须指该用户; 否则以 -2 拒绝</summary>
+        protected Row OwnSessionUser(Request r)
+        {
+            Row user = SessionUser(r);
+            if (!IsUser(user, r["USER_ID"])) throw new RefuseException(-2, "会话无效，请重新登录");
             return user;
         }
 
@@ -112,6 +128,13 @@ namespace TradeServer
             return Table(table).Where(row => IsUser(user, row["USER_ID"]));
         }
 
+        /// <summary>value 是交易所时间, 其日期不早于 st、不晚于 et (为 null 的一端不限)</summary>
+        protected static bool InDays(string value, DateTime? st, DateTime? et)
+        {
+            DateTime t;
+            return TryWall(value, out t) && !(t.Date < st) && !(t.Date > et);
+        }
+
         /// <summary>
         /// 查询: dateCol 不为 null 时按请求的 stField/etField (UTC 毫秒的日历日) 过滤该列的交易所日期,
         /// 含两端; where 再过滤; 按 SORTFLD/ISDESC 排序; 按 STARTNUM(从 1 起)/RECCNT 分页.
@@ -123,11 +146,7 @@ namespace TradeServer
             DateTime? st = Day(r[stField]), et = Day(r[etField]);
             List<Row> list = rows.Where(row =>
             {
-                if (dateCol != null && (st != null || et != null))
-                {
-                    DateTime t;
-                    if (!TryWall(row[dateCol], out t) || t.Date < st || t.Date > et) return false;
-                }
+                if (dateCol != null && (st != null || et != null) && !InDays(row[dateCol], st, et)) return false;
                 return where == null || where(row);
             }).ToList();
             string sort = r["SORTFLD"];

@@ -10,8 +10,7 @@ namespace TradeServer
         [Function("logon")]
         private Reply Logon(Request r)
         {
-            Row user = FindUser(r["USER_ID"]);
-            if (user == null) return Reply.Error(1001, "用户不存在");
+            Row user = KnownUser(r["USER_ID"]);
             if (user["PASSWORD"] != r["PASSWORD"]) return Reply.Error(1003, "密码错误");
             string session = Guid.NewGuid().ToString("N");
             m_dicSessions[session] = user;
@@ -27,7 +26,7 @@ namespace TradeServer
         [Function("check_user")]
         private Reply CheckUser(Request r)
         {
-            if (!IsUser(SessionUser(r), r["USER_ID"])) return Reply.Error(-2, "会话无效，请重新登录");
+            OwnSessionUser(r);
             return new Reply();
         }
 
@@ -35,8 +34,7 @@ namespace TradeServer
         [Function("change_password")]
         private Reply ChangePassword(Request r)
         {
-            Row user = FindUser(r["USER_ID"]);
-            if (user == null) return Reply.Error(1001, "用户不存在");
+            Row user = KnownUser(r["USER_ID"]);
             string key = r["PASSWORD_TYPE"] == "0" ? "SETTLE_PWD" : "PASSWORD";
             if (user[key] != r["OLD_PASSWORD"]) return Reply.Error(1003, "原密码错误");
             user[key] = r["NEW_PASSWORD"];
@@ -47,7 +45,7 @@ namespace TradeServer
         [Function("logoff")]
         private Reply Logoff(Request r)
         {
-            if (!IsUser(SessionUser(r), r["USER_ID"])) return Reply.Error(-2, "会话无效，请重新登录");
+            OwnSessionUser(r);
             m_dicSessions.Remove(r["SESSION_ID"]);
             return new Reply();
         }

@@ -18,7 +18,7 @@ namespace TradeServer
         [Function("money_userinfo_query")]
         private Reply MoneyUserInfoQuery(Request r)
         {
-            Row u = MoneyUser(r);
+            Row u = OwnSessionUser(r);
             List<string> banks = Mine(u, "money_account").Select(a => a["BANK_ID"]).ToList();
             Reply rep = new Reply().Set("FUNDS_PWD", u["FUNDS_PWD"].Length > 0 ? "Y" : "N");
             rep.Rows = Table("money_bank").Where(b => banks.Contains(b["BANK_ID"]))
@@ -31,7 +31,7 @@ namespace TradeServer
         [Function("money_transfer")]
         private Reply MoneyTransfer(Request r)
         {
-            Row u = MoneyUser(r);
+            Row u = OwnSessionUser(r);
             string type = r["TYPE"];
             if (type != "I" && type != "O") return Reply.Error(-301, "转账类型错误");
             Row account = Account(u, r["BANK_ID"]);
@@ -59,13 +59,9 @@ namespace TradeServer
         [Function("money_iom_query")]
         private Reply MoneyIomQuery(Request r)
         {
-            Row u = MoneyUser(r);
+            Row u = OwnSessionUser(r);
             DateTime? st = Day(r["ST"]), et = Day(r["ET"]);
-            List<Row> inRange = Mine(u, "money_iom").Where(h =>
-            {
-                DateTime t;
-                return TryWall(h["TD"], out t) && !(t.Date < st) && !(t.Date > et);
-            }).ToList();
+            List<Row> inRange = Mine(u, "money_iom").Where(h => InDays(h["TD"], st, et)).ToList();
             Func<string, string> total = tt => Amount(inRange.Where(h => h["TT"] == tt && h["TS"] == "成功").Sum(h => Money(h, "AM")));
             Reply rep = Query(r, inRange, "MID,TD,BANK_NAME,TT,AM,TS,REM").Set("OMS", total("O")).Set("IMS", total("I"));
             // 客户端原样显示 TD, 所以不以 UTC 毫秒发送
@@ -77,7 +73,7 @@ namespace TradeServer
         [Function("money_marketfundsinfo_query")]
         private Reply MoneyMarketFundsInfoQuery(Request r)
         {
-            Row u = MoneyUser(r);
+            Row u = OwnSessionUser(r);
             List<Row> accounts = Mine(u, "money_account").ToList();
             string firm = u["TRADER_ID"].Split('_')[0];
             Reply rep = new Reply();
@@ -98,7 +94,7 @@ namespace TradeServer
         [Function("money_bankfunds")]
         private Reply MoneyBankFunds(Request r)
         {
-            Row u = MoneyUser(r);
+            Row u = OwnSessionUser(r);
             Row account = Account(u, r["BANK_ID"]);
             Row bank = Bank(account);
             if (bank["BBI"].Length == 0) return Reply.Error(-308, "该银行不支持银行卡余额查询");
@@ -110,7 +106,7 @@ namespace TradeServer
         [Function("money_modpwd")]
         private Reply MoneyModPwd(Request r)
         {
-            Row u = MoneyUser(r);
+            Row u = OwnSessionUser(r);
             if (u["FUNDS_PWD"] != r["OPWD"]) return Reply.Error(-309, "原资金密码错误");
             return SetFundsPwd(u, r["NPWD"]);
         }
@@ -119,8 +115,7 @@ namespace TradeServer
         [Function("get_phone_validcode")]
         private Reply GetPhoneValidCode(Request r)
         {
-            Row u = FindUser(r["USER_ID"]);
-            if (u == null) return Reply.Error(1001, "用户不存在");
+            Row u = KnownUser(r["USER_ID"]);
             string code = m_oRandom.Next(0, 1000000).ToString("D6");
             m_dicValidCodes[u["TRADER_ID"]] = code;
             Console.WriteLine("短信验证码 {0} (类型 {1}): {2}", u["TRADER_ID"], r["TYPE"], code);
@@ -131,22 +126,13 @@ namespace TradeServer
         [Function("money_modpwd_nocheckopwd")]
         private Reply MoneyModPwdNoCheckOPwd(Request r)
         {
-            Row u = FindUser(r["USER_ID"]);
-            if (u == null) return Reply.Error(1001, "用户不存在");
+            Row u = KnownUser(r["USER_ID"]);
             string code;
             if (!m_dicValidCodes.TryGetValue(u["TRADER_ID"], out code) || code != r["VALIDCODE"])
                 return Reply.Error(-310, "手机校验码错误");
             Reply rep = SetFundsPwd(u, r["NPWD"]);
             if (rep.RetCode == 0) m_dicValidCodes.Remove(u["TRADER_ID"]);
             return rep;
-        }
-
-        /// <summary>会话用户, 且 USER_ID 须指该用户</summary>
-        private Row MoneyUser(Request r)
-        {
-            Row u = SessionUser(r);
-            if (!IsUser(u, r["USER_ID"])) throw new RefuseException(-2, "会话无效，请重新登录");
-            return u;
         }
 
         private Row Account(Row u, string bankId)
