@@ -106,25 +106,10 @@ namespace Enterprise.Tests
             return new List<ServiceLink> { link };
         }
 
-        private static int FreePort()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
-        }
-
         /// <summary>Signs c001 in at the stub and gives the fields a form sends with its session.</summary>
         private static Dictionary<string, object> Session(StubServer server)
         {
-            TradeLibrary library = new TradeLibrary();
-            library.CommunicationUrl = server.Url(TradePath);
-            library.Initialize();
-            LogonRequestVO request = new LogonRequestVO();
-            request.UserID = "c001";
-            request.Password = "111111";
-            GlobalInfo.g_szSessionID = library.Logon(request).SessionID;
+            GlobalInfo.g_szSessionID = TradeLibraryTests.Logon(TradeLibraryTests.Library(server), "c001", "111111").SessionID;
             return new Dictionary<string, object> { { "USER_ID", "c001" }, { "SESSION_ID", GlobalInfo.g_szSessionID } };
         }
 
@@ -174,7 +159,7 @@ namespace Enterprise.Tests
             Reset();
             using (Client client = new Client("12|6"))
             {
-                GlobalInfo.g_oSelServiceEnvrionment.InitTradeLinks(TradePath, 0, Link(FreePort()));
+                GlobalInfo.g_oSelServiceEnvrionment.InitTradeLinks(TradePath, 0, Link(StubServer.FreePort()));
 
                 MessageStruct answer = client.Ask((int)MessageID.ID_Version_Get, new Dictionary<string, object>());
 
@@ -226,7 +211,7 @@ namespace Enterprise.Tests
         public void AnswerUnderAnotherNameIsProtocolError()
         {
             Reset();
-            int port = FreePort();
+            int port = StubServer.FreePort();
             // A back end that answers under another function's name.
             using (HttpListener backEnd = new HttpListener())
             using (Client client = new Client())
@@ -338,7 +323,7 @@ namespace Enterprise.Tests
                 SerialCommunication serial = new SerialCommunication();
 
                 Assert.True(serial.GetVersion(GlobalInfo.g_oSelServiceEnvrionment.Trade_FullUrl));
-                Assert.False(serial.GetVersion("http://127.0.0.1:" + FreePort() + "/" + TradePath));
+                Assert.False(serial.GetVersion("http://127.0.0.1:" + StubServer.FreePort() + "/" + TradePath));
                 List<ProtocalQ> protocols = serial.GetProtocalQuery("c001", (string)content["SESSION_ID"]);
                 Assert.Equal(2, protocols.Count);
                 Assert.Equal("1", protocols[0].ProtocalID);

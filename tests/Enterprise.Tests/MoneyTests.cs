@@ -38,11 +38,6 @@ namespace Enterprise.Tests
         }
 
 
-        private static string Cell(DataGridView grid, int row, string column)
-        {
-            return Convert.ToString(grid.Rows[row].Cells[column].Value);
-        }
-
         private static TestHost Host(string trader = "c001", string version = "1.6")
         {
             return new TestHost(trader, "111111", dir =>

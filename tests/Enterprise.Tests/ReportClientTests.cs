@@ -25,9 +25,9 @@ namespace Enterprise.Tests
             return ReportTestHelpers.Open(host, "ReportForm_Tab_Client");
         }
 
-        private static ReportViewer Search(Form form, string tab, string report, string viewer, int startDaysBack = 5, int endDaysBack = 0)
+        private static ReportViewer Search(Form form, string tab, string report, string viewer)
         {
-            return ReportTestHelpers.Search(form, "tabControlClientReport", tab, report, viewer, startDaysBack, endDaysBack);
+            return ReportTestHelpers.Search(form, "tabControlClientReport", tab, report, viewer);
         }
 
         [Fact]

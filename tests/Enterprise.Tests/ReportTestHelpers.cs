@@ -33,12 +33,12 @@ namespace Enterprise.Tests
         }
 
         /// <summary>Chooses the tab, sets the dates, clicks 查询 and waits for the answer; returns the report viewer.</summary>
-        public static ReportViewer Search(Form form, string tabControl, string tab, string report, string viewer, int startDaysBack = 5, int endDaysBack = 0)
+        public static ReportViewer Search(Form form, string tabControl, string tab, string report, string viewer)
         {
             TabControl tabs = Field<TabControl>(form, tabControl);
             tabs.SelectedTab = Field<TabPage>(form, tab);
-            Field<DateTimePicker>(form, "dtp_Start_" + report).Value = GlobalInfo.g_dtTradeDate.AddDays(-startDaysBack);
-            Field<DateTimePicker>(form, "dtp_End_" + report).Value = GlobalInfo.g_dtTradeDate.AddDays(-endDaysBack);
+            Field<DateTimePicker>(form, "dtp_Start_" + report).Value = GlobalInfo.g_dtTradeDate.AddDays(-5);
+            Field<DateTimePicker>(form, "dtp_End_" + report).Value = GlobalInfo.g_dtTradeDate;
             Button search = Field<Button>(form, "bn_Search_" + report);
             search.PerformClick();
             Assert.True(TestHost.WaitFor(() => search.Enabled && tabs.Enabled), "no answer for " + report);
@@ -48,16 +48,6 @@ namespace Enterprise.Tests
         public static DataGridView Grid(ReportViewer viewer, string source)
         {
             return viewer.Controls.OfType<DataGridView>().Single(g => g.Name == source);
-        }
-
-        public static string Cell(DataGridView grid, int row, string column)
-        {
-            return Convert.ToString(grid.Rows[row].Cells[column].Value);
-        }
-
-        public static string[] Column(DataGridView grid, string column)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
         }
 
         /// <summary>The report parameters as the viewer shows them.</summary>

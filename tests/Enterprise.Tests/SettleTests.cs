@@ -54,17 +54,21 @@ namespace Enterprise.Tests
             Assert.Equal(times.OrderByDescending(t => t, StringComparer.Ordinal), times);
         }
 
+        private static DataGridViewRow Row(DataGridView g, string settleId)
+        {
+            return g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SETTLEMENT_ID"].Value.ToString() == settleId);
+        }
+
         private static string Cell(DataGridView g, string settleId, string column)
         {
-            DataGridViewRow row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SETTLEMENT_ID"].Value.ToString() == settleId);
-            return row.Cells[column].Value.ToString();
+            return Row(g, settleId).Cells[column].Value.ToString();
         }
 
         /// <summary>The grid's click handler on the row of settleId, in the column headed header.</summary>
         private static void Click(Form f, string header, string settleId)
         {
             DataGridView g = Field<DataGridView>(f, "dvgSettleInfo");
-            int row = g.Rows.Cast<DataGridViewRow>().First(r => r.Cells["SETTLEMENT_ID"].Value.ToString() == settleId).Index;
+            int row = Row(g, settleId).Index;
             int col = g.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index;
             f.GetType().GetMethod("dvgSettleInfo_CellContentClick", Private).Invoke(f, new object[] { g, new DataGridViewCellEventArgs(col, row) });
         }
@@ -102,7 +106,7 @@ namespace Enterprise.Tests
                 cbStatus.SelectedIndex = cbStatus.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "等待挂牌方答复交收数量");
                 Field<ComboBox>(f, "cbSettleComm").SelectedIndex = Field<ComboBox>(f, "cbSettleComm").Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "电解铜");
                 g = Search(f);
-                Assert.Equal(new[] { "30004", "30003" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
+                Assert.Equal(new[] { "30004", "30003" }, Column(g, "SETTLEMENT_ID"));
             }
         }
 
@@ -127,7 +131,7 @@ namespace Enterprise.Tests
                 Field<Button>(f, "bnReset").PerformClick();
                 Field<TextBox>(f, "tbSeller").Text = "10002";
                 g = Search(f);
-                Assert.Equal(new[] { "10002" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["LISTED_FIRM_ID"].Value.ToString()).Distinct());
+                Assert.Equal(new[] { "10002" }, Column(g, "LISTED_FIRM_ID").Distinct());
             }
         }
 
@@ -158,7 +162,7 @@ namespace Enterprise.Tests
                 Assert.True(Field<DateTimePicker>(f, "dpEndCreateDate").Checked);
                 Field<TextBox>(f, "tbBrand").Text = "金川";
                 g = Refill(f, () => Field<Button>(f, "bnSearchLading").PerformClick(), "dgvLadingInfo");
-                Assert.Equal(new[] { "30002", "30005" }, g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["SETTLEMENT_ID"].Value.ToString()));
+                Assert.Equal(new[] { "30002", "30005" }, Column(g, "SETTLEMENT_ID"));
             }
         }
 

@@ -14,15 +14,22 @@ namespace Enterprise.Tests
 
         public StubServer()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            Port = FreePort();
             m_oServer = new TradeServer.TradeServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TradeData.xml"));
             m_oServer.Start(Port);
         }
 
         public int Port { get; private set; }
+
+        /// <summary>A loopback port nothing listens on.</summary>
+        public static int FreePort()
+        {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
 
         public string Url(string path)
         {

@@ -63,6 +63,16 @@ namespace Enterprise.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        public static string Cell(DataGridView grid, int row, string column)
+        {
+            return Convert.ToString(grid.Rows[row].Cells[column].Value);
+        }
+
+        public static string[] Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+        }
+
         /// <summary>Runs the action and answers the message box it shows (Mono's MessageBoxForm); returns its text.</summary>
         public static string MessageShownBy(Action action)
         {

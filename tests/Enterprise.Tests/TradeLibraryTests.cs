@@ -6,7 +6,7 @@ namespace Enterprise.Tests
 {
     public class TradeLibraryTests
     {
-        private static TradeLibrary Library(StubServer server)
+        internal static TradeLibrary Library(StubServer server)
         {
             TradeLibrary library = new TradeLibrary();
             library.CommunicationUrl = server.Url("tradeweb/httpXmlServlet");
@@ -14,7 +14,7 @@ namespace Enterprise.Tests
             return library;
         }
 
-        private static LogonResponseVO Logon(TradeLibrary library, string user, string password)
+        internal static LogonResponseVO Logon(TradeLibrary library, string user, string password)
         {
             return library.Logon(new LogonRequestVO { UserID = user, Password = password });
         }
