@@ -249,7 +249,7 @@ namespace SettleInterFacePlugin
             }
         }
 
-        private void bdn_lading_priviouspage_Click(object sender, EventArgs e)//首页按钮
+        private void bdn_lading_firstpage_Click(object sender, EventArgs e)//首页按钮
         {
             try
             {
@@ -279,7 +279,7 @@ namespace SettleInterFacePlugin
             }
         }
 
-        private void bdn_lading_nextpage_Click(object sender, EventArgs e)//上一页按钮
+        private void bdn_lading_priviouspage_Click(object sender, EventArgs e)//上一页按钮
         {
             try
             {
@@ -309,7 +309,7 @@ namespace SettleInterFacePlugin
             }
         }
 
-        private void bdn_lading_lastpage_Click(object sender, EventArgs e)//下一页按钮
+        private void bdn_lading_nextpage_Click(object sender, EventArgs e)//下一页按钮
         {
             try
             {
@@ -340,7 +340,7 @@ namespace SettleInterFacePlugin
             }
         }
 
-        private void bdn_lading_firstpage_Click(object sender, EventArgs e)//尾页按钮
+        private void bdn_lading_lastpage_Click(object sender, EventArgs e)//尾页按钮
         {
             try
             {

@@ -782,7 +782,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_firstpage.Size = new System.Drawing.Size(36, 19);
             this.bdn_lading_firstpage.Text = "首页";
             this.bdn_lading_firstpage.ToolTipText = "首页";
-            this.bdn_lading_firstpage.Click += new System.EventHandler(this.bdn_lading_priviouspage_Click);
+            this.bdn_lading_firstpage.Click += new System.EventHandler(this.bdn_lading_firstpage_Click);
             // 
             // bdn_lading_priviouspage
             // 
@@ -792,7 +792,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_priviouspage.Size = new System.Drawing.Size(48, 19);
             this.bdn_lading_priviouspage.Text = "上一页";
             this.bdn_lading_priviouspage.ToolTipText = "上一页";
-            this.bdn_lading_priviouspage.Click += new System.EventHandler(this.bdn_lading_nextpage_Click);
+            this.bdn_lading_priviouspage.Click += new System.EventHandler(this.bdn_lading_priviouspage_Click);
             // 
             // bdn_lading_nextpage
             // 
@@ -802,7 +802,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_nextpage.Size = new System.Drawing.Size(48, 19);
             this.bdn_lading_nextpage.Text = "下一页";
             this.bdn_lading_nextpage.ToolTipText = "下一页";
-            this.bdn_lading_nextpage.Click += new System.EventHandler(this.bdn_lading_lastpage_Click);
+            this.bdn_lading_nextpage.Click += new System.EventHandler(this.bdn_lading_nextpage_Click);
             // 
             // bdn_lading_lastpage
             // 
@@ -812,7 +812,7 @@ namespace SettleInterFacePlugin
             this.bdn_lading_lastpage.Size = new System.Drawing.Size(36, 19);
             this.bdn_lading_lastpage.Text = "尾页";
             this.bdn_lading_lastpage.ToolTipText = "尾页";
-            this.bdn_lading_lastpage.Click += new System.EventHandler(this.bdn_lading_firstpage_Click);
+            this.bdn_lading_lastpage.Click += new System.EventHandler(this.bdn_lading_lastpage_Click);
             // 
             // toolStripSeparator2
             // 
