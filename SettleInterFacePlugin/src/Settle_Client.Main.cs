@@ -228,7 +228,6 @@ namespace SettleInterFacePlugin
                                     sellerName = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_SellerName].Value.ToString(),
                                     bsFlag = bsFlag == "收货（买）" ? "1" : "2",
                                     weight = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_PickerConfirmNum].Value.ToString(),
-                                    qtyMax = dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_SettlementQty].Value.ToString(),
                                     iBuyConfirmNum = GlobalInfo.TryGetDecimal(dvgSettleInfo.Rows[e.RowIndex].Cells[SystemKey.Key_Settle_Info_rep_PickerConfirmNum].Value.ToString()),
                                     iSettleEndType = (SettleEndType)storageType,
                                 });
