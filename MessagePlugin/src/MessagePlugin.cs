@@ -19,7 +19,6 @@ namespace MessagePlugin
         private string myName = "Message"; //插件名称
         private string myConfigFileName = "Config\\Message.xml"; //插件配置文件
         private string myText = "公告";//插件显示文字
-        private int m_iCurSelServerIndex = 0;//当前配置选择的服务器
         private DisplayTypes m_enDisplayType = DisplayTypes.MDIChild;//窗体显示位置
         private bool m_bIsEnable = true;       //有效性标识
         private Form myLoginedForm = null;      //登录后窗口
@@ -205,14 +204,14 @@ namespace MessagePlugin
                 }
 
                 //电信服务器备选列表，所选序号超出范围时用第一条
-                m_iCurSelServerIndex = Tools.StrToInt((string)htSystemSetting[string.Format("{0}_{1}", "CurTelComServerNoMessage", strCurServiceKey)]);
+                int iCurSelServerIndex = Tools.StrToInt((string)htSystemSetting[string.Format("{0}_{1}", "CurTelComServerNoMessage", strCurServiceKey)]);
                 List<ServiceLink> linksServer = new List<ServiceLink>();
                 XmlNode xmlMultiServerNode = xmlChildNode.SelectSingleNode("AllTelecomServer");
                 if (xmlMultiServerNode != null)
                 {
-                    if (m_iCurSelServerIndex >= xmlMultiServerNode.ChildNodes.Count || m_iCurSelServerIndex < 0)
+                    if (iCurSelServerIndex >= xmlMultiServerNode.ChildNodes.Count || iCurSelServerIndex < 0)
                     {
-                        m_iCurSelServerIndex = 0;
+                        iCurSelServerIndex = 0;
                     }
                     foreach (XmlNode objMultiServerNode in xmlMultiServerNode.ChildNodes)
                     {
@@ -250,7 +249,7 @@ namespace MessagePlugin
                 // 只有当前所选服务环境的链路交给全局服务环境
                 if (GlobalInfo.g_oSelServiceEnvrionment.m_szServiceKey.Equals(strCurServiceKey))
                 {
-                    GlobalInfo.g_oSelServiceEnvrionment.InitMessageLinks(szServletPath, m_iCurSelServerIndex, linksServer);
+                    GlobalInfo.g_oSelServiceEnvrionment.InitMessageLinks(szServletPath, iCurSelServerIndex, linksServer);
                 }
             }
             catch (Exception e)
