@@ -732,11 +732,7 @@ namespace ToolsLibrary
         public static string Key_MemberReport_FundsStat_RiskRate = "RISK_RATE";
         public static string Key_MemberReport_FundsStat_Interest = "INTEREST";
         public static string Key_MemberReport_FundsStat_Member_Retention_Fee = "MEMBER_RETENTION_FEE";
-        /// <summary>
-        /// This per-row member holds the same string as
-        /// Key_MemberReport_FundsStat_Exchange_Retention_Fee_Sum, so both read the same field.
-        /// </summary>
-        public static string Key_MemberReport_FundsStat_Exchange_Retention_Fee = "EXCHANGE_RETENTION_FEE_SUM";
+        public static string Key_MemberReport_FundsStat_Exchange_Retention_Fee = "EXCHANGE_RETENTION_FEE";
         public static string Key_MemberReport_FundsStat_Get_Customer_Fee="GET_CUSTOMER_FEE";
         public static string Key_MemberReport_FundsStat_Get_Customer_Delay_Fee = "GET_CUSTOMER_DELAY_FEE";
         public static string Key_MemberReport_FundsStat_GET_CUSTOMER_STORAGE_FEE = "GET_CUSTOMER_STORAGE_FEE";

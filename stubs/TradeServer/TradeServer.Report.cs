@@ -125,7 +125,7 @@ namespace TradeServer
         private Reply ReportMemberFundsStat(Request r)
         {
             return Query(r, Mine(SessionUser(r), "report_member_fundsstat"),
-                "CLEAR_DATE,LAST_CAPITAL,FUNDIO,MEMBER_RETENTION_FEE,EXCHANGE_RETENTION_FEE_SUM,GET_CUSTOMER_FEE,CLOSE_PL,HOLD_PL," +
+                "CLEAR_DATE,LAST_CAPITAL,FUNDIO,MEMBER_RETENTION_FEE,EXCHANGE_RETENTION_FEE,GET_CUSTOMER_FEE,CLOSE_PL,HOLD_PL," +
                 "GET_CUSTOMER_DELAY_FEE,GIVE_SM_DELAY_FEE,MEMBER_RETENTION_DELAY_FEE,CAPITAL," +
                 (r.Name.EndsWith("_v1_1") || r.Name.EndsWith("_v1_2") ? "GET_CUSTOMER_STORAGE_FEE,GIVE_SM_STORAGE_FEE,MEMBER_RETENTION_STORAGE_FEE," : "") +
                 (r.Name.EndsWith("_v1_2") ? "INTEREST," : "") + "RISK_RATE", null, "CLEAR_DATE");

@@ -99,6 +99,7 @@ namespace Enterprise.Tests
                 ReportViewer viewer = Search(form, "tabPageFundState", "FundStat", "rv_FundStat");
                 DataGridView grid = Grid(viewer, "DataSet_Member_dt_fundsstat");
                 Assert.Equal(new[] { "0", "499958" }, Column(grid, "LAST_CAPITAL"));
+                Assert.Equal(new[] { "7", "25.7" }, Column(grid, "EXCHANGE_RETENTION_FEE"));
                 Assert.Equal(new[] { "0", "14.5" }, Column(grid, "GET_CUSTOMER_STORAGE_FEE"));
                 Assert.Equal(new[] { "0", "20.8" }, Column(grid, "INTEREST"));
                 Assert.Equal(new[] { "安全", "150.00%" }, Column(grid, "RISK_RATE"));
