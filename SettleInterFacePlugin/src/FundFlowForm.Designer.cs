@@ -105,6 +105,7 @@ namespace SettleInterFacePlugin
             Name = "FundFlowForm";
             Text = "资金流水详情";
             Load += FundFlowForm_Load;
+            FormClosed += FundFlowForm_FormClosed;
             ((ISupportInitialize)dvgFundFlow).EndInit();
             ResumeLayout(false);
         }

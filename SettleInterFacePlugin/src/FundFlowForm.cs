@@ -104,6 +104,18 @@ namespace SettleInterFacePlugin
 
             #endregion
         }
+
+        /// <summary>
+        /// 处理窗体关闭：释放消息终端（断开服务站并清除订阅）。
+        /// </summary>
+        /// <param name="sender">事件源。</param>
+        /// <param name="e">事件参数。</param>
+        private void FundFlowForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (m_oTerminal != null)
+                m_oTerminal.Dispose();
+        }
+
         /// <summary>
         ///创建资金流水 DataTable
         /// </summary>

@@ -75,6 +75,7 @@ namespace SettleInterFacePlugin
             Controls.Add(bnCancel);
             CancelButton = bnCancel;
             Load += ModContactInfo_Load;
+            FormClosed += ModContactInfo_FormClosed;
         }
 
         private void ModContactInfo_Load(object sender, EventArgs e)
@@ -85,6 +86,15 @@ namespace SettleInterFacePlugin
             m_oTerminal.ServiceSite = TransferStation.ServerSite;
             m_oTerminal.MessageReceived += Message_MessageReceived;
             m_oTerminal.Connect(TransferStation.ServerSite);
+        }
+
+        /// <summary>
+        /// 关闭窗体，释放消息终端（断开服务站并清除订阅）。
+        /// </summary>
+        private void ModContactInfo_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (m_oTerminal != null)
+                m_oTerminal.Dispose();
         }
 
         private void bnSave_Click(object sender, EventArgs e)

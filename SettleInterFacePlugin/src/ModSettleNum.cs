@@ -143,6 +143,15 @@ namespace SettleInterFacePlugin
             }
         }
 
+        /// <summary>
+        /// 关闭窗体，释放消息终端（断开服务站并清除订阅）。
+        /// </summary>
+        private void ModSettleNum_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (m_oTerminal != null)
+                m_oTerminal.Dispose();
+        }
+
         private void Message_MessageReceived(object sender, MessageEventArgs e)
         {
             try
@@ -606,6 +615,7 @@ namespace SettleInterFacePlugin
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "摘牌方确认交收数量";
             this.Load += new System.EventHandler(this.ModSettleNum_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ModSettleNum_FormClosed);
             this.ResumeLayout(false);
             this.PerformLayout();
 

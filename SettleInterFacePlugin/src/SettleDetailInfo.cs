@@ -84,6 +84,7 @@ namespace SettleInterFacePlugin
             Controls.Add(bnClose);
             CancelButton = bnClose;
             Load += SettleDetailInfo_Load;
+            FormClosed += SettleDetailInfo_FormClosed;
         }
 
         private void SettleDetailInfo_Load(object sender, EventArgs e)
@@ -129,6 +130,15 @@ namespace SettleInterFacePlugin
             {
                 Logger.wirte(ex);
             }
+        }
+
+        /// <summary>
+        /// 关闭窗体，释放消息终端（断开服务站并清除订阅）。
+        /// </summary>
+        private void SettleDetailInfo_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (m_oTerminal != null)
+                m_oTerminal.Dispose();
         }
 
         private void Message_MessageReceived(object sender, MessageEventArgs e)

@@ -175,8 +175,10 @@ namespace Enterprise.Tests
                 Form f = Open(host);
                 DataGridView g = Search(f);
                 List<string> seen = new List<string>();
+                List<Terminal> terminals = new List<Terminal>();
                 dialogs.OnDialog = d =>
                 {
+                    terminals.Add(Field<Terminal>(d, "m_oTerminal"));
                     DataGridView grid = Field<DataGridView>(d, d.GetType().Name == "FundFlowForm" ? "dvgFundFlow" : "dgvDetail");
                     Assert.True(TestHost.WaitFor(() => grid.Rows.Count > 0));
                     seen.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "=" + r.Cells[d.GetType().Name == "FundFlowForm" ? 2 : 1].Value));
@@ -191,6 +193,8 @@ namespace Enterprise.Tests
                 seen.Clear();
                 Click(f, "资金流水", "30006");
                 Assert.Equal(new[] { "30006=-270200.00", "30006=-2715510.00", "30006=270200.00" }, seen);
+                // each closed dialog has let go of its terminal
+                Assert.Equal(new[] { false, false }, terminals.Select(t => t.IsConnected));
             }
         }
 
@@ -202,8 +206,10 @@ namespace Enterprise.Tests
             {
                 Form f = Open(host);
                 Search(f);
+                Terminal terminal = null;
                 dialogs.OnDialog = d =>
                 {
+                    terminal = Field<Terminal>(d, "m_oTerminal");
                     Assert.Equal("收货（买）", Field<TextBox>(d, "tbBsFlag").Text);
                     Assert.Equal("吨", Field<Label>(d, "lbUnit").Text);
                     Assert.True(Field<TextBox>(d, "tbWeight").Visible);
@@ -212,6 +218,7 @@ namespace Enterprise.Tests
                 };
                 Click(f, "摘牌方确认交收数量", "30001");
                 Assert.Equal(new[] { "请确保所填数量在合理范围内，是否确定提交?", "确认成功" }, dialogs.Texts);
+                Assert.False(terminal.IsConnected);
                 SearchUntil(f, "30001", "SETTLE_METHOD", "等待挂牌方答复交收数量");
                 Assert.Equal("49.5", Cell(Field<DataGridView>(f, "dvgSettleInfo"), "30001", "BUYER_CONFIRM_NUM"));
             }
@@ -253,8 +260,10 @@ namespace Enterprise.Tests
             {
                 Form f = Open(host);
                 Search(f);
+                Terminal terminal = null;
                 dialogs.OnDialog = d =>
                 {
+                    terminal = Field<Terminal>(d, "m_oTerminal");
                     Assert.Equal("张三", Field<TextBox>(d, "tbName").Text);
                     Field<TextBox>(d, "tbName").Text = "王小明";
                     Field<TextBox>(d, "tbTel").Text = "13700000009";
@@ -262,6 +271,7 @@ namespace Enterprise.Tests
                 };
                 Click(f, "摘牌方交收人信息修改", "30008");
                 Assert.Contains("修改成功", dialogs.Texts);
+                Assert.False(terminal.IsConnected);
                 SearchUntil(f, "30008", "PICKER_NAME", "王小明");
                 Assert.Equal("13700000009", Cell(Field<DataGridView>(f, "dvgSettleInfo"), "30008", "PICKER_TEL"));
 
